@@ -1,0 +1,5 @@
+namespace LORVATOR;
+public interface INavigationBar
+{
+    void NavigationBarConfig();
+}

@@ -1,0 +1,9 @@
+namespace briratec.B.View.SelectImage
+{
+    public class ImageItem
+    {
+        public string? ImageUrl { get; set; }
+
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace briratec {
+    
+    
+    public partial class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Briratec.Maui.Controls;
+
+public class PlatformClass1
+{
+    public PlatformClass1()
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace GolfMap
+{
+	public class ProgressPartialResult
+	{
+		public UInt64 Current { get; set; }
+		public UInt64 Total { get; set; }
+
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace LORVATOR
+{
+    public interface IVoice
+    {
+        void Initialize(Action action);
+        void EndVoice();
+    }
+}

@@ -1,0 +1,13 @@
+using System.Text.Json.Serialization;
+
+namespace Rooms.Model;
+
+/// <summary>
+/// 线上传输对象 成员数据
+/// </summary>
+public class PKRoomRecord : PKRoom
+{
+    ///本局比赛成员数据
+    [JsonPropertyName("memberscores")]
+    public IEnumerable<PKMembRecord>? MemberScores { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Rooms.Service;
+
+public interface IGotoSettings
+{
+    void Goto();
+}
