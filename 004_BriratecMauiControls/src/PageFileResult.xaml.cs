@@ -34,8 +34,10 @@ public partial class PageFileResult : ContentPage
     public PageFileResult(Stream stream)
     {
         InitializeComponent();
+        _bitmapEnter = LoadImageAsSKBitmapAsync("enter128.png");
         MemoryStream memoryStream = new();
         stream.CopyTo(memoryStream);
+        memoryStream.Position = 0;
         iview = new SKCanvasView();
         iview.PaintSurface += Iview_PaintSurface;
         iview.Touch += Iview_Touch;
@@ -65,6 +67,7 @@ public partial class PageFileResult : ContentPage
     }
     private void Iview_Touch(object? sender, SkiaSharp.Views.Maui.SKTouchEventArgs e)
     {
+        if (e.ActionType != SkiaSharp.Views.Maui.SKTouchAction.Pressed) return;
         var point = e.Location; // 获取触摸位置
         // 遍历所有保存的矩形
         foreach (var rect in rectToBarcode.Keys)

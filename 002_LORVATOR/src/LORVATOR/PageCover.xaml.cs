@@ -1,4 +1,3 @@
-using LORVATOR.Custom;
 using Microsoft.Maui.Storage;
 
 namespace LORVATOR;
@@ -44,12 +43,14 @@ public partial class PageCover : ContentPage
         CommunityToolkit.Maui.Core.Platform.StatusBar.SetStyle(CommunityToolkit.Maui.Core.StatusBarStyle.DarkContent);
 #pragma warning restore CA1416 // 验证平台兼容性
 
+#if ANDROID
         var window = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity?.Window;
         if (window != null)
         {
             window.AddFlags(Android.Views.WindowManagerFlags.DrawsSystemBarBackgrounds);
             window.AddFlags(Android.Views.WindowManagerFlags.TranslucentStatus);
         }
+#endif
     }
 
     public PageCover()

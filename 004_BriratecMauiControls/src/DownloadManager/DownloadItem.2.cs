@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 namespace Briratec.Maui.Controls.DownloadManager;
 
-public class DownloadItem : INotifyPropertyChanged
+public partial class DownloadItem : INotifyPropertyChanged
 {
     private string _url;
     private string _fileName;

@@ -36,6 +36,7 @@ public class ScaningSKCanvasView : SKCanvasView
         PaintSurface += OnPaintSurface;
         EnableTouchEvents = true;
         Touch += OnTouch;
+        _timer = new Timer(OnTimerElapsed, null, 0, 32);
     }
 
     public void Initialize(IReadOnlyDictionary<SKRect, BarcodeResult> rectToBarcode)

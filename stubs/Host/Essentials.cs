@@ -1,0 +1,242 @@
+// Stand-ins for what MAUI Essentials leaves unimplemented on plain net10.0: preferences in a file,
+// the app-data and app-package folders, device info and display, connectivity, the browser and
+// launcher (they print what would open), text to speech (prints what is said), geolocation fed
+// by the host's "gps" command, and runtime permissions answered as the host is told.
+using System.Reflection;
+using System.Text.Json;
+using HarmonyLib;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Devices;
+using Microsoft.Maui.Devices.Sensors;
+using Microsoft.Maui.Media;
+using Microsoft.Maui.Networking;
+using Microsoft.Maui.Storage;
+
+namespace Host;
+
+static class Essentials
+{
+    public static void Install(string dataDir)
+    {
+        Set(typeof(Preferences), "SetDefault", new FilePreferences(Path.Combine(dataDir, "prefs.json")));
+        Set(typeof(FileSystem), "SetCurrent", new HostFileSystem(dataDir));
+        Set(typeof(DeviceInfo), "SetCurrent", new HostDeviceInfo());
+        Set(typeof(DeviceDisplay), "SetCurrent", new HostDisplay());
+        Set(typeof(Connectivity), "SetCurrent", new HostConnectivity());
+        Set(typeof(AppInfo), "SetCurrent", new HostAppInfo());
+        Set(typeof(Browser), "SetDefault", new HostBrowser());
+        Set(typeof(Launcher), "SetDefault", new HostLauncher());
+        Set(typeof(TextToSpeech), "SetDefault", new HostSpeech());
+        Set(typeof(Geolocation), "SetDefault", Gps);
+        HostPermissions.Install();
+    }
+
+    public static readonly HostGeolocation Gps = new();
+
+    static void Set(Type holder, string method, object impl) =>
+        holder.GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!.Invoke(null, [impl]);
+}
+
+class FilePreferences(string file) : IPreferences
+{
+    readonly Dictionary<string, string> _values = File.Exists(file)
+        ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(file))! : [];
+
+    static string Key(string key, string? shared) => shared == null ? key : shared + "/" + key;
+
+    public bool ContainsKey(string key, string? sharedName = null) { lock (_values) return _values.ContainsKey(Key(key, sharedName)); }
+
+    public void Remove(string key, string? sharedName = null) { lock (_values) { _values.Remove(Key(key, sharedName)); Save(); } }
+
+    public void Clear(string? sharedName = null) { lock (_values) { _values.Clear(); Save(); } }
+
+    public void Set<T>(string key, T value, string? sharedName = null)
+    {
+        lock (_values)
+        {
+            _values[Key(key, sharedName)] = JsonSerializer.Serialize(value);
+            Save();
+        }
+    }
+
+    public T Get<T>(string key, T defaultValue, string? sharedName = null)
+    {
+        lock (_values)
+            return _values.TryGetValue(Key(key, sharedName), out var v) ? JsonSerializer.Deserialize<T>(v)! : defaultValue;
+    }
+
+    void Save() => File.WriteAllText(file, JsonSerializer.Serialize(_values));
+}
+
+class HostFileSystem(string dataDir) : IFileSystem
+{
+    public string CacheDirectory { get; } = Directory.CreateDirectory(Path.Combine(dataDir, "cache")).FullName;
+    public string AppDataDirectory { get; } = Directory.CreateDirectory(Path.Combine(dataDir, "files")).FullName;
+
+    // The app's package files (MAUI raw assets) are copied beside the program, under Raw/.
+    static string PackagePath(string name) => Path.Combine(AppContext.BaseDirectory, "Raw", name);
+
+    public Task<Stream> OpenAppPackageFileAsync(string filename) => Task.FromResult<Stream>(File.OpenRead(PackagePath(filename)));
+
+    public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(PackagePath(filename)));
+}
+
+class HostDeviceInfo : IDeviceInfo
+{
+    public string Model => "HostPhone";
+    public string Manufacturer => "host";
+    public string Name => "host";
+    public string VersionString => "14";
+    public Version Version => new(14, 0);
+    public DevicePlatform Platform => DevicePlatform.Android;
+    public DeviceIdiom Idiom => DeviceIdiom.Phone;
+    public DeviceType DeviceType => DeviceType.Virtual;
+}
+
+class HostDisplay : IDeviceDisplay
+{
+    public bool KeepScreenOn { get; set; }
+    public DisplayInfo MainDisplayInfo { get; } = new(1080, 2340, 3, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
+    public event EventHandler<DisplayInfoChangedEventArgs> MainDisplayInfoChanged { add { } remove { } }
+}
+
+class HostConnectivity : IConnectivity
+{
+    public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
+    public NetworkAccess NetworkAccess => NetworkAccess.Internet;
+    public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged { add { } remove { } }
+}
+
+class HostAppInfo : IAppInfo
+{
+    public string PackageName => "com.golfgcys.golfhelper";
+    public string Name => "briratec";
+    public string VersionString => "1.0";
+    public Version Version => new(1, 0);
+    public string BuildString => "1";
+    public AppTheme RequestedTheme => AppTheme.Light;
+    public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
+    public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+    public void ShowSettingsUI() => Console.WriteLine("settings: " + PackageName);
+}
+
+class HostBrowser : IBrowser
+{
+    public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
+    {
+        Console.WriteLine("browser: " + uri);
+        return Task.FromResult(true);
+    }
+}
+
+class HostLauncher : ILauncher
+{
+    public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
+
+    public Task<bool> OpenAsync(Uri uri)
+    {
+        Console.WriteLine("launch: " + uri);
+        return Task.FromResult(true);
+    }
+
+    public Task<bool> OpenAsync(OpenFileRequest request)
+    {
+        Console.WriteLine("launch file: " + request.File?.FullPath);
+        return Task.FromResult(true);
+    }
+
+    public Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
+}
+
+class HostSpeech : ITextToSpeech
+{
+    public Task<IEnumerable<Locale>> GetLocalesAsync() => Task.FromResult<IEnumerable<Locale>>([]);
+
+    public Task SpeakAsync(string text, SpeechOptions? options = null, CancellationToken cancelToken = default)
+    {
+        Console.WriteLine("speak: " + text);
+        return Task.CompletedTask;
+    }
+}
+
+// GPS fixes come from the host's "gps" command.
+class HostGeolocation : IGeolocation
+{
+    public Location? Last { get; private set; }
+    public bool IsListeningForeground { get; private set; }
+    public bool IsEnabled { get; set; } = true;
+    public event EventHandler<GeolocationLocationChangedEventArgs>? LocationChanged;
+    public event EventHandler<GeolocationListeningFailedEventArgs>? ListeningFailed { add { } remove { } }
+
+    public void Feed(Location fix)
+    {
+        Last = fix;
+        if (IsListeningForeground)
+            LocationChanged?.Invoke(this, new GeolocationLocationChangedEventArgs(fix));
+    }
+
+    public Task<Location?> GetLastKnownLocationAsync() => Task.FromResult(Last);
+
+    public Task<Location?> GetLocationAsync(GeolocationRequest request, CancellationToken cancelToken) => Task.FromResult(Last);
+
+    public Task<bool> StartListeningForegroundAsync(GeolocationListeningRequest request) => Task.FromResult(IsListeningForeground = true);
+
+    public void StopListeningForeground() => IsListeningForeground = false;
+}
+
+// Runtime permissions: denied until requested; a request is answered as the host was told
+// ("perm grant|deny", granted by default), like a user at the system dialog.
+static class HostPermissions
+{
+    static readonly HashSet<string> Granted = [];
+    public static bool Answer { get; set; } = true;
+
+    static bool _patched;
+
+    public static void Install()
+    {
+        lock (Granted) Granted.Clear();
+        Answer = true;
+        if (_patched) return;
+        _patched = true;
+        var harmony = new Harmony("host.permissions");
+        var type = typeof(Permissions.BasePlatformPermission);
+        harmony.Patch(type.GetMethod(nameof(Permissions.BasePermission.CheckStatusAsync)), new HarmonyMethod(typeof(HostPermissions), nameof(Check)));
+        harmony.Patch(type.GetMethod(nameof(Permissions.BasePermission.RequestAsync)), new HarmonyMethod(typeof(HostPermissions), nameof(Request)));
+        harmony.Patch(type.GetMethod(nameof(Permissions.BasePermission.ShouldShowRationale)), new HarmonyMethod(typeof(HostPermissions), nameof(Rationale)));
+        harmony.Patch(type.GetMethod(nameof(Permissions.BasePermission.EnsureDeclared)), new HarmonyMethod(typeof(HostPermissions), nameof(Declared)));
+    }
+
+    static PermissionStatus Status(object permission)
+    {
+        lock (Granted)
+            return Granted.Contains(permission.GetType().Name) ? PermissionStatus.Granted : PermissionStatus.Denied;
+    }
+
+    static bool Check(object __instance, ref Task<PermissionStatus> __result)
+    {
+        __result = Task.FromResult(Status(__instance));
+        return false;
+    }
+
+    static bool Request(object __instance, ref Task<PermissionStatus> __result)
+    {
+        string name = __instance.GetType().Name;
+        lock (Granted)
+        {
+            if (Answer) Granted.Add(name);
+            else Granted.Remove(name);
+        }
+        Console.WriteLine($"permission: {name} {(Answer ? "granted" : "denied")}");
+        __result = Task.FromResult(Status(__instance));
+        return false;
+    }
+
+    static bool Rationale(ref bool __result)
+    {
+        __result = false;
+        return false;
+    }
+
+    static bool Declared() => false;
+}

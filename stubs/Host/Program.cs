@@ -1,0 +1,19 @@
+// Starts the program and reads the host's commands from standard input, one a line.
+namespace Host;
+
+public static class Program
+{
+    public static int Main(string[] args)
+    {
+        string data = args.Length > 0 ? args[0] : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".briratec");
+        using var session = HostSession.Start(data);
+        Console.WriteLine("started; data in " + session.DataDir);
+        string? line;
+        while (!session.Killed && (line = Console.ReadLine()) != null && line.Trim() != "quit")
+        {
+            session.Run(line);
+            session.WaitIdle();
+        }
+        return 0;
+    }
+}

@@ -1,0 +1,56 @@
+// Each test starts the program through the host, as its start command does, on a fresh data
+// folder; the server runs in-process once for all tests.
+using Host;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace briratec.Tests;
+
+public sealed class ServerFixture : IAsyncLifetime
+{
+    Microsoft.AspNetCore.Builder.WebApplication? _server;
+    public string DataDir { get; } = Path.Combine(Path.GetTempPath(), "briratec-tests-server-" + Guid.NewGuid().ToString("N"));
+
+    public async Task InitializeAsync()
+    {
+        _server = Server.Program.Create(DataDir);
+        await _server.StartAsync();
+    }
+
+    public async Task DisposeAsync() => await _server!.StopAsync();
+}
+
+[CollectionDefinition("app")]
+public sealed class AppCollection : ICollectionFixture<ServerFixture> { }
+
+[Collection("app")]
+public abstract class AppTest : IDisposable
+{
+    protected readonly HostSession App;
+    readonly int _mark;
+
+    protected AppTest()
+    {
+        _mark = HostSession.Output.Count;
+        App = HostSession.Start(Path.Combine(Path.GetTempPath(), "briratec-tests-" + Guid.NewGuid().ToString("N")));
+        App.WaitIdle();
+    }
+
+    // Runs host commands, then waits until the app is idle.
+    protected void Run(params string[] commands)
+    {
+        foreach (var c in commands)
+        {
+            App.Run(c);
+            App.WaitIdle();
+        }
+    }
+
+    // The first line printed since the start that holds the text, waiting for it.
+    protected string? Printed(string text, int timeoutMs = 10000) => HostSession.Output.WaitFor(text, _mark, timeoutMs);
+
+    protected string Top => App.CurrentPage.GetType().Name;
+
+    public void Dispose() => App.Dispose();
+}
