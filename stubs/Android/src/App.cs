@@ -3,10 +3,20 @@ using Android.Runtime;
 
 namespace Android.Content
 {
-    public class Context : Java.Lang.Object
+    public partial class Context : Java.Lang.Object
     {
         public Context() { }
         public Context(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        // How an intent is started: the host creates the app's own activities; other intents
+        // (system screens, other apps) are printed.
+        public static Action<Context, Intent> ActivityStarter { get; set; } = (context, intent) => Console.WriteLine("activity: " + intent);
+
+        public string PackageName => Microsoft.Maui.ApplicationModel.AppInfo.PackageName;
+
+        public PM.PackageManager PackageManager { get; } = new();
+
+        public virtual void StartActivity(Intent intent) => ActivityStarter(this, intent);
     }
 }
 
@@ -15,7 +25,7 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ApplicationAttribute : Attribute { }
 
-    public class Application : Android.Content.Context
+    public partial class Application : Android.Content.Context
     {
         public Application() { Context = this; }
         public Application(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { Context = this; }
@@ -29,6 +39,11 @@ namespace Android.App
 
 namespace Android.OS
 {
+    public static partial class Build
+    {
+        public static string Manufacturer => Microsoft.Maui.Devices.DeviceInfo.Manufacturer;
+    }
+
     public static class Process
     {
         // How the host ends the process; by default the process exits.

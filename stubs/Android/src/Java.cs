@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Java.Lang
 {
-    public class Object : IDisposable
+    public partial class Object : IDisposable
     {
         public Object() { }
         public Object(IntPtr handle, JniHandleOwnership transfer) { Handle = handle; }
