@@ -1,8 +1,10 @@
+using CommunityToolkit.Maui.Core;
 using CommunityToolkit.Maui.Core.Platform;
 using FirstPage;
 using Briratec.Maui.Core;
 using Briratec.Maui.Core.Resources;
 using Briratec.Maui.Login.WxApi;
+using Briratec.Maui.Login.LoginWx;
 using SkiaSharp;
 
 namespace LORVATOR;
@@ -17,12 +19,14 @@ public class PageSharingOnWechat : ContentPage
         StatusBar.SetStyle(StatusBarStyle.DarkContent);
 
         // 设置沉浸式状态栏
+#if ANDROID
         var window = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity?.Window;
         if (window != null)
         {
             window.AddFlags(Android.Views.WindowManagerFlags.DrawsSystemBarBackgrounds);
             window.AddFlags(Android.Views.WindowManagerFlags.TranslucentStatus);
         }
+#endif
 
     }
     public PageSharingOnWechat(string phone)
