@@ -39,6 +39,7 @@ public sealed class HostSession : IDisposable
         DependencyService.RegisterSingleton<IFontNamedSizeService>(new HostFontNamedSizes());
         DispatcherProvider.SetCurrent(session._ui);
         Android.OS.Process.Killer = pid => session.Kill(pid);
+        Android.Provider.MediaStore.Folder = Directory.CreateDirectory(Path.Combine(session.DataDir, "Pictures")).FullName;
         session._ui.Invoke(() => { session.Launch(); return 0; });
         return session;
     }

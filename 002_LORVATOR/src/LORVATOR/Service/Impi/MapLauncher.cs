@@ -9,6 +9,7 @@ using CommunityToolkit.Maui.Views;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Rooms.Service;
 
 namespace LORVATOR.Service.Impi
 {
@@ -19,7 +20,7 @@ namespace LORVATOR.Service.Impi
         {
             // The app link carries only the destination name and coordinates; startPoint is used
             // only in the web fallback.
-            string url = "baidumap://map/navi?src=com.velbetra.golfhelper&query==" + destinationName + "|latlng:" + destination.Latitude + "," + destination.Longitude;
+            string url = "baidumap://map/navi?src=com.velbetra.golfhelper&query=" + destinationName + "|latlng:" + destination.Latitude + "," + destination.Longitude;
             string url_target = "http://api.map.baidu.com/direction?output=html&src=webapp.baidu.openAPIdemo&mode=driving"
                 + "&origin=latlng:" + startPoint.Latitude + "," + startPoint.Longitude
                 + "|name:当前位置&destination=" + destinationName + "&region=" + region;

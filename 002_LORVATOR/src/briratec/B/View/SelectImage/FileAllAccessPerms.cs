@@ -4,6 +4,7 @@ namespace briratec.B.View.SelectImage
 {
     public class FileAllAccessPerms : Permissions.BasePlatformPermission
     {
+#if ANDROID
         public override (string androidPermission, bool isRuntime)[] RequiredPermissions
         {
             get
@@ -27,5 +28,6 @@ namespace briratec.B.View.SelectImage
                 return permissions;
             }
         }
+#endif
     }
 }

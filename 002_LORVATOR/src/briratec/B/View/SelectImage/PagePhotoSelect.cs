@@ -59,6 +59,7 @@ namespace briratec.B.View.SelectImage
             Grid.SetRow(coloo, 2);
             Content = gvv;
             BindingContext = this;
+            InitializeImagesAsync();
         }
         async void coloo_SelectionChanged(object? sender, SelectionChangedEventArgs e)
         {
@@ -83,6 +84,7 @@ namespace briratec.B.View.SelectImage
             StatusBar.SetStyle(StatusBarStyle.DarkContent);
 #pragma warning restore CA1416 // 验证平台兼容性
 
+#if ANDROID
             var window = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity?.Window;
             if (window != null)
             {
@@ -90,6 +92,7 @@ namespace briratec.B.View.SelectImage
                 window.AddFlags(Android.Views.WindowManagerFlags.DrawsSystemBarBackgrounds);
                 window.AddFlags(Android.Views.WindowManagerFlags.TranslucentStatus);
             }
+#endif
 
         }
         public async Task InitializeImagesAsync()
@@ -129,8 +132,13 @@ namespace briratec.B.View.SelectImage
 
             // 查询所有图片
             if (uri == null) return;
+#if ANDROID
             var cursor = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity?.ContentResolver?.Query(uri, columns, null, null,
                Android.Provider.MediaStore.Images.Media.InterfaceConsts.DateAdded + " DESC");
+#else
+            var cursor = Android.App.Application.Context.ContentResolver?.Query(uri, columns, null, null,
+               Android.Provider.MediaStore.Images.Media.InterfaceConsts.DateAdded + " DESC");
+#endif
             if (cursor != null && cursor.MoveToFirst())
             {
                 // 获取图片数据列
