@@ -238,7 +238,7 @@ namespace FirstPage
 
                 if (nn == 0)
                 {
-                    var mm = GenerateErrorMessage(true, "发送成功");
+                    var mm = GenerateErrorMessage(false, "发送成功");
                     InvokeJs("OneKeyLoginCallback", mm);
                     return;
                 }
@@ -709,7 +709,7 @@ namespace FirstPage
         {
             MainThread.BeginInvokeOnMainThread(async () =>
             {
-                await Navigation.PushModalAsync(new LORVATOR.PageSharingOnWechat(_phone));
+                await Navigation.PushModalAsync(new LORVATOR.PageSharingOnWechat(_userInfo?.phone ?? ""));
             });
         }
 

@@ -195,6 +195,7 @@ public partial class FirstPageA : ContentPage
 
 
     private async void BeSalesControl(MyResponseBody mrb) {
+        InvokeJs(mrb, Serialize(new { issales = _userInfo?.issales ?? "", sales = _userInfo?.sales ?? "" }));
     }
     private async void SalesInfo(MyResponseBody mrb) {
         ShardX();
@@ -203,6 +204,7 @@ public partial class FirstPageA : ContentPage
 
     private void MyGetVipExpire(MyResponseBody mrb) {
         System.Threading.Tasks.Task.Run(async () => {
+            InvokeJs(mrb, Serialize(new { viptype = _userInfo?.viptype ?? "", vipend = _userInfo?.vipend ?? "" }));
         });
     }
 

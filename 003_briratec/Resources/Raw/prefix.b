@@ -1,0 +1,1 @@
+1#prefix,namecn,nameen,code#+86,中国,China,CN#+852,中国香港,Hong Kong,HK#+853,中国澳门,Macao,MO#+886,中国台湾,Taiwan,TW#+1,美国,United States,US#+81,日本,Japan,JP#+82,韩国,South Korea,KR#+44,英国,United Kingdom,GB
