@@ -2,6 +2,7 @@ using System.Text.RegularExpressions;
 using BarcodeScanning;
 using CommunityToolkit.Maui.Markup;
 using Briratec.Maui.Core.Resources;
+using LORVATOR;
 using Microsoft.Maui.Controls.Shapes;
 using static CommunityToolkit.Maui.Markup.GridRowsColumns;
 
@@ -9,9 +10,9 @@ namespace Rooms;
 
 public partial class PageScanningNative : ContentPage
 {
-    private readonly string _title;
-    private readonly string _content;
-    private readonly string _deniedContent;
+    private readonly string _title = AppResources.CameraPermissionUsageInstructions;
+    private readonly string _content = AppResources.camera01;
+    private readonly string _deniedContent = AppResources.camera02;
 
     BarcodeScanning.CameraView cameraView1; 
     private bool _isProcessing;
@@ -19,7 +20,7 @@ public partial class PageScanningNative : ContentPage
     private readonly HttpClient _httpClient;
     public int Status { get; set; } = 1;
     private readonly string uid;
-    private readonly string key;
+    private readonly string key = "camera01";
     private readonly object _lock = new object();
 
     public string CourtName { get; set; }

@@ -1,8 +1,5 @@
 using Briratec.Maui.Core;
-using Briratec.Maui.Core.Helpers;
 using Briratec.Maui.Controls;
-using Briratec.Maui.Core.Log;
-using Briratec.Maui.Core.Proxy;
 using Briratec.Maui.Core.Resources;
 using Microsoft.Maui.Controls.Shapes;
 using System.Net.Http.Json;

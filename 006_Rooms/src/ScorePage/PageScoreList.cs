@@ -248,7 +248,7 @@ public partial class PageScoreList : ContentPage
         }
         else
         {
-            p1.Name = "P1";
+            p1.Name = name;
         }
 
         p1.Image = info.Photo;
@@ -574,9 +574,11 @@ public partial class PageScoreList : ContentPage
 
         StatusBar.SetStyle(StatusBarStyle.DarkContent);
 
+#if ANDROID
         var nativeWindow = Platform.CurrentActivity?.Window;
         nativeWindow?.AddFlags(Android.Views.WindowManagerFlags.DrawsSystemBarBackgrounds);
         nativeWindow?.AddFlags(Android.Views.WindowManagerFlags.TranslucentStatus);
+#endif
     }
 
 

@@ -19,12 +19,14 @@ namespace ScorePage.View
         {
             base.OnNavigatedTo(args);
             CommunityToolkit.Maui.Core.Platform.StatusBar.SetStyle(CommunityToolkit.Maui.Core.StatusBarStyle.DarkContent);
+#if ANDROID
             var window = Microsoft.Maui.ApplicationModel.Platform.CurrentActivity?.Window;
             if (window != null)
             {
                 window.AddFlags(Android.Views.WindowManagerFlags.DrawsSystemBarBackgrounds);
                 window.AddFlags(Android.Views.WindowManagerFlags.TranslucentStatus);
             }
+#endif
         }
 
         private void Localization(int number)
@@ -209,7 +211,7 @@ namespace ScorePage.View
             if (sender is Button btn)
             {
                 btn.IsEnabled = false;
-                var pa = new Rooms.PageScanningNative(Briratec.Maui.Core.Tool.AppShell.JoinUrl)
+                var pa = new Rooms.PageScanningNative(_uid)
                 {
                     CourtId = _courtid,
                     CourtName = _courtname,
