@@ -39,6 +39,7 @@ public sealed class HostSession : IDisposable
         DependencyService.RegisterSingleton<IFontNamedSizeService>(new HostFontNamedSizes());
         DispatcherProvider.SetCurrent(session._ui);
         Android.OS.Process.Killer = pid => session.Kill(pid);
+        HostWebView.Install();
         session._ui.Invoke(() => { session.Launch(); return 0; });
         return session;
     }
@@ -69,6 +70,7 @@ public sealed class HostSession : IDisposable
             handler.SetMauiContext(Window?.Handler?.MauiContext ?? new MauiContext(Services));
             page.Handler = handler;
         }
+        HostWebView.Attach(page);
         foreach (var view in Descendants(page).OfType<SKCanvasView>())
             view.InvalidateSurface();
     }
@@ -138,6 +140,7 @@ public sealed class HostSession : IDisposable
             case "answer": AlertAnswer = arg != "cancel"; break;
             case "prompt": PromptAnswer = arg; break;
             case "perm": HostPermissions.Answer = arg != "deny"; break;
+            case "js": HostWebView.Send(CurrentPage, arg); break;
             case "gps":
                 Essentials.Gps.Feed(new Location(n[1], n[0], n.Length > 2 ? n[2] : 0)
                 {

@@ -106,7 +106,7 @@ public partial class FirstPageA : ContentPage
         FirstPage.list.PageSize pageSize = ppp ?? new FirstPage.list.PageSize()
         {
             Page = 1,
-            TotalPage = vCourt.Count / 20,
+            TotalPage = (vCourt.Count + 19) / 20,
             Size = 20,
             Total = vCourt.Count
         };
@@ -156,7 +156,7 @@ public partial class FirstPageA : ContentPage
 
         if (_countryEn == "america")
         {
-            GetAreaList_USA(mrb);
+            GetCourtFromRegion_USA(mrb);
             return;
         }
 
@@ -192,7 +192,7 @@ public partial class FirstPageA : ContentPage
         FirstPage.list.PageSize pageSize = ppp ?? new FirstPage.list.PageSize()
         {
             Page = 1,
-            TotalPage = vCourt.Count / 20,
+            TotalPage = (vCourt.Count + 19) / 20,
             Size = 20,
             Total = vCourt.Count
         };
@@ -211,12 +211,13 @@ public partial class FirstPageA : ContentPage
     public void SearchCourtFromName(MyResponseBody mrb)
     {
         //搜索输入 _bLocalNameSearch(true:_vCourt, false:校验name_EN)
-        string localName = mrb.Condition?.LocalName?.ToLower();
+        string localName = mrb.Condition?.LocalName?.ToLower() ?? "";
 
-        _vCourt.Clear();
-        _page = 0;
         if (localName != _nameSearch)
         {
+            _vCourt.Clear();
+            _page = 0;
+            _nameSearch = localName;
             for (int j = 0; j < _vvAllCourt.Count; j++)
             {
                 var _vAllCourt = _vvAllCourt[j];
@@ -267,7 +268,7 @@ public partial class FirstPageA : ContentPage
         int i1 = _vCourt.Count - 1;
         List<OneCount> list = new();
         int j1 = _page * 10;
-        int k1 = j1 + 10;
+        int k1 = j1 + 9;
         if (k1 > i1) k1 = i1;
         for (int i = j1; i <= k1; i++)
         {
@@ -281,7 +282,7 @@ public partial class FirstPageA : ContentPage
             }
         }
 
-        string jsonString = System.Text.Json.JsonSerializer.Serialize(new { vCourt = list, pages = 10 }, unsafeoption);
+        string jsonString = System.Text.Json.JsonSerializer.Serialize(new { vCourt = list, pages = _pages }, unsafeoption);
         InvokeJs(mrb, jsonString);
         _page++;
     }
@@ -859,7 +860,7 @@ public partial class FirstPageA : ContentPage
                 no);
             if (isOk == false) return;
             // touch setting
-            new LORVATOR.Service.Impi.GotoSettings().Goto();
+            new Rooms.Service.Impi.GotoSettings().Goto();
         }
         catch
         {

@@ -435,13 +435,13 @@ namespace FirstPage
 
         private void SaveDataUser(string s)
         {
-            string path = FileSystem.AppDataDirectory + "UserInfo.b";
+            string path = Path.Combine(FileSystem.AppDataDirectory, "UserInfo.b");
             File.WriteAllText(path, s);
         }
 
         private string ReadDataUser()
         {
-            string path = FileSystem.AppDataDirectory + "UserInfo.b";
+            string path = Path.Combine(FileSystem.AppDataDirectory, "UserInfo.b");
             return File.ReadAllText(path);
         }
         private void InitReadUserInfo()
@@ -822,14 +822,6 @@ namespace FirstPage
             catch
             {
             }
-        }
-
-        public class ResponseDataP
-        {
-            public int returncode { get; set; }
-            public string returnmsg { get; set; } = string.Empty;
-            public string outtradeno { get; set; } = string.Empty;
-            public string data { get; set; } = string.Empty;
         }
     }
 }

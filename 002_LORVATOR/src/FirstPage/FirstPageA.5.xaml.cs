@@ -62,7 +62,7 @@ namespace FirstPage;
 public partial class FirstPageA : ContentPage
 {
     #region 继续获取数据
-    public async Task GetListAsync(MyResponseBody mrb)
+    public async Task GetScoreListAsync(MyResponseBody mrb)
     {
         myActivityIndicator.IsRunning = true;
         IsLoadingGrid.IsVisible = true;
@@ -101,7 +101,7 @@ public partial class FirstPageA : ContentPage
         }
     }//这是得到全部
 
-    public async Task ListAsync(MyResponseBody mrb)
+    public async Task ScoreLogAsync(MyResponseBody mrb)
     {
         await ActionLogCommon("score", "");
     }//这是应用 全部打卡

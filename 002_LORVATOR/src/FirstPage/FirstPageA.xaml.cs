@@ -21,6 +21,7 @@ using System.Threading.Tasks;
 using Android.MediaDrm;
 using FirstPage.Model;
 using LORVATOR;
+using Rooms;
 using Briratec.Maui;
 using Briratec.Maui.Login;
 using Briratec.Maui.Core;
@@ -154,6 +155,8 @@ public partial class FirstPageA : ContentPage
             return;
 
         var one = SearchOneCourt_InAllCountry(uid);
+        if (one == null)
+            return;
         string name = one.LocalName;
         string countryEn = one.CountryEn;
         string ver = one.Ver;
@@ -240,25 +243,16 @@ public partial class FirstPageA : ContentPage
                     hv = deviceApkVersion.oppo;
                     break;
                 case "vivo":
-                    hv = deviceApkVersion.huawei;
+                    hv = deviceApkVersion.vivo;
                     break;
                 case "samsung":
-                    hv = deviceApkVersion.qq;
+                    hv = deviceApkVersion.samsung;
                     break;
                 default:
                     hv = deviceApkVersion.qq;
                     break;
                 }
-                bool bt = false;
-                if (string.IsNullOrEmpty(app_ver) || string.IsNullOrEmpty(hv))
-                    bt = false;
-                if (!int.TryParse(app_ver, out int ver))
-                    bt = false;
-                if (!int.TryParse(hv, out int wver))
-                    bt = false;
-
-                if (wver > ver)
-                    bt = true;
+                bool bt = IsNewerVersion(hv, app_ver);
                 _bMustUpdateApk = bt;
                 var outstr = JsonSerializer.Serialize(new { q = bt });
                 InvokeJs(mrb, outstr);
@@ -509,7 +503,7 @@ public partial class FirstPageA : ContentPage
                     continue;
 
                 OneCount one = new OneCount();
-                one.CountryEn = "";
+                one.CountryEn = "america";
                 one.CountryCN = "";
                 one.Province = oneCourt[1];
                 one.Area = oneCourt[2];
@@ -533,6 +527,7 @@ public partial class FirstPageA : ContentPage
 
                 int.TryParse(oneCourt[13], out tmp);
                 one.BH = tmp;
+                one.Ver = oneCourt[14];
 
                 v.Add(one);
             }

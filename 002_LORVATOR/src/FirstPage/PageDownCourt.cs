@@ -315,6 +315,7 @@ namespace FirstPage
             }
             catch (Exception)
             {
+                return false;
             }
             return true;
         }

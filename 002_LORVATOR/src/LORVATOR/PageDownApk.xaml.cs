@@ -112,33 +112,17 @@ public partial class PageDownloadApkAndInstall : ContentPage
                     getV = download.oppo;
                     break;
                 case "vivo":
-                    getV = download.huawei;
+                    getV = download.vivo;
                     break;
                 case "samsung":
-                    getV = download.qq;
+                    getV = download.samsung;
                     break;
                 default:
                     getV = download.qq;
                     break;
             }
 
-            bool boolean = false;
-            if (string.IsNullOrEmpty(v) || string.IsNullOrEmpty(getV))
-            {
-                boolean = false;
-            }
-            if (!int.TryParse(v, out int sV)) //App当前版本
-            {
-                boolean = false; // 解析失败
-            }
-            if (!int.TryParse(getV, out int gV)) //下载的版本
-            {
-                boolean = false; // 解析失败
-            }
-            if (gV > sV)
-            { 
-                boolean = true;
-            }
+            bool boolean = FirstPage.FirstPageA.IsNewerVersion(getV, v);
             _mainPage._bMustUpdateApk = boolean;
             if (!boolean) return;
  

@@ -11,7 +11,11 @@ namespace WebViewB;
         private JSBridge _javaScriptInterface;
         private Action<string> action;
 
+#if ANDROID
         private Android.Webkit.WebView PlatformWebView => Handler is WebViewHandler webViewHandler ? webViewHandler.PlatformView : null;
+#else
+        private Android.Webkit.WebView PlatformWebView => Handler is WebViewHandler webViewHandler ? webViewHandler.PlatformView as Android.Webkit.WebView : null;
+#endif
 
         /// <summary>
         /// Initialize the HybridWebView WebView and components used.

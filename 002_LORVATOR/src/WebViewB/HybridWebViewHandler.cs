@@ -24,7 +24,11 @@ namespace WebViewB
             {
                 var hybridWebViewClient = new JavascriptWebViewClient(hybridHandler, JavascriptFunction);
 
+#if ANDROID
                 hybridHandler.PlatformView.SetWebViewClient(hybridWebViewClient);
+#else
+                ((Android.Webkit.WebView)hybridHandler.PlatformView).SetWebViewClient(hybridWebViewClient);
+#endif
 
                 var field = typeof(Microsoft.Maui.Handlers.WebViewHandler).GetField("_webViewClient", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy);
                 field?.SetValue(hybridHandler, hybridWebViewClient);

@@ -26,7 +26,9 @@ public class JavascriptWebViewClient : MauiWebViewClient
         {
             var call = new Android.Content.Intent(Android.Content.Intent.ActionDial, uri);
 
+#if ANDROID
             Microsoft.Maui.ApplicationModel.Platform.CurrentActivity?.StartActivity(call);
+#endif
 
             //Open natively and report handled
             return true;

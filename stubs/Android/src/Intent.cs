@@ -3,7 +3,7 @@
 namespace Android.Content
 {
     [Flags]
-    public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x04000000, SingleTop = 0x20000000 }
+    public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x04000000, SingleTop = 0x20000000, GrantReadUriPermission = 1, GrantWriteUriPermission = 2 }
 
     public partial class Intent : Java.Lang.Object
     {
@@ -84,7 +84,7 @@ namespace Android.Content.PM
 
 namespace Android.Net
 {
-    public class Uri : Java.Lang.Object
+    public partial class Uri : Java.Lang.Object
     {
         readonly string _text;
         Uri(string text) => _text = text;

@@ -1,0 +1,60 @@
+// The web view as MAUI's Android build gives it: a WebViewHandler's platform view is an Android
+// WebView (the stand-in in stubs/Android) and the script the app evaluates goes to it. The host
+// gives each web view of a page its handler from the app's handler registrations (AddHybridWebView
+// picks the hybrid one), and its "js" command does what the page's invokeCSharpAction(data) does.
+using HarmonyLib;
+using Microsoft.Maui.Handlers;
+using Microsoft.Maui.Platform;
+
+namespace Host;
+
+static class HostWebView
+{
+    static bool _patched;
+
+    public static void Install()
+    {
+        if (_patched) return;
+        _patched = true;
+        var harmony = new Harmony("host.webview");
+        harmony.Patch(typeof(WebViewHandler).GetMethod("CreatePlatformView", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),
+            new HarmonyMethod(typeof(HostWebView), nameof(Create)));
+        harmony.Patch(typeof(WebViewHandler).GetMethod(nameof(WebViewHandler.MapEvaluateJavaScriptAsync)), new HarmonyMethod(typeof(HostWebView), nameof(Evaluate)));
+    }
+
+    static bool Create(ref object __result)
+    {
+        __result = new Android.Webkit.WebView(Android.App.Application.Context);
+        return false;
+    }
+
+    static bool Evaluate(IWebViewHandler handler, object? arg)
+    {
+        if (arg is EvaluateJavaScriptAsyncRequest request && handler.PlatformView is Android.Webkit.WebView view)
+        {
+            view.EvaluateJavascript(request.Script, null);
+            request.TrySetResult("null");
+        }
+        return false;
+    }
+
+    public static void Attach(Page page)
+    {
+        foreach (var view in HostSession.Descendants(page).OfType<WebView>())
+            if (view.Handler == null)
+                view.ToHandler(page.Handler!.MauiContext!);
+    }
+
+    // The page's script sends a message: jsBridge.invokeAction(data), on the JavaBridge thread.
+    public static void Send(Page page, string data)
+    {
+        var view = HostSession.Descendants(page).OfType<WebView>().FirstOrDefault(v => v.IsVisible)
+            ?? throw new InvalidOperationException("no web page is shown");
+        var web = (Android.Webkit.WebView)view.Handler!.PlatformView!;
+        new Thread(() =>
+        {
+            try { web.CallInterface("jsBridge", "invokeAction", data); }
+            catch (Exception e) { Console.WriteLine("error: " + e.Message); }
+        }) { Name = "JavaBridge", IsBackground = true }.Start();
+    }
+}
