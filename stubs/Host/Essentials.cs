@@ -29,6 +29,7 @@ static class Essentials
         Set(typeof(TextToSpeech), "SetDefault", new HostSpeech());
         Set(typeof(Geolocation), "SetDefault", Gps);
         HostPermissions.Install();
+        Pictures.Install();
     }
 
     public static readonly HostGeolocation Gps = new();
@@ -103,7 +104,7 @@ class HostDisplay : IDeviceDisplay
 class HostConnectivity : IConnectivity
 {
     public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
-    public NetworkAccess NetworkAccess => NetworkAccess.Internet;
+    public NetworkAccess NetworkAccess { get; set; } = NetworkAccess.Internet;
     public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged { add { } remove { } }
 }
 

@@ -138,6 +138,10 @@ public sealed class HostSession : IDisposable
             case "answer": AlertAnswer = arg != "cancel"; break;
             case "prompt": PromptAnswer = arg; break;
             case "perm": HostPermissions.Answer = arg != "deny"; break;
+            case "camera": Pictures.Camera(CurrentPage, arg); break;
+            case "album": Pictures.Album = Path.GetFullPath(arg); break;
+            case "net": ((HostConnectivity)Connectivity.Current).NetworkAccess = arg == "off" ? NetworkAccess.None : NetworkAccess.Internet; break;
+            case "type": Descendants(CurrentPage).OfType<Entry>().First().Text = arg; break;
             case "gps":
                 Essentials.Gps.Feed(new Location(n[1], n[0], n.Length > 2 ? n[2] : 0)
                 {

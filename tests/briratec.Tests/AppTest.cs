@@ -27,7 +27,7 @@ public sealed class AppCollection : ICollectionFixture<ServerFixture> { }
 [Collection("app")]
 public abstract class AppTest : IDisposable
 {
-    protected readonly HostSession App;
+    protected HostSession App;
     readonly int _mark;
 
     protected AppTest()

@@ -5,16 +5,17 @@ using Xunit;
 
 namespace briratec.Tests;
 
-// The score server's rows and ScoreCommon's readers of them.
+// The score server's rows and ScoreCommon's readers of them; the match API and its models.
 [Collection("app")]
-public class ScoreCommonTests
+public class ScoreDataTests
 {
-    // A player's row as PageScoreList uploads it: the nine holes of group A, par 4,4,3,5,4,4,3,5,4.
-    static string Row(string playid, string uid, string name, string strokes, long time, string md5 = null) =>
-        $"{playid}|2|{uid}|{name}|c9|A|9|36|4,4,3,5,4,4,3,5,4|{strokes}|0|{time}|{uid}|13812345678|Court|avatar_cat.png|" +
+    // A player's row as PageScoreList uploads it; the nine holes of group A, par 4,4,3,5,4,4,3,5,4, unless told.
+    internal static string Row(string playid, string uid, string name, string strokes, long time, string md5 = null,
+        string room = "A", string pars = "4,4,3,5,4,4,3,5,4") =>
+        $"{playid}|2|{uid}|{name}|c9|{room}|{pars.Split(',').Length}|{pars.Split(',').Sum(int.Parse)}|{pars}|{strokes}|0|{time}|{uid}|13812345678|Court|avatar_cat.png|" +
         (md5 ?? Convert.ToHexString(MD5.HashData(Encoding.ASCII.GetBytes(playid + "_" + uid))));
 
-    static async Task<string> Post(string row)
+    internal static async Task<string> Post(string row)
     {
         using var http = new HttpClient();
         var reply = await http.PostAsync("http://scores.example:6200/202507/UpFB", new StringContent(row, Encoding.UTF8));
@@ -44,5 +45,43 @@ public class ScoreCommonTests
         Assert.Equal(("c9", "Court"), (ScoreCommon.GetCid(s), ScoreCommon.GetCName(s)));
         Assert.Equal(["A"], ScoreCommon.GetABListByString(s));
         Assert.Equal(300, ScoreCommon.GetMaxUpdateTimeByString(s));
+    }
+
+    [Fact]
+    public async Task MatchHistory_ReturnsAUsersRounds_TheirHolesAndScores_FromTheApi()
+    {
+        string playid = DateTime.Now.ToString("yyMMddHHmmssfff"), me = Guid.NewGuid().ToString("N");
+        await Post(Row(playid, "owner", "Ann", "5,0,0,0,0,0,0,0,0", 100));
+        await Post(Row(playid, me, "Bob", "0,3,0,0,0,0,0,0,0", 200));
+        var api = new Rooms.HistoryAPIService(new HttpClient { BaseAddress = new Uri("http://www.scoring.example:8080/api/") });
+
+        var round = Assert.Single((await api.ReScoreRecordAsync(me))!.Data);
+        Assert.Equal((playid, "Court", 9, 36), (round.PlayId, round.CourseName, round.HoleCount, round.Par));
+        Assert.Equal(["owner", me], round.Members!.Select(m => m.UserId));
+        var holes = (await api.RePKPKHoleRecordAsync(playid)).Data;
+        Assert.Equal((9, "A", "3", 3), (holes.Count, holes[2].HoleGroup, holes[2].Hole, holes[2].Par));
+        var bob = (await api.RePKScoreAsync(playid))!.Data.MemberScores!.Single(m => m.UserId == me);
+        var score = Assert.Single(bob.Scores!);
+        Assert.Equal(($"{playid}-{me}", "2", 3, 4), (bob.MemberId, score.Hole, score.Score, score.ParValue));
+        Assert.Null((await api.RePKScoreAsync("0"))!.Data);
+    }
+
+    [Fact]
+    public void MatchModels_AreEqualByTheirKeys_WithHashCodesThatAgree_AndCopiesKeepEveryField()
+    {
+        Assert.Single(new[] { new Rooms.Model.PKRoom { PlayId = "p" }, new Rooms.Model.PKRoom { PlayId = "p" } }.Distinct());
+        Rooms.Model.PKScore Score(string group) => new() { PlayId = "p", HoleGroup = group, Hole = 1 };
+        Assert.Equal(2, new[] { Score("A"), Score("A"), Score("B") }.Distinct().Count());
+        Rooms.Model.PKMembRecord Memb(string id, string user) => new() { MemberId = id, UserId = user };
+        Assert.NotEqual(Memb("p-1", "1"), Memb("p-2", "1"));
+        Assert.Single(new object[] { Memb("p-1", "1"), Memb("p-1", "1") }.Distinct());
+        Assert.Single(new[] { Memb("p-1", "1"), Memb("p-1", "2") }.Distinct(new Rooms.Model.PKMembComparer()));
+        Assert.Single(new[] { new Rooms.Model.ScoringRecord { PlayId = "p" }, new() { PlayId = "p" } }.Distinct(new Rooms.Model.ScoringRecordComparer()));
+        Assert.Equal(2, new Rooms.Model.PKScoreRecord[] { new() { PlayId = "p", Hole = "1" }, new() { PlayId = "p", Hole = "1" }, new() { PlayId = "p", Hole = "2" } }
+            .Distinct(new Rooms.Model.PKScoreRecordComparer()).Count());
+        Assert.Equal(2, new Rooms.Model.PKHole[] { new() { Playid = "p", HoleGroup = "A", Hole = "1" }, new() { Playid = "p", HoleGroup = "A", Hole = "1" }, new() { Playid = "p", HoleGroup = "B", Hole = "1" } }
+            .Distinct(new Rooms.Model.PKHoleComparer()).Count());
+        var copy = new Rooms.Model.PKScore(new Rooms.Model.PKScoreRecord { Hole = "7", Score = 5, Penalty = 1, Putter = 2, FirstPoint = "fairway" });
+        Assert.Equal((7, 5, 1, 2, "fairway"), (copy.Hole, copy.Score, copy.Penalty, copy.Putter, copy.FirstPoint));
     }
 }

@@ -539,7 +539,7 @@ public partial class PageScanningNative : ContentPage
         string mac = _strArray[3];
         string sn = _strArray[4];
 
-        var page = new ScorePage.Barcode.AboutWatch.PageBindResult(uid, mac, sn);
+        var page = new ScorePage.Barcode.AboutWatch.PageBindResult(uid, sn, mac);
         Navigation.PushAsync(page, false);
     }
 

@@ -323,6 +323,8 @@ public partial class PageScoreList : ContentPage
         catch { }
 
         this.playid = playid ?? $"{DateTime.Now:yyMMddHHmmssfff}";
+        _uid = uid;
+        _phone = phone;
 
         CourtName = courtname;
 
@@ -1167,7 +1169,7 @@ public partial class PageScoreList : ContentPage
     {
         if (string.IsNullOrEmpty(playid) || playid.Length < 6) return true;
         if (DateTime.TryParseExact(playid[..6], "yyMMdd", null, System.Globalization.DateTimeStyles.None, out DateTime fileDate))
-            return fileDate.Date == DateTime.Now.Date;
+            return fileDate.Date != DateTime.Now.Date;
         return true;
     }
 
@@ -1199,7 +1201,7 @@ public partial class PageScoreList : ContentPage
         {
             string all = File.ReadAllText(filePath);
             var arrayStr = all.Split('#');
-            if (arrayStr.Length < 3)
+            if (arrayStr.Length < 5)
             {
                 File.Delete(filePath);
                 return;
@@ -1619,6 +1621,7 @@ public partial class PageScoreList : ContentPage
     #region 从远端数据处理到UI更新
     private void CreateData(List<int> parList, string top, string last)
     {
+        _datas.Clear();
 
         for (int i = 0; i < 9; i++)
         {
@@ -1700,17 +1703,13 @@ public partial class PageScoreList : ContentPage
         List<OnePlayer> melist = [];
         foreach (Player p in _players)
         {
-            var item = names.FirstOrDefault(x => x.Uid == p.Uid);
-            if (item != null)
-            {
-                melist.Add(item);
-            }
+            melist.Add(names.FirstOrDefault(x => x.Uid == p.Uid));
         }
 
         for (int i = 0; i < melist.Count; i++)
         {
             var item = melist[i];
-            var pole = melist[i].Poles;
+            var pole = melist[i]?.Poles;
             if (pole is null) continue;
             for (int j = 0; j < _datas.Count; j++)
             {

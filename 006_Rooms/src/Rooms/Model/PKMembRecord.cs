@@ -15,11 +15,11 @@ public class PKMembRecord : PKMemb, IEquatable<PKMembRecord>
 
     public override int GetHashCode()
     {
-        return base.GetHashCode();
+        return HashCode.Combine(MemberId, UserId);
     }
     public override bool Equals(object? obj)
     {
-        return base.Equals(obj);
+        return Equals(obj as PKMembRecord);
     }
     /// <summary>
     /// 只比较 成员Id和用户Id
@@ -30,7 +30,7 @@ public class PKMembRecord : PKMemb, IEquatable<PKMembRecord>
     {
         if (other == null)
             return false;
-        if (MemberId == other.MemberId | other.UserId == this.UserId)
+        if (MemberId == other.MemberId && other.UserId == this.UserId)
             return true;
         else
             return false;

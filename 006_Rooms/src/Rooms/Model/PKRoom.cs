@@ -58,7 +58,7 @@ public class PKRoom : IEquatable<PKRoom>
     }
     public override int GetHashCode()
     {
-        return base.GetHashCode();
+        return PlayId?.GetHashCode() ?? 0;
     }
 
     public override bool Equals(object? obj)

@@ -17,6 +17,9 @@ public class PKScore : Par
         Submittime = record.Submittime;
         HoleGroup = record.HoleGroup;
         ParValue = record.ParValue;
+        Penalty = record.Penalty;
+        Putter = record.Putter;
+        FirstPoint = record.FirstPoint;
         try
         {
             Hole = Convert.ToInt32(record.Hole);
@@ -76,6 +79,6 @@ public class PKScore : Par
     }
     public override int GetHashCode()
     {
-        return base.GetHashCode();
+        return HashCode.Combine(PlayId, HoleGroup, Hole);
     }
 }

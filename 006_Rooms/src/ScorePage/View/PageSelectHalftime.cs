@@ -284,7 +284,8 @@ namespace ScorePage.View
             {
                 Uid = _uid,
                 Nickname = _nickname,
-                Phone = _phone
+                Phone = _phone,
+                Photo = _wxpic
             };
             var p = new PageScoreList(_selectedFront ?? "A", _courtname, _courtid, par, userInfo, _selectedBackt)
             {

@@ -37,10 +37,10 @@ public class GotoSettings : IGotoSettings
                 case "XIAOMI":
                     GoXiaoMiManager();
                     break;
-                case "samsung":
+                case "SAMSUNG":
                     GoSangXinManager();
                     break;
-                case "Sony":
+                case "SONY":
                     GoSonyManager();
                     break;
                 case "LG":

@@ -44,10 +44,11 @@ public partial class PageBindResult : ContentPage
 
             _dispose = true;
 
-            if (flag == "1")
+            if (flag != "1")
             {
-                ShowA();
+                throw new Exception(Briratec.Maui.Core.Resources.AppResources.BindingFailed);
             }
+            ShowA();
             Show(true, false);
             await Task.Run(TimeBackAsync);
         }

@@ -16,6 +16,7 @@ public static partial class AppResources
     public static string camera02 => "未获得相机权限, 无法扫描二维码。请在设置中开启相机权限。";
     public static string DeviceBinding => "设备绑定";
     public static string BindingSuccessful => "绑定成功";
+    public static string BindingFailed => "绑定失败";
     public static string DeviceName => "设备名称";
     public static string DeviceID => "设备ID";
     public static string BindingTime => "绑定时间";
