@@ -6,7 +6,7 @@ namespace Java.Lang
     public partial class Object : IDisposable
     {
         public Object() { }
-        public Object(IntPtr handle, JniHandleOwnership transfer) { Handle = handle; }
+        public Object(IntPtr handle, JniHandleOwnership transfer) { SetHandle(handle, transfer); }
         public IntPtr Handle { get; protected set; }
         public void Dispose() { }
     }

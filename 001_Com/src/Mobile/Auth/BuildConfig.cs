@@ -98,7 +98,7 @@
 		}
 
 		[Android.Runtime.Register(".ctor", "()V", "")]
-		public BuildConfig() : base(System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig() : base(System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != System.IntPtr.Zero)
 				return;

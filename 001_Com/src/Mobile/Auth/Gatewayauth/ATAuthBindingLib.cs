@@ -9,19 +9,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig$Builder']"
 		public partial class Builder : global::Java.Lang.Object {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig.Builder']/method[@name='setWebNavColor' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("setWebNavColor", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetWebNavColor_IHandler")]
-			public virtual unsafe global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? SetWebNavColor (int p0)
-			{
-				const string __id = "setWebNavColor.(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;";
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig.Builder']/method[@name='setWebNavReturnImgDrawable' and count(parameter)=1 and parameter[1][@type='android.graphics.drawable.Drawable']]"
 			[Register ("setWebNavReturnImgDrawable", "(Landroid/graphics/drawable/Drawable;)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetWebNavReturnImgDrawable_Landroid_graphics_drawable_Drawable_Handler")]
@@ -210,7 +197,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			private static Delegate? cb_setWebNavReturnImgDrawable_SetWebNavReturnImgDrawable_Landroid_graphics_drawable_Drawable__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetSetWebNavReturnImgDrawable_Landroid_graphics_drawable_Drawable_Handler ()
 			{
 				if (cb_setWebNavReturnImgDrawable_SetWebNavReturnImgDrawable_Landroid_graphics_drawable_Drawable__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -226,7 +212,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_setWebNavReturnImgPath_SetWebNavReturnImgPath_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetSetWebNavReturnImgPath_Ljava_lang_String_Handler ()
 			{
 				if (cb_setWebNavReturnImgPath_SetWebNavReturnImgPath_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -242,7 +227,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_setWebNavTextColor_SetWebNavTextColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetSetWebNavTextColor_IHandler ()
 			{
 				if (cb_setWebNavTextColor_SetWebNavTextColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -257,7 +241,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			static Delegate? cb_setWebNavTextSize_SetWebNavTextSize_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			[Obsolete]
 			static Delegate GetSetWebNavTextSize_IHandler ()
 			{
@@ -274,7 +257,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_setWebNavTextSizeDp_SetWebNavTextSizeDp_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetSetWebNavTextSizeDp_IHandler ()
 			{
 				if (cb_setWebNavTextSizeDp_SetWebNavTextSizeDp_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -289,7 +271,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_setWebSupportedJavascript_SetWebSupportedJavascript_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetSetWebSupportedJavascript_ZHandler ()
 			{
 				if (cb_setWebSupportedJavascript_SetWebSupportedJavascript_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -304,7 +285,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_setWebViewStatusBarColor_SetWebViewStatusBarColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetSetWebViewStatusBarColor_IHandler ()
 			{
 				if (cb_setWebViewStatusBarColor_SetWebViewStatusBarColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -319,7 +299,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_useLogBtnFontAndPath_UseLogBtnFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetUseLogBtnFontAndPath_ZLjava_lang_String_Handler ()
 			{
 				if (cb_useLogBtnFontAndPath_UseLogBtnFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -335,7 +314,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_useNavFontAndPath_UseNavFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetUseNavFontAndPath_ZLjava_lang_String_Handler ()
 			{
 				if (cb_useNavFontAndPath_UseNavFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -351,7 +329,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_useNumberFontAndPath_UseNumberFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetUseNumberFontAndPath_ZLjava_lang_String_Handler ()
 			{
 				if (cb_useNumberFontAndPath_UseNumberFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -367,7 +344,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_usePrivacyAlertBtnFontAndPath_UsePrivacyAlertBtnFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetUsePrivacyAlertBtnFontAndPath_ZLjava_lang_String_Handler ()
 			{
 				if (cb_usePrivacyAlertBtnFontAndPath_UsePrivacyAlertBtnFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)
@@ -383,7 +359,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			private static Delegate? cb_usePrivacyAlertContentFontAndPath_UsePrivacyAlertContentFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 			private static Delegate GetUsePrivacyAlertContentFontAndPath_ZLjava_lang_String_Handler ()
 			{
 				if (cb_usePrivacyAlertContentFontAndPath_UsePrivacyAlertContentFontAndPath_ZLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)

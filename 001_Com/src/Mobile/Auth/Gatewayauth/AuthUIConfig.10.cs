@@ -33,7 +33,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSloganOffsetY_B_SetSloganOffsetY_B_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSloganOffsetY_B_IHandler() => cb_setSloganOffsetY_B_SetSloganOffsetY_B_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_SetSloganOffsetY_B_I);
 
@@ -63,7 +62,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSloganText_SetSloganText_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSloganText_Ljava_lang_String_Handler() => cb_setSloganText_SetSloganText_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPL_L)n_SetSloganText_Ljava_lang_String_);
 
@@ -97,7 +95,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSloganTextColor_SetSloganTextColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSloganTextColor_IHandler() => cb_setSloganTextColor_SetSloganTextColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_SetSloganTextColor_I);
 
@@ -127,7 +124,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSloganTextSize_SetSloganTextSize_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             [Obsolete]
             static Delegate GetSetSloganTextSize_IHandler() => cb_setSloganTextSize_SetSloganTextSize_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_SetSloganTextSize_I);
@@ -160,7 +156,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSloganTextSizeDp_SetSloganTextSizeDp_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSloganTextSizeDp_IHandler() => cb_setSloganTextSizeDp_SetSloganTextSizeDp_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_SetSloganTextSizeDp_I);
 
@@ -190,7 +185,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSloganTypeface_SetSloganTypeface_Landroid_graphics_Typeface__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSloganTypeface_Landroid_graphics_Typeface_Handler() => cb_setSloganTypeface_SetSloganTypeface_Landroid_graphics_Typeface__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPL_L)n_SetSloganTypeface_Landroid_graphics_Typeface_);
 
@@ -223,7 +217,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setStatusBarColor_SetStatusBarColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetStatusBarColor_IHandler() => cb_setStatusBarColor_SetStatusBarColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_SetStatusBarColor_I);
 
@@ -253,7 +246,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setStatusBarHidden_SetStatusBarHidden_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetStatusBarHidden_ZHandler() => cb_setStatusBarHidden_SetStatusBarHidden_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPZ_L)n_SetStatusBarHidden_Z);
 
@@ -283,7 +275,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setStatusBarUIFlag_SetStatusBarUIFlag_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetStatusBarUIFlag_IHandler() => cb_setStatusBarUIFlag_SetStatusBarUIFlag_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_SetStatusBarUIFlag_I);
 
@@ -313,7 +304,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSwitchAccHidden_SetSwitchAccHidden_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSwitchAccHidden_ZHandler() => cb_setSwitchAccHidden_SetSwitchAccHidden_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPZ_L)n_SetSwitchAccHidden_Z);
 
@@ -343,7 +333,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSwitchAccText_SetSwitchAccText_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSwitchAccText_Ljava_lang_String_Handler() => cb_setSwitchAccText_SetSwitchAccText_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPL_L)n_SetSwitchAccText_Ljava_lang_String_);
 
@@ -377,7 +366,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSwitchAccTextColor_SetSwitchAccTextColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSwitchAccTextColor_IHandler() => cb_setSwitchAccTextColor_SetSwitchAccTextColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_SetSwitchAccTextColor_I);
 
@@ -407,7 +395,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSwitchAccTextColorStateList_SetSwitchAccTextColorStateList_Landroid_content_res_ColorStateList__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             static Delegate GetSetSwitchAccTextColorStateList_Landroid_content_res_ColorStateList_Handler() => cb_setSwitchAccTextColorStateList_SetSwitchAccTextColorStateList_Landroid_content_res_ColorStateList__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPL_L)n_SetSwitchAccTextColorStateList_Landroid_content_res_ColorStateList_);
 
@@ -440,7 +427,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 #pragma warning restore CS0618 // Type or member is obsolete
             }
 
-            static Delegate? cb_setSwitchAccTextSize_SetSwitchAccTextSize_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable CS0618 // Type or member is obsolete
             [Obsolete]
             static Delegate GetSetSwitchAccTextSize_IHandler() => cb_setSwitchAccTextSize_SetSwitchAccTextSize_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ ??= JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_SetSwitchAccTextSize_I);

@@ -15,20 +15,6 @@ namespace Com.Mobile.Auth.Gatewayauth
 		[global::Android.Runtime.Register ("com/mobile/auth/gatewayauth/AuthUIConfig$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 
-			[global::Android.Runtime.Register ("setSwitchAccTextSize", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetSwitchAccTextSize_IHandler")]
-			[global::System.Obsolete ("deprecated")]
-			public virtual unsafe global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? SetSwitchAccTextSize (int p0)
-			{
-				const string __id = "setSwitchAccTextSize.(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;";
-				try {
-					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-					__args [0] = new global::Java.Interop.JniArgumentValue (p0);
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
-			}
-
 			static Delegate GetSetSwitchAccTextSizeDp_IHandler ()
 			{
 				if (cb_setSwitchAccTextSizeDp_SetSwitchAccTextSizeDp_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_ == null)

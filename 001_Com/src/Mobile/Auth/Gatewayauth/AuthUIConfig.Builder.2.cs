@@ -20,7 +20,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertCloseImagDrawable_SetPrivacyAlertCloseImagDrawable_Landroid_graphics_drawable_Drawable__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertCloseImagDrawable_Landroid_graphics_drawable_Drawable_Handler ()
 			{
@@ -51,7 +50,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertCloseImagPath_SetPrivacyAlertCloseImagPath_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertCloseImagPath_Ljava_lang_String_Handler ()
 			{
@@ -83,7 +81,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertCloseImgHeight_SetPrivacyAlertCloseImgHeight_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertCloseImgHeight_IHandler ()
 			{
@@ -112,7 +109,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertCloseImgWidth_SetPrivacyAlertCloseImgWidth_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertCloseImgWidth_IHandler ()
 			{
@@ -141,7 +137,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertCloseScaleType_SetPrivacyAlertCloseScaleType_Landroid_widget_ImageView_ScaleType__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertCloseScaleType_Landroid_widget_ImageView_ScaleType_Handler ()
 			{
@@ -172,7 +167,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertContentAlignment_SetPrivacyAlertContentAlignment_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertContentAlignment_IHandler ()
 			{
@@ -201,7 +195,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertContentBackgroundColor_SetPrivacyAlertContentBackgroundColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertContentBackgroundColor_IHandler ()
 			{
@@ -230,7 +223,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertContentBaseColor_SetPrivacyAlertContentBaseColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertContentBaseColor_IHandler ()
 			{
@@ -259,7 +251,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertContentColor_SetPrivacyAlertContentColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertContentColor_IHandler ()
 			{
@@ -288,7 +279,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertContentHorizontalMargin_SetPrivacyAlertContentHorizontalMargin_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertContentHorizontalMargin_IHandler ()
 			{
@@ -317,7 +307,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertContentTextSize_SetPrivacyAlertContentTextSize_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertContentTextSize_IHandler ()
 			{
@@ -346,7 +335,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertContentTypeface_SetPrivacyAlertContentTypeface_Landroid_graphics_Typeface__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertContentTypeface_Landroid_graphics_Typeface_Handler ()
 			{

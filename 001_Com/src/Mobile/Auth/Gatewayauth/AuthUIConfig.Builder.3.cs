@@ -397,19 +397,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return JNIEnv.ToLocalJniHandle (__this!.SetSloganOffsetY (p0));
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/class[@name='AuthUIConfig.Builder']/method[@name='setSloganOffsetY' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("setSloganOffsetY", "(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetSloganOffsetY_IHandler")]
-			public virtual unsafe global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder? SetSloganOffsetY (int p0)
-			{
-				const string __id = "setSloganOffsetY.(I)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;";
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (p0);
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
 		}
 	}
 }

@@ -373,19 +373,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				return __ret;
 			}
 
-			[global::Android.Runtime.Register ("setNavReturnScaleType", "(Landroid/widget/ImageView$ScaleType;)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;", "GetSetNavReturnScaleType_Landroid_widget_ImageView_ScaleType_Handler")]
-			public virtual unsafe global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder SetNavReturnScaleType (global::Android.Widget.ImageView.ScaleType? p0)
-			{
-				const string __id = "setNavReturnScaleType.(Landroid/widget/ImageView$ScaleType;)Lcom/mobile/auth/gatewayauth/AuthUIConfig$Builder;";
-				try {
-					 var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-					__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.Mobile.Auth.Gatewayauth.AuthUIConfig.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-					global::System.GC.KeepAlive (p0);
-				}
-			}
 		}
 	}
 }

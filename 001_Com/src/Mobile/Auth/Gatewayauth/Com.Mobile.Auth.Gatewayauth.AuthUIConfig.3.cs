@@ -11,7 +11,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 		public partial class Builder : global::Java.Lang.Object {
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertContentVerticalMargin_SetPrivacyAlertContentVerticalMargin_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertContentVerticalMargin_IHandler ()
@@ -41,7 +40,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertCornerRadiusArray_SetPrivacyAlertCornerRadiusArray_arrayI_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertCornerRadiusArray_arrayIHandler ()
@@ -81,7 +79,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertEnd_SetPrivacyAlertEnd_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertEnd_Ljava_lang_String_Handler ()
@@ -115,7 +112,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertEntryAnimation_SetPrivacyAlertEntryAnimation_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertEntryAnimation_Ljava_lang_String_Handler ()
@@ -149,7 +145,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertExitAnimation_SetPrivacyAlertExitAnimation_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertExitAnimation_Ljava_lang_String_Handler ()
@@ -183,7 +178,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertHeight_SetPrivacyAlertHeight_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertHeight_IHandler ()
@@ -213,7 +207,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertIsNeedAutoLogin_SetPrivacyAlertIsNeedAutoLogin_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertIsNeedAutoLogin_ZHandler ()
@@ -243,7 +236,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertIsNeedShow_SetPrivacyAlertIsNeedShow_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertIsNeedShow_ZHandler ()
@@ -273,7 +265,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertMaskAlpha_SetPrivacyAlertMaskAlpha_F_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertMaskAlpha_FHandler ()
@@ -303,7 +294,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertMaskColor_SetPrivacyAlertMaskColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertMaskColor_IHandler ()
@@ -333,7 +323,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertMaskIsNeedShow_SetPrivacyAlertMaskIsNeedShow_Z_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertMaskIsNeedShow_ZHandler ()
@@ -363,7 +352,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertOffsetX_SetPrivacyAlertOffsetX_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertOffsetX_IHandler ()
@@ -393,7 +381,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 			}
 
 #pragma warning disable 0169
-			static Delegate? cb_setPrivacyAlertOffsetY_SetPrivacyAlertOffsetY_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning restore 0169
 
 			static Delegate GetSetPrivacyAlertOffsetY_IHandler ()

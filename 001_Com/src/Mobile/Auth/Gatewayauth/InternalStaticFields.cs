@@ -11,7 +11,7 @@ namespace Com.Mobile.Auth.Gatewayauth
 		object sender;
 		public EventHandler<ActivityResultEventArgs> Handler;
 
-		public IActivityResultListenerImplementor (object sender)
+		public unsafe IActivityResultListenerImplementor (object sender)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -37,7 +37,7 @@ namespace Com.Mobile.Auth.Gatewayauth
 		object sender;
 		public EventHandler<AuthUIControlClickEventArgs> Handler;
 
-		public IAuthUIControlClickListenerImplementor (object sender)
+		public unsafe IAuthUIControlClickListenerImplementor (object sender)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -111,7 +111,7 @@ namespace Com.Mobile.Auth.Gatewayauth
 		public EventHandler<GetFailedEventArgs> OnGetFailedHandler;
 		public EventHandler<GetLoginPhoneEventArgs> OnGetLoginPhoneHandler;
 
-		public IOnLoginPhoneListenerImplementor (object sender)
+		public unsafe IOnLoginPhoneListenerImplementor (object sender)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

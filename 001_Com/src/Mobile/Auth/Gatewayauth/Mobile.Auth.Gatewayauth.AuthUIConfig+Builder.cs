@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Mobile.Auth.Gatewayauth {
 	public partial class AuthUIConfig : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		public partial class Builder : global::Java.Lang.Object {
-			static Delegate? cb_setPrivacyAlertTitleTextSize_SetPrivacyAlertTitleTextSize_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleTextSize_IHandler ()
 			{
@@ -34,7 +33,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTitleTypeface_SetPrivacyAlertTitleTypeface_Landroid_graphics_Typeface__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTitleTypeface_Landroid_graphics_Typeface_Handler ()
 			{
@@ -66,7 +64,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertTwoColor_SetPrivacyAlertTwoColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertTwoColor_IHandler ()
 			{
@@ -95,7 +92,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyAlertWidth_SetPrivacyAlertWidth_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyAlertWidth_IHandler ()
 			{
@@ -124,7 +120,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyBefore_SetPrivacyBefore_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyBefore_Ljava_lang_String_Handler ()
 			{
@@ -157,7 +152,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyConectTexts_SetPrivacyConectTexts_arrayLjava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyConectTexts_arrayLjava_lang_String_Handler ()
 			{
@@ -196,7 +190,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyEnd_SetPrivacyEnd_Ljava_lang_String__Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyEnd_Ljava_lang_String_Handler ()
 			{
@@ -229,7 +222,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyMargin_SetPrivacyMargin_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyMargin_IHandler ()
 			{
@@ -258,7 +250,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyOffsetX_SetPrivacyOffsetX_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyOffsetX_IHandler ()
 			{
@@ -287,7 +278,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyOffsetY_SetPrivacyOffsetY_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyOffsetY_IHandler ()
 			{
@@ -316,7 +306,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyOffsetY_B_SetPrivacyOffsetY_B_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyOffsetY_B_IHandler ()
 			{
@@ -345,7 +334,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyOneColor_SetPrivacyOneColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyOneColor_IHandler ()
 			{
@@ -374,7 +362,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyOperatorColor_SetPrivacyOperatorColor_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyOperatorColor_IHandler ()
 			{
@@ -403,7 +390,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 				}
 			}
 
-			static Delegate? cb_setPrivacyOperatorIndex_SetPrivacyOperatorIndex_I_Lcom_mobile_auth_gatewayauth_AuthUIConfig_Builder_;
 #pragma warning disable 0169
 			static Delegate GetSetPrivacyOperatorIndex_IHandler ()
 			{

@@ -88,26 +88,6 @@ namespace Com.Mobile.Auth.Gatewayauth {
 
 	}
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/interface[@name='TokenResultListener']"
-	[Register ("com/mobile/auth/gatewayauth/TokenResultListener", "", "Com.Mobile.Auth.Gatewayauth.ITokenResultListenerInvoker")]
-	public interface ITokenResultListener : IJavaObject, IDisposable, IJavaPeerable {
-
-		[Register ("onTokenFailed", "(Ljava/lang/String;)V", "GetOnTokenError_Ljava_lang_String_Handler:Com.Mobile.Auth.Gatewayauth.ITokenResultListenerInvoker, ATAuthBindingLib")]
-		void OnTokenError (string? p0);
-
-		[Register ("onTokenSuccess", "(Ljava/lang/String;)V", "GetOnTokenCompleted_Ljava_lang_String_Handler:Com.Mobile.Auth.Gatewayauth.ITokenResultListenerInvoker, ATAuthBindingLib")]
-		void OnTokenCompleted (string? p0);
-
-	}
-
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mobile.auth.gatewayauth']/interface[@name='UIEventCallback']"
-	[Register ("com/mobile/auth/gatewayauth/UIEventCallback", "", "Com.Mobile.Auth.Gatewayauth.IUIEventCallbackInvoker")]
-	public interface IUIEventCallback : IJavaObject, IDisposable, IJavaPeerable {
-
-		[Register ("onEvent", "(Ljava/lang/String;Landroid/content/Context;Ljava/lang/String;)V", "GetOnEvent_Ljava_lang_String_Landroid_content_Context_Ljava_lang_String_Handler:Com.Mobile.Auth.Gatewayauth.IUIEventCallbackInvoker, ATAuthBindingLib")]
-		void OnEvent (string? p0, global::Android.Content.Context? p1, string? p2);
-
-	}
 }
 
 namespace Com.Mobile.Auth.Gatewayauth.Manager {

@@ -54,7 +54,6 @@ namespace Com.Mobile.Auth.Gatewayauth.Annotations {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth.annotations']/interface[@name='ScreenOrientation']/method[@name='annotationType' and count(parameter)=0]"
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Security", "CA5358:Review cipher mode usages for cryptographic weaknesses", Justification = "This use of java.security.Cipher comes from one or more Android .jar files. Refer to Java or Android API documentation for security information.")]
 		public unsafe global::Java.Lang.Class AnnotationType ()
@@ -82,7 +81,6 @@ namespace Com.Mobile.Auth.Gatewayauth.Annotations {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth.annotations']/interface[@name='ScreenOrientation']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Security", "CA5358:Review cipher mode usages for cryptographic weaknesses", Justification = "This use of java.security.Cipher comes from one or more Android .jar files. Refer to Java or Android API documentation for security information.")]
 		public unsafe bool Equals (global::Java.Lang.Object? obj)
@@ -111,7 +109,6 @@ namespace Com.Mobile.Auth.Gatewayauth.Annotations {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth.annotations']/interface[@name='ScreenOrientation']/method[@name='hashCode' and count(parameter)=0]"
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Security", "CA5358:Review cipher mode usages for cryptographic weaknesses", Justification = "This use of java.security.Cipher comes from one or more Android .jar files. Refer to Java or Android API documentation for security information.")]
 		public unsafe int GetHashCode ()
@@ -137,7 +134,6 @@ namespace Com.Mobile.Auth.Gatewayauth.Annotations {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mobile.auth.gatewayauth.annotations']/interface[@name='ScreenOrientation']/method[@name='toString' and count(parameter)=0]"
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Security", "CA5358:Review cipher mode usages for cryptographic weaknesses", Justification = "This use of java.security.Cipher comes from one or more Android .jar files. Refer to Java or Android API documentation for security information.")]
 		public unsafe string ToString ()
