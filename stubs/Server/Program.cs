@@ -21,6 +21,7 @@ public static class Program
         // The documents that the app opens in the browser (:6300/doc/...) and files to download.
         app.UseStaticFiles();
         app.MapCatalogue();
+        app.MapScores();
         return app;
     }
 }
