@@ -11,7 +11,7 @@ public class ConsentTests : AppTest
         Assert.Equal("PersonalInformationProtectionGuidelinesPage2", Top);
         Run("click 同意");
         Assert.True(Preferences.Get("agreeandgoto01", false));
-        Assert.Equal("PageCover", Top);
+        Assert.Equal("FirstPageA", Top);
     }
 
     [Fact]
@@ -29,7 +29,7 @@ public class ConsentTests : AppTest
     {
         Run("click 不同意", "click 同意并进入");
         Assert.True(Preferences.Get("agreeandgoto01", false));
-        Assert.Equal("PageCover", Top);
+        Assert.Equal("FirstPageA", Top);
     }
 
     [Fact]

@@ -185,4 +185,35 @@ public partial class FirstPageA : ContentPage
         static Version? V(string? s) => Version.TryParse(s != null && s.Contains('.') ? s : s + ".0", out var v) ? v : null;
         return V(server) is { } s && V(app) is { } a && s > a;
     }
+
+    // The signed-in user's rounds on the score server, each read through GetScoreRoomHistoryItem.
+    async Task<List<ScoreRoomHistoryItem>> Score1(MyResponseBody mrb)
+    {
+        var api = new Rooms.HistoryAPIService(new HttpClient { BaseAddress = new Uri("http://www.scoring.example:8080/api/") });
+        string uid = _userInfo?.uid ?? "";
+        var records = (await api.ReScoreRecordAsync(uid))?.Data ?? new();
+        var items = await Task.WhenAll(records.Select(async r =>
+        {
+            await _AsyncSemaphore.WaitAsync();
+            try { return await Task.Run(() => GetScoreRoomHistoryItem(r.PlayId, uid)); }
+            finally { _AsyncSemaphore.Release(); }
+        }));
+        return items.Where(x => x != null).ToList();
+    }
+
+    // One player of a round: pars and strokes per hole ("," between holes; 0 strokes = not played).
+    MySelfScoreModel CreateMySelfScoreModel(string pars, string strokes, string name, string photo, string memberId)
+    {
+        var par = pars.Split(',').Select(int.Parse).ToList();
+        var played = strokes.Split(',').Select(int.Parse).Zip(par).Where(x => x.First > 0).ToList();
+        return new MySelfScoreModel
+        {
+            MemberId = memberId,
+            UserName = name,
+            ImgUri = photo,
+            Score = played.Sum(x => x.First),
+            BirdieCount = played.Count(x => x.First == x.Second - 1),
+            ParCount = played.Sum(x => x.Second)
+        };
+    }
 }

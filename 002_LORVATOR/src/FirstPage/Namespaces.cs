@@ -14,3 +14,6 @@ namespace Microsoft.Maui.Embedding { }
 namespace Android.MediaDrm { }
 namespace Android.Annotation { }
 namespace Java.Net { }
+namespace CommunityToolkit.Maui.Extensions { }
+namespace CommunityToolkit.Maui.Storage { }
+namespace CommunityToolkit.Maui.Converters { }
