@@ -39,6 +39,8 @@ public sealed class HostSession : IDisposable
         DependencyService.RegisterSingleton<IFontNamedSizeService>(new HostFontNamedSizes());
         DispatcherProvider.SetCurrent(session._ui);
         Android.OS.Process.Killer = pid => session.Kill(pid);
+        // A new start of the program: no message recipient of an earlier start stays.
+        CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Reset();
         Android.Provider.MediaStore.Folder = Directory.CreateDirectory(Path.Combine(session.DataDir, "Pictures")).FullName;
         HostWebView.Install();
         session._ui.Invoke(() => { session.Launch(); return 0; });
@@ -142,6 +144,7 @@ public sealed class HostSession : IDisposable
             case "prompt": PromptAnswer = arg; break;
             case "perm": HostPermissions.Answer = arg != "deny"; break;
             case "js": HostWebView.Send(CurrentPage, arg); break;
+            case "wechat": HostWeChat.Answer(arg); break;
             case "camera": Pictures.Camera(CurrentPage, arg); break;
             case "album": Pictures.Album = Path.GetFullPath(arg); break;
             case "net": ((HostConnectivity)Connectivity.Current).NetworkAccess = arg == "off" ? NetworkAccess.None : NetworkAccess.Internet; break;

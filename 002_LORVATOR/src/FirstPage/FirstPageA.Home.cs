@@ -87,7 +87,7 @@ public partial class FirstPageA : ContentPage
         WeakReferenceMessenger.Default.Register<MessageLoginToServer>(this, (r, m) =>
         {
             var s = m.Value.Split(',');
-            if (s[0] == "WxLoginToServer" && s.Length > 1)
+            if (s[0] == "WxLoginToServer" && s.Length > 1 && s[1] != "else")
                 OnWXLoginSuccess(s[1]);
         });
         WeakReferenceMessenger.Default.Register<MessageWechatPayToServer>(this, (r, m) => WechatPayResponse(m.Value));
