@@ -78,7 +78,7 @@ namespace Java.Interop
         }
     }
 
-    public unsafe delegate JniObjectReference JavaMethod(string encodedMember, IJavaPeerable? self, JniArgumentValue* parameters);
+    unsafe delegate JniObjectReference JavaMethod(string encodedMember, IJavaPeerable? self, JniArgumentValue* parameters);
 
     public unsafe class JniPeerMembers
     {
