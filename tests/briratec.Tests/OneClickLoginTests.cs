@@ -1,0 +1,26 @@
+using Xunit;
+
+namespace briratec.Tests;
+
+// One-click sign-in: the web page's request goes through ATAuth and the sign-in binding to the
+// SDK, which finds no SIM card on this machine.
+public class OneClickLoginTests : AppTest
+{
+    public OneClickLoginTests() => Run("click 同意");
+
+    [Fact]
+    public void WithoutSim_PageHearsCheckOneKeyCB()
+    {
+        Run("js {\"Id\":\"ATAuth\",\"Method\":\"onATAuth\"}");
+        Assert.Contains("\"Code\":\"600027\"", Printed("js: checkOneKeyCB("));
+    }
+
+    [Fact]
+    public void ResultCodes_GiveMessageAndSuggestion()
+    {
+        var home = App.Invoke(() => (FirstPage.FirstPageA)App.CurrentPage);
+        Assert.Equal("{\"Code\":\"600007\",\"Message\":\"未检测到SIM卡\",\"Suggestion\":\"建议您检查SIM卡后重试\"}", home.AlibabaCloudSDKReturnCode("600007"));
+        Assert.Equal("{\"Code\":\"600024\",\"Message\":\"终端环境检查支持认证\",\"Suggestion\":\"\"}", home.AlibabaCloudSDKReturnCode("600024"));
+        Assert.Equal("{\"Code\":\"600003\",\"Message\":\"\",\"Suggestion\":\"\"}", home.AlibabaCloudSDKReturnCode("600003"));
+    }
+}
