@@ -88,6 +88,7 @@ public class AccountsTests : AppTest
     [Fact]
     public void WechatSignIn_ThenBindPhone()
     {
+        Assert.Contains("sign-in", Js("WxLogin", "\"Code\":\"\"", "wechat: not installed:"));
         int from = HostSession.Output.Count;
         Run("wechat login");
         Assert.Contains("\"wxid\":\"wxcode2\",\"nickname\":\"\"", SignInWithWechat("code2"));

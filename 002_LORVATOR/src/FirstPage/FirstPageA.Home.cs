@@ -129,6 +129,7 @@ public partial class FirstPageA : ContentPage
         ["SalesInfo"] = (p, m, d) => p.SalesInfo(m),
         ["BeSalesControl"] = (p, m, d) => p.BeSalesControl(m),
         ["MyGetVipExpire"] = (p, m, d) => p.MyGetVipExpire(m),
+        ["WxLogin"] = (p, m, d) => new Briratec.Maui.Login.LoginWx.LoginWxA().Login(),
         ["ScoreHistory"] = (p, m, d) => p.MainThreadRun(() => p.GetScoreListAsync(m)),
         ["ScoreLog"] = (p, m, d) => _ = p.ScoreLogAsync(m),
     };
