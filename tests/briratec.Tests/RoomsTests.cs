@@ -37,10 +37,16 @@ public class RoomsTests : AppTest
         return 0;
     });
 
+    // Waits for the condition; a file that the app is writing meanwhile counts as not yet.
     static bool WaitUntil(Func<bool> done)
     {
-        for (int i = 0; i < 150 && !done(); i++) Thread.Sleep(100);
-        return done();
+        for (int i = 0; i < 200; i++)
+        {
+            try { if (done()) return true; }
+            catch (Exception e) when (e is IOException or JsonException or IndexOutOfRangeException or InvalidOperationException) { }
+            Thread.Sleep(100);
+        }
+        return false;
     }
 
     T Find<T>() where T : Element => App.Invoke(() => HostSession.Descendants(App.CurrentPage).OfType<T>().FirstOrDefault());
@@ -115,7 +121,8 @@ public class RoomsTests : AppTest
         Run("net off", "click 开始记分", "tap 170 810", "type Cat", "click 添加球员", "sleep 1500");
         string playid = PageScoreList.GetPlayId();
         Assert.Equal("0", ScoreCommon.GetScoreB(playid));
-        string cat = Json(Saved(playid)[0])[1].GetProperty("Uid").GetString();
+        string cat = null;
+        Assert.True(WaitUntil(() => (cat = Json(Saved(playid)[0])[1].GetProperty("Uid").GetString()) != null));
 
         // Another phone has Cat alone, over two nines, and is newer.
         await ScoreDataTests.Post(ScoreDataTests.Row(playid, cat, "Cat", "3" + string.Concat(Enumerable.Repeat(",0", 17)),
