@@ -86,7 +86,7 @@ public class MainActivity : MauiAppCompatActivity
         // LayoutFullscreen together with LayoutStable lets content draw under the status bar while
         // the insets stay stable; LightStatusBar makes the status bar icons dark.
         this.Window.DecorView.SystemUiVisibility = (StatusBarVisibility)(SystemUiFlags.LightStatusBar|SystemUiFlags.LayoutStable | SystemUiFlags.LayoutFullscreen);
-        this.Window.SetStatusBarColor(Android.Graphics.Color.Argb(256, (int)(46 * 2.55), (int)(153 * 2.55), (int)(85 * 2.55)));
+        this.Window.SetStatusBarColor(Android.Graphics.Color.Argb(255, 46, 153, 85));
         //设置合适的软键盘模式
         this.Window.SetSoftInputMode(Android.Views.SoftInput.AdjustResize);
         // Both handlers are registered on the weak-reference messenger with this activity as
@@ -413,7 +413,12 @@ public class MainActivity : MauiAppCompatActivity
                 // dropped.
                 try
                 {
+#if ANDROID
                     TelephonyManager mTelephonyMgr = (TelephonyManager)Microsoft.Maui.ApplicationModel.Platform.CurrentActivity.GetSystemService(Android.Content.Context.TelephonyService);
+#else
+                    // Here the current activity is this one.
+                    TelephonyManager mTelephonyMgr = (TelephonyManager)this.GetSystemService(Android.Content.Context.TelephonyService);
+#endif
                     string deviceId = mTelephonyMgr.Imei;
                 }
                 catch (Exception ex)

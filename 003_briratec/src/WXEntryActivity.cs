@@ -2,7 +2,7 @@
  * Takes the callback WeChat sends after sign-in, turns it into a MessageLoginToServer for the
  * app's pages, and closes itself. OnCreate passes the launching intent to the SDK, which calls
  * OnResp; on success OnResp sends the auth code, otherwise a fixed failure text, and then calls
- * Finish. The activity also registers its own handler for payment requests, like MainActivity's.
+ * Finish. Payment requests are MainActivity's: this activity's copy of that handler is not registered.
  * MyHandler holds this activity only weakly and can rebuild an intent from a JSON token result.
  */
 using System;
@@ -53,28 +53,12 @@ namespace briratec
             base.OnCreate(savedInstanceState);
 
 
-            // The first instance dispatches the intent without RegisterApp, and any failure on
-            // that pass is ignored.
-            wxApi = WXAPIFactory.CreateWXAPI(this, appId,true);
             myhandler = new MyHandler(this);
-            try
-            {
-                var intent = Intent;
-                wxApi.HandleIntent(intent, this);
-
-            }
-            catch
-            {
-
-            }
-            // A fresh instance is then created and registered before the same intent is dispatched
-            // again, so OnResp can be reached on either pass.
+            // The instance is registered before the intent is dispatched, once, so OnResp runs
+            // once. Payments are MainActivity's (WaitWechatPay there), so none is sent twice.
             wxApi = WXAPIFactory.CreateWXAPI(this, appId,true);
             wxApi.RegisterApp(appId);
             wxApi.HandleIntent(Intent, this);
-            // While this activity is alive, a MessageToWechatPay reaches both this handler and
-            // MainActivity's, because each registers itself as a separate recipient.
-            WaitWechatPay();
         }
         #region 微信
         private void WaitWechatPay()
@@ -159,7 +143,7 @@ namespace briratec
             {
                 wxEntryActivityWeakReference = new System.WeakReference<WXEntryActivity>(wxEntryActivity);
             }
-            public void handleMessage(Message msg)
+            public override void HandleMessage(Message msg)
             {
                 Bundle bundle = msg.Data;
                 try

@@ -57,8 +57,8 @@ namespace briratec
         public void OnResp(BaseResp resp)
         {
           int i = resp.TheErrCode;
-            // A code outside these three, for example a general error of -1, matches no case:
-            // nothing is sent, no toast is shown and Finish is not called.
+            // A code outside these three, for example a general error of -1, sends nothing and
+            // shows no toast; the activity closes all the same.
             switch (i)
             {
                 case ErrOk:
@@ -87,7 +87,9 @@ namespace briratec
                     });
                     Finish();
                     break;
-
+                default:
+                    Finish();
+                    break;
             }
         }
     }

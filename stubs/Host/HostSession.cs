@@ -43,6 +43,10 @@ public sealed class HostSession : IDisposable
         CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Reset();
         Android.Provider.MediaStore.Folder = Directory.CreateDirectory(Path.Combine(session.DataDir, "Pictures")).FullName;
         HostWebView.Install();
+        // Android's main thread is the host's; a new process has no activity or service yet.
+        Android.App.ActivityThread.Exit();
+        Android.App.ActivityThread.Post = action => session._ui.Dispatch(action);
+        Android.Content.Context.PermissionAnswer = permission => HostPermissions.Answer;
         session._ui.Invoke(() => { session.Launch(); return 0; });
         return session;
     }
@@ -157,6 +161,7 @@ public sealed class HostSession : IDisposable
                     Accuracy = 5,
                     Timestamp = DateTimeOffset.Now
                 });
+                Android.Locations.LocationManager.Feed(new("gps") { Longitude = n[0], Latitude = n[1], Speed = n.Length > 3 ? (float)n[3] : 0, Bearing = n.Length > 4 ? (float)n[4] : 0, Accuracy = 5 });
                 break;
             default: Console.WriteLine("error: unknown command " + command); break;
         }
@@ -257,6 +262,7 @@ public sealed class HostSession : IDisposable
 
     public void Dispose()
     {
+        if (Current == this) Android.App.ActivityThread.Exit();
         _ui.Stop();
         if (Current == this) Current = null;
     }

@@ -1,9 +1,11 @@
 // WeChat's answers to the app (WeChat itself is outside): "wechat login CODE" is a sign-in that
-// WeChat confirmed with this code ("wechat login" alone: one it refused), "wechat pay ok|denied|cancel"
-// the end of a payment. They reach the app's pages as the messages that 003's WXEntryActivity and
-// WXPayEntryActivity send.
-using CommunityToolkit.Mvvm.Messaging;
-using FirstPage;
+// WeChat confirmed with this code ("wechat login" alone: one it refused), "wechat pay
+// ok|denied|cancel|error" the end of a payment. As WeChat does, the host starts the app's
+// WXEntryActivity or WXPayEntryActivity with the answer; they hand it on to the app's pages.
+using Com.Tencent.MM.Opensdk.Modelbase;
+using Com.Tencent.MM.Opensdk.Modelmsg;
+using Com.Tencent.MM.Opensdk.Modelpay;
+using Com.Tencent.MM.Opensdk.Openapi;
 
 namespace Host;
 
@@ -12,14 +14,10 @@ static class HostWeChat
     public static void Answer(string arg)
     {
         string[] a = arg.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
-        if (a[0] == "login")
-            WeakReferenceMessenger.Default.Send(new MessageLoginToServer("WxLoginToServer," + (a.Length > 1 ? a[1] : "else")));
-        else if (a[0] == "pay")
-            WeakReferenceMessenger.Default.Send(new MessageWechatPayToServer(a[1] switch
-            {
-                "ok" => "WechatPayOk",
-                "denied" => "WechatPayAuthDenied",
-                _ => "WechatPayUserCancel"
-            }));
+        BaseResp resp = a[0] == "login"
+            ? new SendAuth.Resp { TheErrCode = a.Length > 1 ? 0 : -4, Code = a.Length > 1 ? a[1] : null }
+            : new PayResp { TheErrCode = a[1] switch { "ok" => 0, "denied" => -4, "cancel" => -2, _ => -1 } };
+        var phone = Android.App.Application.Context;
+        phone.StartActivity(WeChatAnswer.ToIntent(phone.PackageName, resp));
     }
 }

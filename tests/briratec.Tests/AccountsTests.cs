@@ -91,7 +91,13 @@ public class AccountsTests : AppTest
         Assert.Contains("sign-in", Js("WxLogin", "\"Code\":\"\"", "wechat: not installed:"));
         int from = HostSession.Output.Count;
         Run("wechat login");
+        // WeChat's answer reaches the home page once, through WXEntryActivity, which closes.
+        int answers = 0;
+        var recipient = new object();
+        WeakReferenceMessenger.Default.Register<MessageLoginToServer>(recipient, (r, m) => answers++);
         Assert.Contains("\"wxid\":\"wxcode2\",\"nickname\":\"\"", SignInWithWechat("code2"));
+        Assert.Equal(1, answers);
+        Assert.IsNotType<briratec.WXEntryActivity>(Android.App.ActivityThread.Activities.LastOrDefault());
         string bound = Js("WXBindPhone", $"\"PhoneNumber\":\"13900000002\",\"Code\":\"{Sms("13900000002")}\"", "js: onWXBindPhone(");
         Assert.Contains("\"phone\":\"13900000002\",\"uid\":", bound);
         Assert.Contains("\"wxid\":\"wxcode2\"", bound);
@@ -132,6 +138,9 @@ public class AccountsTests : AppTest
         Run("wechat pay ok");
         Assert.NotNull(HostSession.Output.WaitFor("alert:  | error ", from));
         Assert.Equal(user, File.ReadAllText(UserFile));
+        // A payment that failed otherwise closes WXPayEntryActivity too.
+        Run("wechat pay error");
+        Assert.IsNotType<briratec.WXPayEntryActivity>(Android.App.ActivityThread.Activities.LastOrDefault());
     }
 
     [Fact]

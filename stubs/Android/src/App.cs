@@ -8,15 +8,11 @@ namespace Android.Content
         public Context() { }
         public Context(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 
-        // How an intent is started: the host creates the app's own activities; other intents
-        // (system screens, other apps) are printed.
-        public static Action<Context, Intent> ActivityStarter { get; set; } = (context, intent) => Console.WriteLine("activity: " + intent);
-
         public string PackageName => Microsoft.Maui.ApplicationModel.AppInfo.PackageName;
 
         public PM.PackageManager PackageManager { get; } = new();
 
-        public virtual void StartActivity(Intent intent) => ActivityStarter(this, intent);
+        public virtual void StartActivity(Intent intent) => Android.App.ActivityThread.StartActivity(intent);
     }
 }
 

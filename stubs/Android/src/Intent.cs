@@ -44,6 +44,7 @@ namespace Android.Content
 
     public class ComponentName(string pkg, string cls) : Java.Lang.Object
     {
+        public string ClassName => cls;
         public override string ToString() => pkg + "/" + cls;
     }
 }
