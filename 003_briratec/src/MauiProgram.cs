@@ -1,3 +1,5 @@
+using GolfMap;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Hosting;
 
 namespace briratec;
@@ -8,6 +10,7 @@ public static class MauiProgram
     {
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>();
+        builder.Services.AddSingleton<PageCanvas>();
         return builder.Build();
     }
 }

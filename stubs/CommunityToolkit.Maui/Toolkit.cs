@@ -34,7 +34,7 @@ namespace CommunityToolkit.Maui.Alerts
 
 namespace CommunityToolkit.Maui.Views
 {
-    public class Popup : ContentView
+    public partial class Popup : ContentView
     {
         public bool CanBeDismissedByTappingOutsideOfPopup { get; set; } = true;
     }

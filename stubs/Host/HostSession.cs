@@ -12,7 +12,7 @@ using SkiaSharp.Views.Maui.Controls;
 
 namespace Host;
 
-public sealed class HostSession : IDisposable
+public sealed partial class HostSession : IDisposable
 {
     readonly UiThread _ui = new();
 
@@ -131,6 +131,7 @@ public sealed class HostSession : IDisposable
             case "click": Click(arg); break;
             case "tap": Touch(n[0], n[1], n[0], n[1]); break;
             case "drag": Touch(n[0], n[1], n[2], n[3]); break;
+            case "pinch": Pinch(n[0], n[1], n[2], n[3]); break;
             case "back": Back(); break;
             case "stack": PrintStack(); break;
             case "texts": PrintTexts(); break;

@@ -20,6 +20,7 @@ public static class Program
         Directory.CreateDirectory(dataDir);
         // The documents that the app opens in the browser (:6300/doc/...) and files to download.
         app.UseStaticFiles();
+        app.MapCourseMap(dataDir);
         return app;
     }
 }

@@ -1,6 +1,7 @@
 using CommunityToolkit.Maui.Core;
 using CommunityToolkit.Maui.Views;
 using SkiaSharp.Views.Maui;
+using SkiaSharp.Views.Maui.Controls;
 using SkiaSharp;
 
 namespace GolfMap;

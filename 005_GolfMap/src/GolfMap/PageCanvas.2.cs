@@ -482,7 +482,6 @@ public partial class PageCanvas : ContentPage
                         iMarkNearBall_2 = index2;
                     }
                 }
-                m_Ball.elevationI = rOther2.elevationI;
             }
         }
         if (iMarkNearBall == m_indexMarkNearBall_2)

@@ -1,4 +1,3 @@
-using CommunityToolkit.Maui.Core.Extensions;
 using Microsoft.Maui.Controls;
 using SkiaSharp;
 using SkiaSharp.Views.Maui.Controls;

@@ -4,14 +4,12 @@ using Plugin.BLE.Abstractions.Contracts;
 using SkiaSharp.Views.Maui;
 using SkiaSharp.Views.Maui.Controls;
 using SkiaSharp;
-using DBVoiceBindingLib2;
 using System;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Net.Http;
 using System.Text.Json;
 using Android.Content;
-using Java.Interop;
 using System.Windows.Input;
 using Briratec.Maui.Core;
 

@@ -539,7 +539,6 @@ public partial class PageCanvas : ContentPage
     {
         await TextToSpeech.SpeakAsync(str, token);
     }
-    private CancellationTokenSource cts;
     /// <summary>
     /// TTS添加播音限制
     /// 如果正在播音，先终止既有播音，再开始新的播音。
@@ -734,7 +733,7 @@ public partial class PageCanvas : ContentPage
                 FirstPageA firstPage = new();
                 if (_urlPath.Length > 4 && _urlPath.Substring(0, 3) == "usa")
                 {
-                    firstPage._countryEn = "american";
+                    firstPage._countryEn = "america";
                 }
                 else
                     firstPage._countryEn = _urlPath;
@@ -849,7 +848,7 @@ public partial class PageCanvas : ContentPage
                     if(mTypeWatch != 7)
                     {
                         string fi = Path.Combine(mPathCourt, "0_1.j");
-                        mBuf_Total = ReadJpgN_buf(fi);
+                        mBuf_Total = FirstPageA.ReadJpgN_Buf(fi).Result;
                         if (mBuf_Total == null)
                         {
                             Console.WriteLine($"文件 {fi} 读取失败或不存在。");

@@ -375,8 +375,8 @@ namespace GolfMap
 
                 float xc3 = xc + 3 * m_a;
 
-                mCanvas.DrawText($"{mDistanceBall2GreenFront}", new SKPoint(xc3, ycm1), SKTextAlign.Left, _fontText_25_cn, paintBlackTextAtRight25);
-                mCanvas.DrawText($"{mDistanceBall2GreenBack}", new SKPoint(xc3, ycm2), SKTextAlign.Left, _fontText_25_cn, paintBlackTextAtRight25);
+                mCanvas.DrawText($"{mDistanceBall2GreenBack}", new SKPoint(xc3, ycm1), SKTextAlign.Left, _fontText_25_cn, paintBlackTextAtRight25);
+                mCanvas.DrawText($"{mDistanceBall2GreenFront}", new SKPoint(xc3, ycm2), SKTextAlign.Left, _fontText_25_cn, paintBlackTextAtRight25);
                 mCanvas.DrawText($"{mDistanceBall2Hole}", new SKPoint(xc3 - 8 * m_a, ycm + 3 * m_a), SKTextAlign.Left, _fontSize_36_cn, paintBlackTextAtRight30);
             }
             {

@@ -1,5 +1,4 @@
 using SkiaSharp;
-using DBVoiceBindingLib2;
 
 namespace GolfMap
 {

@@ -3,25 +3,16 @@ using System;
 using SkiaSharp;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui;
-using DBVoiceBindingLib;
 
 using Colors = Microsoft.Maui.Graphics.Colors;
 using Color = Microsoft.Maui.Graphics.Color;
 using static System.Net.Mime.MediaTypeNames;
 using static GolfMap.APIhelp;
-using Plugin.Maui.Audio;
 using static CommunityToolkit.Maui.Views.Popup;
 using System.Net.Sockets;
-using Android.Webkit;
 using static GolfMap.GlobalData;
-using Android.Widget;
-using static AndroidX.Preference.PreferenceGroupAdapter;
 using Briratec.Maui.Core;
-using static Xamarin.Essentials.Permissions;
-using AndroidX.Core.Text;
 using static GolfMap.GlobalData.LanguageCn;
-using static SkiaSharp.HarfBuzz.SKShaper;
-using static Android.Renderscripts.Sampler;
 
 
 namespace GolfMap;
@@ -335,9 +326,9 @@ public partial class PageCanvas : ContentPage
         CalcRecordPointBmpCord();
         InvalidateSurface();
     }
-    void SetOneFairway_Green()
+    void SetOneFairway_Green(int k = 0)
     {
-        int i_Get = (mIndexHole - 1) * 2;
+        int i_Get = (mIndexHole - 1) * 2 + k;
         if (mIndexHole < 1 || i_Get >= mvFairway.Count)
         {
             return;
@@ -368,6 +359,9 @@ public partial class PageCanvas : ContentPage
         m_Start = one.m_Start;
 
         mAtio_bmp_distance = one.mAtio_bmp_distance;
+        // degrees per pixel of this map, for the way back from pixels to GPS (FromXYdistanceToGps)
+        mAtio_j_bmp = 1 / (mAtio_bmp_distance * MyUtils.CalcGPSDistanceSub(m_C.j, m_C.w, m_C.j + 1, m_C.w) * 1093.6133);
+        mAtio_w_bmp = 1 / (mAtio_bmp_distance * MyUtils.CalcGPSDistanceSub(m_C.j, m_C.w, m_C.j, m_C.w + 1) * 1093.6133);
         mvCircleSand = one.mvCircleSand;
 
         var r = 1.0 * mHeightBmp / mWidthBmp;
@@ -384,7 +378,7 @@ public partial class PageCanvas : ContentPage
         mRectMid_b = one.mRectMid_b;
         mRectGreen_b = one.mRectGreen_b;
         mvGuide = one.mvGuide;
-        mbGreenBmp = true;
+        mbGreenBmp = k == 0;
         mvMark = one.mvMark;
     }
 
@@ -825,7 +819,7 @@ public partial class PageCanvas : ContentPage
         var str1 = "" + d1_May;
         if (mbIsShowHeightAtMid && mbHaveHeight)
         {
-            var fromBallHeight = m_Ball.elevationI - m_MidSide.elevationI;
+            var fromBallHeight = m_Ball.elevationI - m_Mid.elevationI;
             if(fromBallHeight > 0)
             {
                 str1 += "+" + fromBallHeight;

@@ -186,9 +186,9 @@ public partial class PageCanvas : ContentPage
         // rm old gps that longer than 6 second...
         int i;
         int nn = mvGps_N.Count;
-        if (nn >= 5)
+        if (nn >= 6)
         {
-            mvGps_N.RemoveRange(0, nn - 4);
+            mvGps_N.RemoveRange(0, nn - 5);
             nn = mvGps_N.Count;
         }
 
@@ -507,7 +507,7 @@ public partial class PageCanvas : ContentPage
         x = 0;
         y = 0;
 
-        if (mjMax == 0 || mjMin == 0)
+        if (mjMax == 0 || mjMin == 0 || mBuf_0_2 == null)
         {
             return;
         }

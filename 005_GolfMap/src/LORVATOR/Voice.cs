@@ -1,6 +1,5 @@
 using Com.Baidu.Speech;
 
-using static Briratec.Maui.Core.PublicMobileClass;
 using System.Text.Json;
 
 namespace LORVATOR;
