@@ -2,11 +2,20 @@ using GolfMap;
 
 namespace briratec;
 
-// The map page is the root; on appearing it pushes the home page (PageCanvas.ToFirstPage).
-public class App(PageCanvas map) : Application
+public class App : Application
 {
+    readonly PageCanvas _map;
+
+    // The colours the pages name as resources.
+    public App(PageCanvas map)
+    {
+        _map = map;
+        Resources["Green"] = Color.FromArgb("#2E9955");
+    }
+
+    // The map page is the root; on appearing it pushes the home page (PageCanvas.ToFirstPage).
     protected override Window CreateWindow(IActivationState? activationState)
     {
-        return new Window(new NavigationPage(map));
+        return new Window(new NavigationPage(_map));
     }
 }

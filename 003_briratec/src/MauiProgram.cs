@@ -10,6 +10,7 @@ public static class MauiProgram
     {
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>();
+        builder.Services.AddHybridWebView();
         builder.Services.AddSingleton<PageCanvas>();
         return builder.Build();
     }

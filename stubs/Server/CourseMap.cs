@@ -1,4 +1,4 @@
-// The map page's course files, added to each course zip (CourseBuilder), and the pin positions
+// The map page's course files, a part of each course zip (CourseBuilder), and the pin positions
 // (:809/c202506/HoleOneCourt). A course is laid out from its catalogue row (centre Lon/Lat, Holes):
 // holes side by side, the front nine heading north, the back nine south. Files, as the map reads
 // them (1 px of an overview = 4 m, 1 px of a hole map = 0.5 yd):
@@ -32,8 +32,6 @@ public static class CourseMap
 
     public static void MapCourseMap(this WebApplication app, string dataDir)
     {
-        if (!CourseBuilder.Parts.Contains(Files))
-            CourseBuilder.Parts.Add(Files);
         app.MapGet("/c202506/HoleOneCourt", (string v) =>
         {
             string file = Path.Combine(dataDir, "pins", v.Split('|')[0] + ".txt");
@@ -76,7 +74,7 @@ public static class CourseMap
             return new Hole(i + 1, Pars[c], length, (c - 4) * 90, north ? -650 : 650, north);
         }).ToList();
 
-    static void Files(Course course, ZipArchive zip)
+    public static void Files(Course course, ZipArchive zip)
     {
         double lon0 = double.Parse(course.Row[8], CultureInfo.InvariantCulture), lat0 = double.Parse(course.Row[9], CultureInfo.InvariantCulture);
         double ydPerDegLon = YdPerDegLonAtEquator * Math.Cos(lat0 * 3.1415926 / 180);
