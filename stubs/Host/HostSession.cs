@@ -15,6 +15,7 @@ namespace Host;
 public sealed partial class HostSession : IDisposable
 {
     readonly UiThread _ui = new();
+    bool _closed;
 
     HostSession(string dataDir) => DataDir = Directory.CreateDirectory(dataDir).FullName;
 
@@ -50,7 +51,8 @@ public sealed partial class HostSession : IDisposable
         app.OnCreate();
         Services = new HostServices(app.Services, this);
         var context = new MauiContext(Services);
-        Application.Current!.PageAppearing += (s, page) => Attach(page);
+        // Pages that appear before the window has its handler are attached with the window below.
+        Application.Current!.PageAppearing += (s, page) => { if (Window?.Handler != null) Attach(page); };
         Window = (Window)app.Application.CreateWindow(new ActivationState(context));
         var handler = new HostWindowHandler();
         handler.SetMauiContext(context);
@@ -252,8 +254,12 @@ public sealed partial class HostSession : IDisposable
         }
     }
 
+    // Closing the app destroys its window.
     public void Dispose()
     {
+        if (!Killed && !_closed && Window != null)
+            _ui.Invoke(() => { ((IWindow)Window).Destroying(); return 0; });
+        _closed = true;
         _ui.Stop();
         if (Current == this) Current = null;
     }

@@ -50,6 +50,14 @@ public abstract class AppTest : IDisposable
     // The first line printed since the start that holds the text, waiting for it.
     protected string? Printed(string text, int timeoutMs = 10000) => HostSession.Output.WaitFor(text, _mark, timeoutMs);
 
+    // The phone started again on the same storage, as after closing the app.
+    protected void Reopen()
+    {
+        App.Dispose();
+        App = HostSession.Start(App.DataDir);
+        App.WaitIdle();
+    }
+
     protected string Top => App.CurrentPage.GetType().Name;
 
     public void Dispose() => App.Dispose();

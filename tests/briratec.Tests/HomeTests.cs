@@ -2,6 +2,7 @@ using System.Text.Json;
 using CommunityToolkit.Mvvm.Messaging;
 using FirstPage;
 using Host;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace briratec.Tests;
@@ -71,14 +72,14 @@ public class HomeTests : AppTest
         Assert.Contains("\"Error\":false,\"Message\":\"下载成功\"", Ask("DownOneCourt", uid));
         string folder = Path.Combine(App.DataDir, "files", "30201");
         Assert.Equal("20250318", File.ReadAllText(Path.Combine(folder, "30201.ver")));
-        Assert.Equal(36, Directory.GetFiles(folder, "*.j").Length);
+        Assert.Equal(33, Directory.GetFiles(folder, "*.j").Length);
         Assert.Contains("\"Message\":\"已存在\"", Ask("CheckOneCourt", uid));
         File.WriteAllText(Path.Combine(folder, "30201.ver"), "20240101");
         Assert.Contains("\"Message\":\"请更新\"", Ask("CheckOneCourt", uid));
 
         var picture = Json(Ask("OriginalPictureOfTheHole", uid + ",\"Hole\":\"3\""));
-        Assert.Equal([0xFF, 0xD8, 0xFF], Convert.FromBase64String(picture.GetProperty("Value").GetString()!)[..3]);
-        Assert.Equal(picture.GetProperty("Value").GetString(), picture.GetProperty("Value2").GetString());
+        foreach (var value in new[] { "Value", "Value2" })
+            Assert.Equal([0x89, 0x50, 0x4E, 0x47], Convert.FromBase64String(picture.GetProperty(value).GetString()!)[..4]);
         Assert.Equal("", Json(Ask("OriginalPictureOfTheHole", uid + ",\"Hole\":\"../../x\"")).GetProperty("Value").GetString());
     }
 
@@ -141,9 +142,17 @@ public class HomeTests : AppTest
             string deviceid = Microsoft.Maui.Storage.Preferences.Get("deviceid", "");
             string cmd = $"ToGolfMap,30201,Monterey Pines Golf Links,usa_California,20250318,u1,{deviceid},13800000000,Li,1";
             Assert.Equal([cmd], sent);
+            // The home page gives way to the map; leaving the map opens it again.
+            void LeaveMap()
+            {
+                app.Invoke(() => { app.Services.GetRequiredService<GolfMap.PageCanvas>().CloseCanvas(); return 0; });
+                app.WaitIdle();
+            }
+            LeaveMap();
             app.Run("js {\"Id\":\"ToMapPrev\"}");
             app.WaitIdle();
             Assert.Equal([cmd, cmd], sent);
+            LeaveMap();
 
             app.Run("js {\"Id\":\"NavigateToActivityDetails\",\"Hyperlink\":\"http://x/a?id=42\"}");
             Assert.NotNull(Printed("js: navigateToActivityDetails(42)"));

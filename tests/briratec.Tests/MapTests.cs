@@ -1,96 +1,277 @@
-using CommunityToolkit.Mvvm.Messaging;
-using FirstPage;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using GolfMap;
+using Host;
+using Microsoft.Extensions.DependencyInjection;
+using SkiaSharp;
 using Xunit;
 
 namespace briratec.Tests;
 
+// The map page: the program starts on it, the home page sends it a course (北京东郊, 18 holes, pins
+// from the server) that it downloads from the server's course builder, and the host's taps, drags
+// and GPS fixes drive it. Positions are the host's screen pixels (1080 x 2340 at density 3).
 public class MapTests(ServerFixture server) : AppTest
 {
+    const string Court = "10101";
+    const string Return = "tap 78 258", Prev = "tap 78 1803", Next = "tap 1002 1803", FollowGps = "tap 78 858",
+        GreenView = "tap 1002 858", TeeView = "tap 1002 1038", WholeHole = "tap 1002 1218",
+        HolePicker = "tap 225 2256", Score = "tap 855 2256";
+
+    PageCanvas Map => App.Invoke(() => App.Services.GetRequiredService<PageCanvas>());
+
+    T Get<T>(string field) => (T)typeof(PageCanvas).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(Map)!;
+
+    // Yards from the ball to the pin, as the map would speak them.
+    int ToPin => int.Parse(Regex.Match(Map.GetVoiceStringB(), @"距离(\d+)码").Groups[1].Value);
+
+    string CourseDir => Path.Combine(App.DataDir, "files", Court);
+
+    static bool WaitUntil(Func<bool> done, int ms = 20000)
+    {
+        for (int i = 0; i < ms / 50 && !done(); i++) Thread.Sleep(50);
+        return done();
+    }
+
+    // Consent given and a user signed in (the home page keeps them in UserInfo.b): the home page
+    // shows the course and sends it to the map.
+    void SignIn()
+    {
+        Run("click 同意");
+        File.WriteAllText(Path.Combine(App.DataDir, "files", "UserInfo.b"), "{\"uid\":\"u1\",\"phone\":\"13800000000\",\"nickname\":\"Li\"}");
+        Reopen();
+    }
+
+    void ToMap()
+    {
+        Assert.True(WaitUntil(() => Top == "FirstPageA"));
+        int mark = HostSession.Output.Count;
+        Run($"js {{\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"{Court}\"}}");
+        Assert.NotNull(HostSession.Output.WaitFor("js: onToDetail(", mark));
+        Run($"js {{\"Id\":\"ToMap\",\"Code\":\"{Court}\"}}");
+    }
+
+    // The course opened on the map, the play order A then B chosen: hole A1.
+    void OpenCourse()
+    {
+        SignIn();
+        ToMap();
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
+    }
+
+    // A GPS fix at the point "part" of the way from a hole map's tee to its green centre.
+    void Fix(Fairway f, double part) =>
+        Run(FormattableString.Invariant($"gps {f.m_Start.j + (f.m_Green_C.j - f.m_Start.j) * part} {f.m_Start.w + (f.m_Green_C.w - f.m_Start.w) * part}"));
+
+    SKColor Shot(string name, double x, double y)
+    {
+        string file = Path.Combine(App.DataDir, name + ".png");
+        Run("shot " + file);
+        using var bmp = SKBitmap.Decode(file);
+        return bmp.GetPixel((int)x, (int)y);
+    }
+
     [Fact]
-    public void PinSmoke()
+    public void Start_MapPageIsTheRoot_AndPushesTheHomePage()
+    {
+        var stack = App.Invoke(() => App.Window.Page!.Navigation.NavigationStack.Select(p => p.GetType().Name).ToList());
+        Assert.Equal(["PageCanvas", "FirstPageA"], stack.Take(2));
+        Assert.Same(Map, App.Invoke(() => App.Window.Page!.Navigation.NavigationStack[0]));
+    }
+
+    [Fact]
+    public void ChosenCourse_IsDownloadedAndOpened_PlayOrderThenHoleA1()
+    {
+        SignIn();
+        ToMap();
+        Assert.Equal("PageCanvas", Top);
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Assert.Equal("20250301", File.ReadAllText(Path.Combine(CourseDir, Court + ".ver")));
+        Assert.True(File.Exists(Path.Combine(CourseDir, "18_0.t")));
+        Assert.Equal(36, Map.mvFairway.Count);
+
+        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
+        Assert.Equal((6, 1, "A1"), (Map.mShowMode, Map.mIndexHole, Map.mNameHole));
+        Assert.Equal("B9·P4", Map.mvHoleList[17]);
+        Assert.Equal(380, ToPin);
+
+        // Leaving for the course list and coming back to the same course reads nothing again.
+        Run(Return, "tap 540 1170");
+        Assert.Equal("FirstPageA", Top);
+        File.Delete(Path.Combine(CourseDir, "1_0.t"));
+        ToMap();
+        Assert.Equal((1, 1), (Map.mShowMode, Map.mIndexHole));
+    }
+
+    [Fact]
+    public void BrokenCourse_ShowsTheError_AndIsDownloadedAgainNextTime()
+    {
+        OpenCourse();
+        File.WriteAllText(Path.Combine(CourseDir, "5_0.t"), "[");
+        Reopen();
+        ToMap();
+        Assert.True(WaitUntil(() => Get<bool>("mbLoadError")));
+        Assert.Equal(70, Map.mShowMode);
+        Assert.Equal("", File.ReadAllText(Path.Combine(CourseDir, Court + ".ver")));
+        Run("tap 100 330");
+        Assert.Equal("FirstPageA", Top);
+
+        ToMap();
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Assert.Equal("20250301", File.ReadAllText(Path.Combine(CourseDir, Court + ".ver")));
+    }
+
+    [Fact]
+    public void Views_WholeHoleGreenTeeAndCourse_DrawTheArtBallAndDistances()
+    {
+        OpenCourse();
+        float a = 3;
+        Assert.Equal(new SKColor(90, 170, 70), Shot("whole", Map.m_Ball.xv + 30, Map.m_Ball.yv - 60 * a));
+        Assert.Equal((395.0, 365.0), (Get<double>("mDistanceBall2GreenBack"), Get<double>("mDistanceBall2GreenFront")));
+
+        Run(GreenView);
+        Assert.Equal(3, Map.mShowMode);
+        Assert.Equal(150, ToPin);
+        var green = Get<Cord>("m_Green_C");
+        Assert.Equal(new SKColor(130, 210, 110), Shot("green", green.xv + 20, green.yv + 10 * a));
+        Assert.Equal(SKColors.Red, Shot("green", Map.m_Ball.xv, Map.m_Ball.yv));
+
+        Run(TeeView);
+        Assert.Equal((1, 380), (Map.mShowMode, ToPin));
+        Assert.Equal(SKColors.Red, Shot("tee", Map.m_Ball.xv, Map.m_Ball.yv));
+        var mid = Get<Cord>("m_Mid");
+        Assert.Equal(200, Math.Round(Math.Sqrt(Math.Pow(mid.xb - Map.m_Ball.xb, 2) + Math.Pow(mid.yb - Map.m_Ball.yb, 2)) / 2));
+
+        // The whole course: hole A1's first drop (its route in 0_0.t) lies on its fairway.
+        Run(Prev);
+        Assert.Equal((0, "全场"), (Map.mIndexHole, Map.mNameHole));
+        var r = Get<SKRect>("mRectBmp_v");
+        var route = Get<List<int>>("mvXYAll");
+        Assert.Equal(new SKColor(90, 170, 70), Shot("course", r.Left + (route[3] + 0.5) * r.Width / Map.mWidthBmp, r.Top + (route[4] + 0.5) * r.Height / Map.mHeightBmp));
+    }
+
+    [Fact]
+    public void Holes_NextPrevPickerAndExit()
+    {
+        OpenCourse();
+        Run(Next);
+        Assert.Equal((2, 3, 3, 165), (Map.mIndexHole, Map.m_par, Map.mShowMode, ToPin));
+        Run(Prev, Prev, Prev);
+        Assert.Equal((18, "B9"), (Map.mIndexHole, Map.mNameHole));
+
+        Run(HolePicker);
+        Assert.Equal(60, Map.mShowMode);
+        Run("tap 198 1649", "tap 882 1649");
+        Assert.Equal((3, "A3", 6), (Map.mIndexHole, Map.mNameHole, Map.mShowMode));
+        Run(HolePicker, "tap 540 1424");
+        Assert.Equal(0, Map.mIndexHole);
+
+        Run(Next, Return, "tap 540 1451");
+        Assert.Equal(("PageCanvas", 1), (Top, Map.mIndexHole));
+        Run(Return, "tap 540 1170");
+        Assert.Equal("FirstPageA", Top);
+    }
+
+    [Fact]
+    public void ScoreButton_OpensTheScoringWithTheCoursePars()
+    {
+        OpenCourse();
+        Run(Score);
+        Assert.Equal("PageSelectHalftime", Top);
+    }
+
+    [Fact]
+    public void Touch_DragBallAndLine_PanPinch_AndFollowGpsToggle()
+    {
+        OpenCourse();
+        Run(GreenView);
+        var ball = (Map.m_Ball.xv, Map.m_Ball.yv);
+        Run(FormattableString.Invariant($"drag {ball.xv} {ball.yv} {ball.xv + 60} {ball.yv - 90}"));
+        Assert.InRange(ToPin, 100, 140);
+
+        var mid = Get<Cord>("m_Mid");
+        (double x, double y, double xb0, double yb0) = (mid.xv, mid.yv, mid.xb, mid.yb);
+        Run(FormattableString.Invariant($"drag {x} {y} {x - 90} {y + 120}"));
+        Assert.NotEqual((xb0, yb0), (mid.xb, mid.yb));
+
+        double y0 = Map.m_Ball.yv;
+        Run("drag 850 1500 850 1300");
+        Assert.Equal(y0 - 200, Map.m_Ball.yv, 1);
+        y0 = Map.m_Ball.yv;
+        Run("pinch 540 1100 300 420");
+        Assert.InRange(Map.m_Ball.yv, 1100 + (y0 - 1100) * 1.4 - 1, 1100 + (y0 - 1100) * 1.4 + 1);
+
+        Run(FollowGps);
+        Assert.False(Map.mbFollowGps);
+        var xb = Map.m_Ball.xb;
+        Fix(Map.mvFairway[1], 0.5);
+        Assert.NotNull(Printed("gps smooth"));
+        Thread.Sleep(200);
+        Assert.Equal(xb, Map.m_Ball.xb);
+        Run("tap 540 1100", FollowGps);
+        Assert.True(Map.mbFollowGps);
+    }
+
+    [Fact]
+    public void Gps_MovesTheBall_ChangesTheHole_AndIsSmoothed()
+    {
+        OpenCourse();
+        Fix(Map.mvFairway[1], 0.5);
+        Assert.True(WaitUntil(() => ToPin == 190));
+
+        // Hole B1 heads south: the ball goes 100 yards up its map from the tee.
+        var b1 = Map.mvFairway[19];
+        Fix(b1, 100.0 / 380);
+        Assert.True(WaitUntil(() => Map.mIndexHole == 10));
+        Assert.True(WaitUntil(() => Map.m_Ball.yb == b1.m_Start.yb - 200));
+        Assert.Equal(b1.m_Start.xb, Map.m_Ball.xb, 1);
+
+        // Four fixes at one point and a fifth 20 yards on: the ball stays where most of them are.
+        for (int i = 0; i < 4; i++)
+            Fix(b1, 200.0 / 380);
+        Assert.True(WaitUntil(() => Map.m_Ball.yb == b1.m_Start.yb - 400));
+        Fix(b1, 220.0 / 380);
+        Thread.Sleep(500);
+        Assert.Equal(b1.m_Start.yb - 400, Map.m_Ball.yb, 1);
+    }
+
+    [Fact]
+    public void CourseWithoutHoleAreas_StillFollowsGps()
+    {
+        OpenCourse();
+        File.Delete(Path.Combine(CourseDir, "0_2.p"));
+        Reopen();
+        ToMap();
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
+        Fix(Map.mvFairway[1], 0.5);
+        Assert.True(WaitUntil(() => ToPin == 190));
+    }
+
+    // Pin records "hole,dx,dy,MMDD": dx yards right of the green's front centre, dy up the green;
+    // a record of another length is skipped. Both maps of a hole get the pin.
+    [Fact]
+    public void ServerPins_MoveThePin_OnBothMapsOfTheHole()
     {
         Directory.CreateDirectory(Path.Combine(server.DataDir, "pins"));
-        File.WriteAllLines(Path.Combine(server.DataDir, "pins", "10101.txt"), ["1,5,10,0612", "2,-3,20,0612", "3,0,5,0612", "4,2,2,0612", "5,1,1,0612"]);
-        Open();
-        for (int i = 0; i < 100 && Map.mShowMode != 52; i++) Thread.Sleep(100);
-        Thread.Sleep(1000);
-        Run("tap 403 919", "tap 675 1253", "tap 539 1588", "sleep 1000");
-        var g = Map.mvFairway[0]; var a = Map.mvFairway[1];
-        Console.WriteLine($"green map: C {g.m_C.xb},{g.m_C.yb} hole {g.m_Hole.xb},{g.m_Hole.yb} {g.m_Hole.j},{g.m_Hole.w} '{g.m_StrHole}'");
-        Console.WriteLine($"whole map: C {a.m_C.xb},{a.m_C.yb} hole {a.m_Hole.xb},{a.m_Hole.yb} {a.m_Hole.j},{a.m_Hole.w} '{a.m_StrHole}'");
-        Console.WriteLine(Map.GetVoiceStringB());
-    }
-
-    PageCanvas Map => App.Invoke(() => (PageCanvas)App.Window.Page!.Navigation.NavigationStack[0]);
-
-    void Open(string court = "10101", string bh = "1")
-    {
-        App.Invoke(() => WeakReferenceMessenger.Default.Send(new MessageToGolfMap($"ToGolfMap,{court},东郊,china,20250301,u1,imei1,13800000000,nick,{bh}")));
-        App.Invoke(() => App.Window.Page!.Navigation.PopAsync(false));
-        App.WaitIdle();
-    }
-
-    [Fact]
-    public void TouchSmoke()
-    {
-        Open();
-        for (int i = 0; i < 100 && Map.mShowMode != 52; i++) Thread.Sleep(100);
-        Run("tap 403 919", "tap 675 1253", "tap 539 1588", "tap 1002 858");
-        string B() => $"mode {Map.mShowMode} ball b {Map.m_Ball.xb:F0},{Map.m_Ball.yb:F0} v {Map.m_Ball.xv:F0},{Map.m_Ball.yv:F0} {Map.GetVoiceStringB()}";
-        Console.WriteLine("green " + B());
-        Run("drag 538 1788 600 1700", "shot /tmp/i6/t_ball.png");
-        Console.WriteLine("dragball " + B());
-        Run("drag 539 482 700 600", "shot /tmp/i6/t_mid.png");
-        Console.WriteLine("dragmid " + B());
-        Run("drag 850 1200 850 1400");
-        Console.WriteLine("pan " + B());
-        Run("pinch 540 1100 300 400", "shot /tmp/i6/t_pinch.png");
-        Console.WriteLine("pinch " + B());
-        Run("tap 78 858");
-        Console.WriteLine("follow " + Map.mbFollowGps);
-        Run("shot /tmp/i6/t_toast.png", "tap 540 1100", "tap 78 258", "shot /tmp/i6/t_exit.png", "tap 540 1170", "stack");
-    }
-
-    [Fact]
-    public void GpsSmoke()
-    {
-        Open();
-        for (int i = 0; i < 100 && Map.mShowMode != 52; i++) Thread.Sleep(100);
-        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
-        var f = Map.mvFairway[1];
-        double j = (f.m_Start.j + f.m_Green_C.j) / 2, w = (f.m_Start.w + f.m_Green_C.w) / 2;
-        Console.WriteLine($"before mode {Map.mShowMode} hole {Map.mIndexHole} {Map.GetVoiceStringB()} ball {Map.m_Ball.xb},{Map.m_Ball.yb}");
-        Run(FormattableString.Invariant($"gps {j} {w}"), "sleep 500", "shot /tmp/i6/g1.png");
-        Console.WriteLine($"after mode {Map.mShowMode} hole {Map.mIndexHole} {Map.GetVoiceStringB()} ball {Map.m_Ball.xb},{Map.m_Ball.yb}");
-        var f3 = Map.mvFairway[5];
-        j = (f3.m_Start.j + f3.m_Green_C.j) / 2; w = (f3.m_Start.w + f3.m_Green_C.w) / 2;
-        Run(FormattableString.Invariant($"gps {j} {w}"), "sleep 500", "shot /tmp/i6/g3.png");
-        Console.WriteLine($"after3 mode {Map.mShowMode} hole {Map.mIndexHole} {Map.GetVoiceStringB()} ball {Map.m_Ball.xb},{Map.m_Ball.yb}");
-    }
-
-    [Fact]
-    public void Smoke()
-    {
-        Open();
-        for (int i = 0; i < 100 && Map.mShowMode == 70; i++) Thread.Sleep(100);
-        Thread.Sleep(1000);
-        App.WaitIdle();
-        Run("stack", "shot /tmp/i6/smoke.png");
-        Assert.Equal(52, Map.mShowMode);
-        Run("tap 403 919", "tap 675 1253", "tap 539 1588", "shot /tmp/i6/h1_6.png");
-        Console.WriteLine($"mode {Map.mShowMode} hole {Map.mIndexHole} {Map.GetVoiceStringB()}");
-        Run("tap 1002 858", "shot /tmp/i6/h1_3.png");
-        Console.WriteLine($"mode {Map.mShowMode} hole {Map.mIndexHole} {Map.GetVoiceStringB()}");
-        Run("tap 1002 1038", "shot /tmp/i6/h1_1.png");
-        Console.WriteLine($"mode {Map.mShowMode} hole {Map.mIndexHole} {Map.GetVoiceStringB()}");
-        Run("tap 1002 1803", "shot /tmp/i6/h2.png");
-        Console.WriteLine($"mode {Map.mShowMode} hole {Map.mIndexHole} {Map.GetVoiceStringB()}");
-        Run("tap 225 2256", "shot /tmp/i6/h60.png");
-        Console.WriteLine($"mode {Map.mShowMode} hole {Map.mIndexHole}");
-        Run("tap 654 1829", "shot /tmp/i6/h14.png");
-        Console.WriteLine($"mode {Map.mShowMode} hole {Map.mIndexHole} {Map.GetVoiceStringB()}");
-        Run("tap 225 2256", "tap 540 1424", "shot /tmp/i6/h0.png");
-        Console.WriteLine($"mode {Map.mShowMode} hole {Map.mIndexHole}");
+        File.WriteAllLines(Path.Combine(server.DataDir, "pins", Court + ".txt"),
+            ["1,5,10,0612", "2,-3,20,0612", "3,0,5", "4,2,2,0612", "5,1,1,0612", "6,0,0,0612"]);
+        try
+        {
+            OpenCourse();
+            Assert.True(WaitUntil(() => Map.GetHoleStr() == "06-12    10, 5R"));
+            Assert.Equal(375, ToPin);
+            Run(GreenView);
+            Assert.Equal(145, ToPin);
+            var (green, whole) = (Map.mvFairway[0].m_Hole, Map.mvFairway[1].m_Hole);
+            Assert.Equal((green.xb, green.yb), (whole.xb, whole.yb));
+            Assert.Equal("06-12    20, 3L", Map.mvFairway[2].m_StrHole);
+            Assert.Equal("", Map.mvFairway[4].m_StrHole);
+        }
+        finally
+        {
+            File.Delete(Path.Combine(server.DataDir, "pins", Court + ".txt"));
+        }
     }
 }
