@@ -87,7 +87,7 @@ public partial class FirstPageA : ContentPage
         WeakReferenceMessenger.Default.Register<MessageLoginToServer>(this, (r, m) =>
         {
             var s = m.Value.Split(',');
-            if (s[0] == "WxLoginToServer" && s.Length > 1)
+            if (s[0] == "WxLoginToServer" && s.Length > 1 && s[1] != "else")
                 OnWXLoginSuccess(s[1]);
         });
         WeakReferenceMessenger.Default.Register<MessageWechatPayToServer>(this, (r, m) => WechatPayResponse(m.Value));
@@ -129,6 +129,7 @@ public partial class FirstPageA : ContentPage
         ["SalesInfo"] = (p, m, d) => p.SalesInfo(m),
         ["BeSalesControl"] = (p, m, d) => p.BeSalesControl(m),
         ["MyGetVipExpire"] = (p, m, d) => p.MyGetVipExpire(m),
+        ["WxLogin"] = (p, m, d) => new Briratec.Maui.Login.LoginWx.LoginWxA().Login(),
         ["ScoreHistory"] = (p, m, d) => p.MainThreadRun(() => p.GetScoreListAsync(m)),
         ["ScoreLog"] = (p, m, d) => _ = p.ScoreLogAsync(m),
     };
