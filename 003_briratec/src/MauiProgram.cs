@@ -1,3 +1,4 @@
+using GolfMap;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Hosting;
 
@@ -10,6 +11,7 @@ public static class MauiProgram
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>();
         builder.Services.AddHybridWebView();
+        builder.Services.AddSingleton<PageCanvas>();
         return builder.Build();
     }
 }

@@ -12,9 +12,10 @@ using SkiaSharp.Views.Maui.Controls;
 
 namespace Host;
 
-public sealed class HostSession : IDisposable
+public sealed partial class HostSession : IDisposable
 {
     readonly UiThread _ui = new();
+    bool _closed;
 
     HostSession(string dataDir) => DataDir = Directory.CreateDirectory(dataDir).FullName;
 
@@ -57,7 +58,8 @@ public sealed class HostSession : IDisposable
         app.OnCreate();
         Services = new HostServices(app.Services, this);
         var context = new MauiContext(Services);
-        Application.Current!.PageAppearing += (s, page) => Attach(page);
+        // Pages that appear before the window has its handler are attached with the window below.
+        Application.Current!.PageAppearing += (s, page) => { if (Window?.Handler != null) Attach(page); };
         Window = (Window)app.Application.CreateWindow(new ActivationState(context));
         var handler = new HostWindowHandler();
         handler.SetMauiContext(context);
@@ -140,6 +142,7 @@ public sealed class HostSession : IDisposable
             case "click": Click(arg); break;
             case "tap": Touch(n[0], n[1], n[0], n[1]); break;
             case "drag": Touch(n[0], n[1], n[2], n[3]); break;
+            case "pinch": Pinch(n[0], n[1], n[2], n[3]); break;
             case "back": Back(); break;
             case "stack": PrintStack(); break;
             case "texts": PrintTexts(); break;
@@ -260,8 +263,12 @@ public sealed class HostSession : IDisposable
         }
     }
 
+    // Closing the app destroys its window.
     public void Dispose()
     {
+        if (!Killed && !_closed && Window != null)
+            _ui.Invoke(() => { ((IWindow)Window).Destroying(); return 0; });
+        _closed = true;
         if (Current == this) Android.App.ActivityThread.Exit();
         _ui.Stop();
         if (Current == this) Current = null;

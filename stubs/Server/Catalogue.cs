@@ -64,7 +64,7 @@ public static class Catalogue
 // Builds a course's zip as the app unpacks it into its data folder. Each part adds its files.
 public static class CourseBuilder
 {
-    public static readonly List<Action<Course, ZipArchive>> Parts = [HolePictures];
+    public static readonly List<Action<Course, ZipArchive>> Parts = [CourseMap.Files];
 
     public static byte[] Build(Course course)
     {
@@ -79,14 +79,6 @@ public static class CourseBuilder
     {
         using var stream = zip.CreateEntry(name).Open();
         stream.Write(data);
-    }
-
-    // <hole>_1.j and <hole>_3.j: the pictures of each hole, JPEGs in the app's .j form.
-    static void HolePictures(Course course, ZipArchive zip)
-    {
-        for (int hole = 1; hole <= course.Holes; hole++)
-            foreach (int n in new[] { 1, 3 })
-                Add(zip, $"{hole}_{n}.j", ToJ(Catalogue.Blank));
     }
 
     // The .j form: a JPEG whose first two 999-byte blocks are swapped.

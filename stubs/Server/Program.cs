@@ -23,6 +23,7 @@ public static class Program
         app.MapAccounts();
         app.MapCatalogue();
         app.MapScores();
+        app.MapCourseMap(dataDir);
         return app;
     }
 }
