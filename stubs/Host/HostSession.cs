@@ -1,5 +1,6 @@
-// The program's start on this machine: starts MainApplication as Android would, creates the
-// window, and takes the screen's part through plain commands (see README, "The host's commands").
+// The program's start on this machine: starts MainApplication and its launcher activity as Android
+// would, shows the window that MAUI's activity creates, and takes the screen's part through plain
+// commands (see README, "The host's commands").
 using System.Globalization;
 using System.Reflection;
 using Android.Runtime;
@@ -48,7 +49,9 @@ public sealed partial class HostSession : IDisposable
         Android.App.ActivityThread.Exit();
         Android.App.ActivityThread.Post = action => session._ui.Dispatch(action);
         Android.Content.Context.PermissionAnswer = permission => HostPermissions.Answer;
+        Microsoft.Maui.MauiAppCompatActivity.Screen = session.Show;
         session._ui.Invoke(() => { session.Launch(); return 0; });
+        SpinWait.SpinUntil(() => session.Window != null || session.Killed, 10000);
         return session;
     }
 
@@ -57,17 +60,19 @@ public sealed partial class HostSession : IDisposable
         var app = new briratec.MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
         app.OnCreate();
         Services = new HostServices(app.Services, this);
-        var context = new MauiContext(Services);
-        // Pages that appear before the window has its handler are attached with the window below.
+        // Pages that appear before the window has its handler are attached with the window (Show).
         Application.Current!.PageAppearing += (s, page) => { if (Window?.Handler != null) Attach(page); };
-        Window = (Window)app.Application.CreateWindow(new ActivationState(context));
+        app.StartActivity(new Android.Content.Intent(Android.Content.Intent.ActionMain).AddCategory(Android.Content.Intent.CategoryLauncher));
+    }
+
+    // Puts the window that MAUI's activity created on the screen.
+    void Show(IWindow window)
+    {
         var handler = new HostWindowHandler();
-        handler.SetMauiContext(context);
-        Window.Handler = handler;
+        handler.SetMauiContext(new MauiContext(Services));
+        window.Handler = handler;
+        Window = (Window)window;
         Attach(Window.Page!);
-        ((IWindow)Window).Created();
-        ((IWindow)Window).Activated();
-        Attach(CurrentPage);
     }
 
     // Gives the page a plain handler and draws its canvas views, as the screen would on showing it.
@@ -263,11 +268,11 @@ public sealed partial class HostSession : IDisposable
         }
     }
 
-    // Closing the app destroys its window.
+    // Closing the app destroys its activities, and so its window.
     public void Dispose()
     {
         if (!Killed && !_closed && Window != null)
-            _ui.Invoke(() => { ((IWindow)Window).Destroying(); return 0; });
+            _ui.Invoke(() => { Android.App.ActivityThread.Close(); return 0; });
         _closed = true;
         if (Current == this) Android.App.ActivityThread.Exit();
         _ui.Stop();

@@ -122,17 +122,11 @@ public class AccountsTests : AppTest
     [Fact]
     public void VipOrder_GoesToWechatPay_AndStaysUnpaid()
     {
-        string? payRequest = null;
-        var recipient = new object();
-        WeakReferenceMessenger.Default.Register<MessageToWechatPay>(recipient, (r, m) => payRequest = m.Value);
         SignInWithWechat("code5");
         string user = File.ReadAllText(UserFile);
         Run("js {\"Id\":\"ToWechatOrder\"}");
-        SpinWait.SpinUntil(() => payRequest != null, 10000);
-        // What 003 reads to start WeChat Pay.
-        var sign = Newtonsoft.Json.JsonConvert.DeserializeObject<EasySeries.Pay.Static.Models.Wechat.WechatAppSignInfo>(payRequest!)!;
-        Assert.StartsWith("prepay", sign.Prepayid);
-        WeakReferenceMessenger.Default.UnregisterAll(recipient);
+        // MainActivity turns the server's sign info into WeChat's PayReq.
+        Assert.NotNull(Printed("wechat: not installed: pay prepay"));
 
         int from = HostSession.Output.Count;
         Run("wechat pay ok");

@@ -176,6 +176,18 @@ namespace Android.App
                 service.OnDestroy();
         });
 
+        // The app is closed: its activities are destroyed, the top one first.
+        public static void Close()
+        {
+            _activities.LastOrDefault()?.OnPause();
+            for (int i = _activities.Count - 1; i >= 0; i--)
+            {
+                var activity = _activities[i];
+                _activities.RemoveAt(i);
+                activity.OnDestroy();
+            }
+        }
+
         // The process ends: its services stop and no activity or location listener stays.
         public static void Exit()
         {

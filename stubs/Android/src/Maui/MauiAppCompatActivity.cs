@@ -1,6 +1,6 @@
 // Stand-in for MAUI's Android-only MauiAppCompatActivity: on creation it has the app create its
 // window, as MAUI's activity does, and puts it on the screen (the host's); resuming activates it,
-// pausing deactivates it.
+// pausing deactivates it, and its end destroys it.
 using Android.OS;
 
 namespace Microsoft.Maui
@@ -31,6 +31,12 @@ namespace Microsoft.Maui
         {
             base.OnPause();
             _window?.Deactivated();
+        }
+
+        protected internal override void OnDestroy()
+        {
+            _window?.Destroying();
+            base.OnDestroy();
         }
     }
 }
