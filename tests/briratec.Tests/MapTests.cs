@@ -44,10 +44,14 @@ public class MapTests(ServerFixture server) : AppTest
 
     void ToMap()
     {
+        // The page's bridge may still be loading: the course is asked for again until it answers.
         Assert.True(WaitUntil(() => Top == "FirstPageA"));
-        int mark = HostSession.Output.Count;
-        Run($"js {{\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"{Court}\"}}");
-        Assert.NotNull(HostSession.Output.WaitFor("js: onToDetail(", mark));
+        Assert.True(WaitUntil(() =>
+        {
+            int mark = HostSession.Output.Count;
+            Run($"js {{\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"{Court}\"}}");
+            return HostSession.Output.WaitFor("js: onToDetail(", mark, 2000) != null;
+        }));
         Run($"js {{\"Id\":\"ToMap\",\"Code\":\"{Court}\"}}");
     }
 

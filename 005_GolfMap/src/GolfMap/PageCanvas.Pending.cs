@@ -37,15 +37,13 @@ namespace GolfMap
             InvalidateSurface();
         }
 
-        // Sends the SG records not yet sent each time a record is added.
+        // Sends the SG records not yet sent each time a record is added, until the page exits.
         void SG_UpWork()
         {
             while (!mbExit)
             {
-                Done_SG.WaitOne();
-                if (mbExit)
-                    break;
-                RecordToSend2();
+                if (Done_SG.WaitOne(1000) && !mbExit)
+                    RecordToSend2();
             }
         }
     }
