@@ -42,17 +42,17 @@ public class MapTests(ServerFixture server) : AppTest
         Reopen();
     }
 
-    void ToMap()
+    void ToMap(string court = Court)
     {
         // The page's bridge may still be loading: the course is asked for again until it answers.
         Assert.True(WaitUntil(() => Top == "FirstPageA"));
         Assert.True(WaitUntil(() =>
         {
             int mark = HostSession.Output.Count;
-            Run($"js {{\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"{Court}\"}}");
+            Run($"js {{\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"{court}\"}}");
             return HostSession.Output.WaitFor("js: onToDetail(", mark, 2000) != null;
         }));
-        Run($"js {{\"Id\":\"ToMap\",\"Code\":\"{Court}\"}}");
+        Run($"js {{\"Id\":\"ToMap\",\"Code\":\"{court}\"}}");
     }
 
     // The course opened on the map, the play order A then B chosen: hole A1.
@@ -140,6 +140,7 @@ public class MapTests(ServerFixture server) : AppTest
         var green = Get<Cord>("m_Green_C");
         Assert.Equal(new SKColor(130, 210, 110), Shot("green", green.xv + 20, green.yv + 10 * a));
         Assert.Equal(SKColors.Red, Shot("green", Map.m_Ball.xv, Map.m_Ball.yv));
+        Assert.Equal(1, Map.m_Ball.elevationI);
 
         Run(TeeView);
         Assert.Equal((1, 380), (Map.mShowMode, ToPin));
@@ -175,6 +176,19 @@ public class MapTests(ServerFixture server) : AppTest
         Assert.Equal(("PageCanvas", 1), (Top, Map.mIndexHole));
         Run(Return, "tap 540 1170");
         Assert.Equal("FirstPageA", Top);
+    }
+
+    // A US course (western longitudes): leaving its map opens the home page on the American courses.
+    [Fact]
+    public void UsCourse_OpensOnTheMap_AndLeavingItShowsAmerica()
+    {
+        SignIn();
+        ToMap("30201");
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
+        Assert.Equal(380, ToPin);
+        Run(Return, "tap 540 1170");
+        Assert.Equal("america", App.Invoke(() => ((FirstPage.FirstPageA)App.CurrentPage)._countryEn));
     }
 
     [Fact]
