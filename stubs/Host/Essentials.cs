@@ -28,6 +28,7 @@ static class Essentials
         Set(typeof(Launcher), "SetDefault", new HostLauncher());
         Set(typeof(TextToSpeech), "SetDefault", new HostSpeech());
         Set(typeof(Geolocation), "SetDefault", Gps);
+        Gps.Reset();
         HostPermissions.Install();
         Pictures.Install();
     }
@@ -169,16 +170,28 @@ class HostGeolocation : IGeolocation
     public event EventHandler<GeolocationLocationChangedEventArgs>? LocationChanged;
     public event EventHandler<GeolocationListeningFailedEventArgs>? ListeningFailed { add { } remove { } }
 
+    // A location request is answered by the device's next fix (the host's next "gps"), or by none when
+    // it times out; a new start answers the old requests with none.
+    TaskCompletionSource<Location?> _next = new(TaskCreationOptions.RunContinuationsAsynchronously);
+
+    public void Reset() => Interlocked.Exchange(ref _next, new(TaskCreationOptions.RunContinuationsAsynchronously)).TrySetResult(null);
+
     public void Feed(Location fix)
     {
         Last = fix;
+        Interlocked.Exchange(ref _next, new(TaskCreationOptions.RunContinuationsAsynchronously)).TrySetResult(fix);
         if (IsListeningForeground)
             LocationChanged?.Invoke(this, new GeolocationLocationChangedEventArgs(fix));
     }
 
     public Task<Location?> GetLastKnownLocationAsync() => Task.FromResult(Last);
 
-    public Task<Location?> GetLocationAsync(GeolocationRequest request, CancellationToken cancelToken) => Task.FromResult(Last);
+    public async Task<Location?> GetLocationAsync(GeolocationRequest request, CancellationToken cancelToken)
+    {
+        var next = _next.Task;
+        await Task.WhenAny(next, Task.Delay(request.Timeout > TimeSpan.Zero ? request.Timeout : Timeout.InfiniteTimeSpan, cancelToken));
+        return next.IsCompleted ? next.Result : null;
+    }
 
     public Task<bool> StartListeningForegroundAsync(GeolocationListeningRequest request) => Task.FromResult(IsListeningForeground = true);
 

@@ -245,11 +245,12 @@ public class MapTests(ServerFixture server) : AppTest
         Assert.True(WaitUntil(() => Map.m_Ball.yb == b1.m_Start.yb - 200));
         Assert.Equal(b1.m_Start.xb, Map.m_Ball.xb, 1);
 
-        // Four fixes at one point and a fifth 20 yards on: the ball stays where most of them are.
+        // Fixes at one point and one more 20 yards on (given to the map as each GPS source gives
+        // its fixes; the host's reach it through several): the ball stays where most of them are.
         for (int i = 0; i < 4; i++)
             Fix(b1, 200.0 / 380);
         Assert.True(WaitUntil(() => Map.m_Ball.yb == b1.m_Start.yb - 400));
-        Fix(b1, 220.0 / 380);
+        Map.AddGpsB(b1.m_Start.j + (b1.m_Green_C.j - b1.m_Start.j) * 220 / 380, b1.m_Start.w + (b1.m_Green_C.w - b1.m_Start.w) * 220 / 380, 0, 0);
         Thread.Sleep(500);
         Assert.Equal(b1.m_Start.yb - 400, Map.m_Ball.yb, 1);
     }
