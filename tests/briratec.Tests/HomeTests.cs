@@ -164,6 +164,23 @@ public class HomeTests : AppTest
         }
     }
 
+    // The signed-in user's rounds, read from the score server's rows: the user first, strokes and
+    // birdies over the holes played.
+    [Fact]
+    public async Task ScoreHistory_TheUsersRoundsFromTheServer_ThemselvesFirst()
+    {
+        string me = Guid.NewGuid().ToString("N"), playid = DateTime.Now.ToString("yyMMddHHmmssfff");
+        File.WriteAllText(Path.Combine(App.DataDir, "files", "UserInfo.b"), $"{{\"uid\":\"{me}\",\"phone\":\"13800000000\",\"nickname\":\"Li\"}}");
+        using var app = Restart();
+        await ScoreDataTests.Post(ScoreDataTests.Row(playid, me, "Li", "5,3,0,0,0,0,0,0,0", 100));
+        await ScoreDataTests.Post(ScoreDataTests.Row(playid, "u9", "Bob", "4,4,3,0,0,0,0,0,0", 200));
+        var round = Json(Ask(app, "ScoreHistory")).EnumerateArray().Single();
+        Assert.Equal((playid, "Court", 9, 36), (round.GetProperty("PlayId").GetString(), round.GetProperty("Name").GetString(),
+            round.GetProperty("HoleCount").GetInt32(), round.GetProperty("ParCount").GetInt32()));
+        Assert.Equal([("Li", "avatar_cat.png", 8, 1, 8), ("Bob", "avatar_cat.png", 11, 0, 11)], round.GetProperty("SelfScoreList").EnumerateArray().Select(p =>
+            (p.GetProperty("UserName").GetString(), p.GetProperty("ImgUri").GetString(), p.GetProperty("Score").GetInt32(), p.GetProperty("BirdieCount").GetInt32(), p.GetProperty("ParCount").GetInt32())));
+    }
+
     // Rules: a downloaded catalogue is read before the shipped one; court lists count their pages
     // of 20; a name search pages 10 at a time, the same text again giving the next page.
     [Fact]

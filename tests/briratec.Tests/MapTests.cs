@@ -173,12 +173,37 @@ public class MapTests(ServerFixture server) : AppTest
         Assert.Equal("FirstPageA", Top);
     }
 
+    // A round started from the Score button reaches the server; the button goes on with it after a
+    // new start, but not with a round of another day or another course.
     [Fact]
-    public void ScoreButton_OpensTheScoringWithTheCoursePars()
+    public void ScoreButton_StartsARoundWithTheCoursePars_AndGoesOnWithItOnTheSameCourseToday()
     {
         OpenCourse();
         Run(Score);
         Assert.Equal("PageSelectHalftime", Top);
+        Run("click 开始记分", "tap 985 972", "tap 540 1400", "back");
+        string playid = ScorePage.PageScoreList.GetPlayId(), rows = "0";
+        Assert.True(WaitUntil(() => (rows = ScorePage.ScoreCommon.GetScoreB(playid)) != "0"));
+        Assert.StartsWith("u1|Li|10101|A|9|36|4,3,5,4,4,3,4,5,4|5,0,", rows);
+
+        Reopen();
+        ToMap();
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Run("tap 403 919", "tap 675 1253", "tap 539 1588", Score);
+        Assert.Equal("PageScoreList", Top);
+        Run("tap 985 972", "tap 540 1400", "back");
+        Assert.True(WaitUntil(() => ScorePage.ScoreCommon.GetScoreB(playid).Contains("|5,4,0,")));
+        Assert.Contains("|13800000000|", ScorePage.ScoreCommon.GetScoreB(playid));
+
+        string file = Path.Combine(App.DataDir, "files", playid + ".a"), text = File.ReadAllText(file);
+        foreach (var (other, court) in new[] { (DateTime.Now.AddDays(-1).ToString("yyMMddHHmmssfff"), Court), (DateTime.Now.ToString("yyMMddHHmmssfff"), "10102") })
+        {
+            File.WriteAllText(Path.Combine(App.DataDir, "files", other + ".a"), text.Replace($"#{Court}#", $"#{court}#"));
+            App.Invoke(() => { ScorePage.PageScoreList.SetPlayId(other); return 0; });
+            Run(Score);
+            Assert.Equal("PageSelectHalftime", Top);
+            Run("back");
+        }
     }
 
     [Fact]

@@ -133,6 +133,31 @@ public class RoomsTests : AppTest
         Assert.Equal((JsonValueKind.Null, -1), (firstHole[0].ValueKind, firstHole[1].GetInt32()));
     }
 
+    // The home page's scanner: a round's code joins the round; a group trip's code opens the activity.
+    [Fact]
+    public async Task HomeScanner_JoinsARoundByItsCode_AndOpensAGroupTrip()
+    {
+        string playid = DateTime.Now.ToString("yyMMddHHmmssfff");
+        await ScoreDataTests.Post(ScoreDataTests.Row(playid, "u7", "Ann", "5,0,0,0,0,0,0,0,0", 100));
+        Run("click 同意");
+        File.WriteAllText(Path.Combine(App.DataDir, "files", "UserInfo.b"), "{\"uid\":\"u8\",\"phone\":\"13800000000\",\"nickname\":\"Li\"}");
+        Reopen();
+        Assert.True(WaitUntil(() => Top == "FirstPageA"));
+        Run("js {\"Id\":\"Scan\"}");
+        Assert.True(WaitUntil(() => Find<CameraView>() != null));
+        Run("camera " + Code("20000" + playid));
+        Assert.True(WaitUntil(() => Top == "PageScoreList"));
+        Assert.True(WaitUntil(() => ScoreCommon.GetNameListByString(ScoreCommon.GetScoreB(playid)).Select(p => p.Name).SequenceEqual(["Li", "Ann"])));
+        Run("back");
+        Assert.Equal("FirstPageA", Top);
+
+        Run("js {\"Id\":\"Scan\"}");
+        Assert.True(WaitUntil(() => Find<CameraView>() != null));
+        Run("camera " + Code(Rooms.ScanStatus.GroupTrip + "42"));
+        Assert.NotNull(Printed("js: navigateToActivityDetails(42)"));
+        Assert.True(WaitUntil(() => Top == "FirstPageA"));
+    }
+
     // A QR code of the text, as a picture for the camera.
     string Code(string text)
     {

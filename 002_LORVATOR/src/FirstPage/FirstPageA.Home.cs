@@ -132,6 +132,7 @@ public partial class FirstPageA : ContentPage
         ["WxLogin"] = (p, m, d) => new Briratec.Maui.Login.LoginWx.LoginWxA().Login(),
         ["ScoreHistory"] = (p, m, d) => p.MainThreadRun(() => p.GetScoreListAsync(m)),
         ["ScoreLog"] = (p, m, d) => _ = p.ScoreLogAsync(m),
+        ["Scan"] = (p, m, d) => p.MainThreadRun(p.ToScan),
     };
 
     // A message from the page's script (on the bridge's thread).
@@ -200,6 +201,38 @@ public partial class FirstPageA : ContentPage
             finally { _AsyncSemaphore.Release(); }
         }));
         return items.Where(x => x != null).ToList();
+    }
+
+    // The scanner over the home page (Status 1): a group trip's code opens the activity (whose callback
+    // takes the scanner away); a round's code joins the round over the scanner, which the score page
+    // takes away when it is left.
+    async Task ToScan()
+    {
+        if (_userInfo is not { } u)
+        {
+            InvokeJs("customLoLogin", "");
+            return;
+        }
+        var scan = new Rooms.PageScanningNative(u.uid) { ToGroupTripAction = NavigateToActivityDetailsCallBack };
+        scan.ToScoreAction = async playid =>
+        {
+            try
+            {
+                string s = ScorePage.ScoreCommon.GetScoreB(playid);
+                var players = ScorePage.ScoreCommon.GetNameListByString(s);
+                players?.Reverse();
+                if (players != null)
+                    await Navigation.PushAsync(new ScorePage.PageScoreList(u.uid, _deviceid, u.phone, u.nickname, u.wxpic, ScorePage.ScoreCommon.GetCName(s),
+                        ScorePage.ScoreCommon.GetCid(s), ScorePage.ScoreCommon.GetParListByString(s), players, ScorePage.ScoreCommon.GetABListByString(s)?.ToList(), playid), false);
+            }
+            catch (HttpRequestException)
+            {
+                await DisplayAlert("", Briratec.Maui.Core.Resources.AppResources.NetworkConnectionFailed, Briratec.Maui.Core.Resources.AppResources.Cancel);
+            }
+            await Navigation.PopModalAsync(false);
+        };
+        await Navigation.PushAsync(scan, false);
+        scan.CheckCameraPermissions();
     }
 
     // One player of a round: pars and strokes per hole ("," between holes; 0 strokes = not played).
