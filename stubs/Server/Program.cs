@@ -24,6 +24,7 @@ public static class Program
         app.MapCatalogue();
         app.MapScores();
         app.MapCourseMap(dataDir);
+        app.MapSg(dataDir);
         return app;
     }
 }

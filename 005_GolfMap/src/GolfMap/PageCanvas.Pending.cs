@@ -14,12 +14,6 @@ namespace GolfMap
         partial void BackToShowModePrevMap();
         partial void StartCordFirstSand();
 
-        partial void ShowStep20();
-        partial void SG_ToShow20_Select();
-        partial void CheckButtonRect_SG_20(SKPoint pp);
-        partial void AddSGdata(int type, double disHole, int disPrev = 0, int n = 0);
-        partial void NewSGdata();
-        partial void CheckMathid(DateTime now);
 
         partial void ShowStep7();
         partial void ZoomToGuide_Mode7();

@@ -109,7 +109,7 @@ namespace GolfMap
                 }
 
                 int id = (int)Math.Round(d.disPrev);
-                if (d.type != (int)ESGType.Forbidden)
+                if (d.type != (int)ESGType.Putt)
                 {
                     if (id != 0)
                     {
@@ -121,7 +121,7 @@ namespace GolfMap
                         n1++;
                     }
                 }
-                else //推杆 ESGType.Forbidden
+                else //推杆 ESGType.Putt
                 {
                     int iH = (int)Math.Round(d.disHole);
                     if (!bag)

@@ -96,6 +96,17 @@ namespace GolfMap
             mRectBmpClose = new SKRect(r.Right - 40 * m_a, r.Top + 10 * m_a, r.Right - 10 * m_a, r.Top + 40 * m_a);
             mRectBmpClose_T = mRectBmpClose;
             mRectBmpClose_T.Inflate(15 * m_a, 15 * m_a);
+
+            // The menu's items, 3 by 3: item i records the SG type 21 + i; there is no type 23,
+            // its place opens the settings (51).
+            mvStrSG_20 = ["开球", "击球", "设置", "旗杆", "推杆", "进洞", "出界", "不可打", "罚杆"];
+            mvRectButtonSG_Select_20.Clear();
+            int cw = r.Width / 3, w = cw / 2 - (int)(5 * m_a), h = (int)(25 * m_a);
+            for (int i = 0; i < mvStrSG_20.Count; i++)
+            {
+                int x = r.Left + cw * (i % 3) + cw / 2, y = r.Top + (int)(r.Height * (0.28 + 0.18 * (i / 3)));
+                mvRectButtonSG_Select_20.Add(new SKRectI(x - w, y - h, x + w, y + h));
+            }
         }
     }
 }
