@@ -13,7 +13,7 @@ public class MapSgTests(ServerFixture server) : AppTest
 {
     const string SG = "tap 78 1398", MenuOk = "tap 539 1588", Ok = "tap 840 2100", Next = "tap 1002 1803",
         Shot = "tap 538 912", Settings = "tap 811 912", Putt = "tap 538 1123", Holed = "tap 811 1123",
-        Close = "tap 875 660", NextHole30 = "tap 539 1345";
+        Close = "tap 875 660", NextHole30 = "tap 539 1345", Penalty = "tap 811 1333", Plus = "tap 555 2154";
 
     PageCanvas Map => App.Invoke(() => App.Services.GetRequiredService<PageCanvas>());
 
@@ -106,7 +106,17 @@ public class MapSgTests(ServerFixture server) : AppTest
         Run(SG, MenuOk, Ok, Next, NextHole30);
         Assert.Equal(3, Map.mIndexHole);
         Assert.InRange(Records[4].disPrev, Records[3].disHole - 2, Records[3].disHole + 2);
-        Assert.Equal(Records.Select(r => r.sUp), File.ReadAllLines(Path.Combine(App.DataDir, "files", "10101", "current.sg")));
+        string file = Path.Combine(App.DataDir, "files", "10101", "current.sg");
+        Assert.Equal(Records.Select(r => r.sUp), File.ReadAllLines(file));
+
+        // A penalty of two strokes; then a new round in the settings starts without records.
+        Run(SG, Penalty, MenuOk, Plus, Ok);
+        Assert.Equal((29, 2), (Records[^1].type, Records[^1].obNum));
+        string id = Map._matchid;
+        Run(SG, Settings, MenuOk, "tap 539 1123", MenuOk);
+        Assert.Empty(Records);
+        Assert.False(File.Exists(file));
+        Assert.NotEqual(id, Map._matchid);
     }
 
     [Fact]
