@@ -20,6 +20,8 @@ static class Essentials
     {
         Set(typeof(Preferences), "SetDefault", new FilePreferences(Path.Combine(dataDir, "prefs.json")));
         Set(typeof(FileSystem), "SetCurrent", new HostFileSystem(dataDir));
+        // The app's local data folder is its files folder, as on Android.
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", FileSystem.AppDataDirectory);
         Set(typeof(DeviceInfo), "SetCurrent", new HostDeviceInfo());
         Set(typeof(DeviceDisplay), "SetCurrent", new HostDisplay());
         Set(typeof(Connectivity), "SetCurrent", new HostConnectivity());

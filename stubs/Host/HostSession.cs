@@ -42,6 +42,7 @@ public sealed partial class HostSession : IDisposable
         Android.OS.Process.Killer = pid => session.Kill(pid);
         // A new start of the program: no message recipient of an earlier start stays.
         CommunityToolkit.Mvvm.Messaging.WeakReferenceMessenger.Default.Reset();
+        Plugin.BLE.CrossBluetoothLE.Current = new Plugin.BLE.BluetoothLE();
         Android.Provider.MediaStore.Folder = Directory.CreateDirectory(Path.Combine(session.DataDir, "Pictures")).FullName;
         HostWebView.Install();
         session._ui.Invoke(() => { session.Launch(); return 0; });
@@ -151,6 +152,8 @@ public sealed partial class HostSession : IDisposable
             case "camera": Pictures.Camera(CurrentPage, arg); break;
             case "album": Pictures.Album = Path.GetFullPath(arg); break;
             case "net": ((HostConnectivity)Connectivity.Current).NetworkAccess = arg == "off" ? NetworkAccess.None : NetworkAccess.Internet; break;
+            case "ble": HostBle.Add(arg); break;
+            case "nmea": HostBle.Send(arg); break;
             case "type": Descendants(CurrentPage).OfType<Entry>().First().Text = arg; break;
             case "gps":
                 Essentials.Gps.Feed(new Location(n[1], n[0], n.Length > 2 ? n[2] : 0)

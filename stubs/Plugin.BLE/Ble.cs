@@ -1,5 +1,5 @@
-// Stand-in for Plugin.BLE (not served). Plain: there is no Bluetooth radio here, so the adapter
-// is on but finds and connects to no device.
+// Stand-in for Plugin.BLE (not served). Plain: there is no Bluetooth radio here; the adapter is on
+// and finds only the devices that the host gives (Devices.cs).
 using Plugin.BLE.Abstractions;
 using Plugin.BLE.Abstractions.Contracts;
 using Plugin.BLE.Abstractions.EventArgs;
@@ -8,7 +8,7 @@ namespace Plugin.BLE
 {
     public static partial class CrossBluetoothLE
     {
-        public static IBluetoothLE Current { get; } = new BluetoothLE();
+        public static IBluetoothLE Current { get; set; } = new BluetoothLE();
     }
 
     public partial class BluetoothLE : IBluetoothLE
@@ -24,7 +24,7 @@ namespace Plugin.BLE
         public ScanMode ScanMode { get; set; }
         public int ScanTimeout { get; set; }
         public bool IsScanning { get; private set; }
-        public IReadOnlyList<IDevice> ConnectedDevices { get; } = [];
+        public IReadOnlyList<IDevice> ConnectedDevices => _connected;
         public event EventHandler ScanTimeoutElapsed;
         public event EventHandler<DeviceEventArgs> DeviceAdvertised;
         public event EventHandler<DeviceEventArgs> DeviceConnected;
@@ -34,6 +34,8 @@ namespace Plugin.BLE
         public Task StartScanningForDevicesAsync()
         {
             IsScanning = true;
+            foreach (var device in _near.Except(_connected))
+                DeviceAdvertised?.Invoke(this, new DeviceEventArgs { Device = device });
             return Task.CompletedTask;
         }
 
@@ -43,8 +45,18 @@ namespace Plugin.BLE
             return Task.CompletedTask;
         }
 
-        public Task<IDevice> ConnectToKnownDeviceAsync(Guid deviceGuid) =>
-            Task.FromException<IDevice>(new Abstractions.Exceptions.DeviceConnectionException(deviceGuid, "no such device"));
+        public Task<IDevice> ConnectToKnownDeviceAsync(Guid deviceGuid)
+        {
+            var device = _near.FirstOrDefault(d => d.Id == deviceGuid);
+            if (device == null)
+                return Task.FromException<IDevice>(new Abstractions.Exceptions.DeviceConnectionException(deviceGuid, "no such device"));
+            if (!_connected.Contains(device))
+            {
+                _connected.Add(device);
+                DeviceConnected?.Invoke(this, new DeviceEventArgs { Device = device });
+            }
+            return Task.FromResult(device);
+        }
     }
 }
 

@@ -11,7 +11,7 @@ namespace briratec.Tests;
 // The map page: the program starts on it, the home page sends it a course (北京东郊, 18 holes, pins
 // from the server) that it downloads from the server's course builder, and the host's taps, drags
 // and GPS fixes drive it. Positions are the host's screen pixels (1080 x 2340 at density 3).
-public class MapTests(ServerFixture server) : AppTest
+public partial class MapTests(ServerFixture server) : AppTest
 {
     const string Court = "10101";
     const string Return = "tap 78 258", Prev = "tap 78 1803", Next = "tap 1002 1803", FollowGps = "tap 78 858",

@@ -197,6 +197,9 @@ namespace GolfMap
             Thread threadGps = new Thread(GpsWork);
             threadGps.Start();
 
+            Thread threadBleGps = new Thread(BleGpsWork);
+            threadBleGps.Start();
+
             Thread threadBind = new Thread(async () =>
             {
                 await SGWatchBind();
@@ -334,6 +337,7 @@ namespace GolfMap
         {
             mbExit = true;
             Done_Gps.Set();
+            Done_BleGps.Set();
         }
 
         public void BeginGps()

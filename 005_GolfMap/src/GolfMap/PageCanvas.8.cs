@@ -423,6 +423,7 @@ public partial class PageCanvas : ContentPage
         // mRectWatchBle_T
         if (mRectWatchBle_T.Left < x && mRectWatchBle_T.Right > x && mRectWatchBle_T.Top < y && mRectWatchBle_T.Bottom > y)
         {
+            _ = BleHandlerAsync(mShowMode);
             return true;
         }
         // mRectBmpToHorLine

@@ -149,18 +149,20 @@ namespace GolfMap
             if (iRN < 0)
                 return;
 
-            // 解析语句
-            string sRR = mStr.Substring(0, iRN - 1);
-            if (sRR.Length >= 30)
+            // 解析语句: every line up to the last '\n'
+            foreach (string line in mStr.Substring(0, iRN).Split('\n'))
             {
+                string sRR = line.TrimEnd('\r');
+                if (sRR.Length < 30)
+                    continue;
                 string s6 = sRR.Substring(0, 6);
                 if (s6 == "$GNRMC")
                 {
                     string[] fields = sRR.Split(',');
                     if (fields.Length == 14)
                     {
-                        double w = GpsStr2Double(fields[3]);
-                        double j = GpsStr2Double(fields[5]);
+                        double w = GpsStr2Double(fields[3], fields[4]);
+                        double j = GpsStr2Double(fields[5], fields[6]);
                         double V = 0;
                         double hh = 0;
 
@@ -176,8 +178,8 @@ namespace GolfMap
                     string[] fields = sRR.Split(',');
                     if (fields.Length == 15)
                     {
-                        double w = GpsStr2Double(fields[2]);
-                        double j = GpsStr2Double(fields[4]);
+                        double w = GpsStr2Double(fields[2], fields[3]);
+                        double j = GpsStr2Double(fields[4], fields[5]);
                         AddGpsB(j, w, 0, 0, 0);
                     }
                 }
@@ -186,8 +188,8 @@ namespace GolfMap
                     string[] fields = sRR.Split(',');
                     if (fields.Length == 8)
                     {
-                        double w = GpsStr2Double(fields[1]);
-                        double j = GpsStr2Double(fields[3]);
+                        double w = GpsStr2Double(fields[1], fields[2]);
+                        double j = GpsStr2Double(fields[3], fields[4]);
                         AddGpsB(j, w, 0, 0, 0);
                     }
                 }
@@ -197,13 +199,14 @@ namespace GolfMap
             return ;
         }
 
-        double GpsStr2Double(string s3)
+        // "ddmm.mmmm" with its hemisphere: south and west are negative.
+        double GpsStr2Double(string s3, string ns)
         {
             double w = 0;
             double.TryParse(s3, out w);
             double a1 = (int)(w / 100);
             double a2 = (w - a1 * 100) / 60.0;
-            return a1 + a2;
+            return ns == "S" || ns == "W" ? -(a1 + a2) : a1 + a2;
         }
 
         void ToShow60_HoleSelect()

@@ -615,6 +615,13 @@ public partial class PageCanvas : ContentPage
         checkThread.Start();
     }
 
+    // Skipped, or connected: back to the page the watch button was pressed on.
+    private void ToPrevPage_102()
+    {
+        mShowMode = mShowModePrevPage;
+        InvalidateSurface();
+    }
+
     #region ble
     public void StartUpdatesBleGps_102()
     {
@@ -794,6 +801,7 @@ public partial class PageCanvas : ContentPage
                         return true;
                     }
 
+                    ToPrevPage_102();
                     return true;
                 }
                 else if(mvRectButton_102_BleList.Count >= 2)
@@ -812,10 +820,12 @@ public partial class PageCanvas : ContentPage
                         return true;
                     }
 
+                    ToPrevPage_102();
                     return true;
                 }
                 else if (mvRectButton_102_BleList.Count == 1)
                 {
+                    ToPrevPage_102();
                     return true;
                 }
 
@@ -1008,6 +1018,10 @@ public partial class PageCanvas : ContentPage
                     ToPage_105_YesNo(103, _sGuid_103);
                     StartUpdatesBleGps(_sGuid_103);
                 }
+                else
+                {
+                    ToPage_102_BleList_1(mShowModePrevPage);
+                }
                 return true;
             }
         }
@@ -1079,8 +1093,12 @@ public partial class PageCanvas : ContentPage
         timeoutThread.Start();
     }
 
+    // No connection after a while: back to asking whether to connect to the device.
     private void ToTimeOut_105()
     {
+        Thread.Sleep(10000);
+        if (mShowMode == 105 && _bHaveWatch < 1)
+            ToPage_103_YesNo(_sGuid_105);
     }
 
     private void GP_105_Waiting_Show()
@@ -1172,6 +1190,11 @@ public partial class PageCanvas : ContentPage
                     await _notifyCharacteristic.StartUpdatesAsync();
                 }
             }
+
+            _bHaveWatch = 1;
+            FileReadWrite.WriteText(_sGuid, Path.Combine(mLocalAppDataPath, "BleGuid.b"));
+            if (mShowMode == 105)
+                ToPrevPage_102();
         }
         catch (Exception)
         {
