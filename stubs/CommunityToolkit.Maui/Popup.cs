@@ -1,5 +1,5 @@
 // Stand-in for CommunityToolkit.Maui's popups, the icon tint behavior and the toolkit's XAML
-// namespace. Nothing here opens a popup, so closing one has nothing to do.
+// namespace. Closing a popup raises its Closed event.
 [assembly: XmlnsDefinition("http://schemas.microsoft.com/dotnet/2022/maui/toolkit", "CommunityToolkit.Maui.Views")]
 [assembly: XmlnsDefinition("http://schemas.microsoft.com/dotnet/2022/maui/toolkit", "CommunityToolkit.Maui.Behaviors")]
 
@@ -10,7 +10,7 @@ namespace CommunityToolkit.Maui.Views
         public Size Size { get; set; }
         public Color Color { get; set; }
 
-        public void Close(object? result = null) { }
+        public void Close(object? result = null) => Closed?.Invoke(this, new(result, false));
     }
 }
 

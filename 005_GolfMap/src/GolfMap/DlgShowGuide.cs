@@ -122,7 +122,6 @@ public class DlgShowGuide : Popup
             var wid = m_r.Width;
 
             var hig = mBmp.Height * wid / mBmp.Width;
-            hig -= 200;
             var dx = 0f;
             var rc = SKRect.Create(0f, dx, (float)wid, (float)hig);
             mCanvas?.DrawBitmap(mBmp, rc, (SKPaint)null);

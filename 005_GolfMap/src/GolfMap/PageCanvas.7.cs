@@ -1012,7 +1012,7 @@ public partial class PageCanvas : ContentPage
                 CordG g = mvGuide[i];
                 double dx = g0.xb - g.xb;
                 double dy = g0.yb - g.yb;
-                double d = Math.Sqrt(dx * dx + dy * dy) / 2;
+                double d = Math.Sqrt(dx * dx + dy * dy) / mAtio_bmp_distance;
                 g.d = (int)Math.Round(d);
                 g0 = g;
             }

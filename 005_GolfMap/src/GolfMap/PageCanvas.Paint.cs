@@ -167,6 +167,14 @@ namespace GolfMap
             mCanvas.DrawCircle(mRectBmpSG.MidX, mRectBmpSG.MidY, mRectBmpSG.Width * 0.7f, paintGrayFillButton_D);
             mCanvas.DrawText(mStrBmpSG, mRectBmpSG.MidX, mRectBmpSG.MidY + 6 * m_a, SKTextAlign.Center, _fontSize_18_cn, paintWhiteTextAtCenter_18_cn);
 
+            if (mShowMode == 7)
+            {
+                DrawBmpButton(mBmpGuideAdd, mRectBmpGuideAdd);
+                DrawBmpButton(mBmpGuideSubtract, mRectBmpGuideSubtract);
+                DrawBmpButton(mBmpGuideModify, mRectBmpGuideModify);
+                DrawBmpButton(mBmpShowAll, mRectBmpShowAll);
+                return;
+            }
             DrawBmpButton(mBmpToHorLine, mRectBmpToHorLine);
             DrawBmpButton(mBmpToGreenCord, mRectBmpToGreenCord);
             DrawBmpButton(mBmpToStartCord, mRectBmpToStartCord);

@@ -6,13 +6,6 @@ namespace GolfMap
     // here so that the page compiles: a call to a partial method without a body is left out.
     public partial class PageCanvas
     {
-        partial void ChangeSand();
-        partial void ChangeNear();
-        partial void ToAskReviseLeft();
-        partial void ToAskReviseRight();
-        partial void ChangeDistanceGreen();
-        partial void BackToShowModePrevMap();
-        partial void StartCordFirstSand();
 
         partial void ShowStep20();
         partial void SG_ToShow20_Select();
@@ -21,18 +14,12 @@ namespace GolfMap
         partial void NewSGdata();
         partial void CheckMathid(DateTime now);
 
-        partial void ShowStep7();
-        partial void ZoomToGuide_Mode7();
-        partial void CheckMidMove_GameGuide();
-        partial void Moving_GameGuide_Step_0();
-        partial void AddOneGuidePoint();
-        partial void SubtractOneGuidePoint();
-        partial void ToGuideModify();
-        partial void SaveGuideText();
 
         // Back from the guide's last point (mode 8) to the guide editor.
         public void ToMode7()
         {
+            if (mShowMode != 8)
+                return;
             mShowMode = 7;
             InvalidateSurface();
         }
