@@ -118,6 +118,35 @@ public class MapGuideTests(ServerFixture server) : AppTest
         Assert.Equal(152, ToPin);
     }
 
+    // The pin set on the green (mode 24, opened here as the SG menu would): Back, or a pin off the
+    // green, puts the old pin back with the near marks' distances to it and the map shown before.
+    [Fact]
+    public void PinSetBackOrOffTheGreen_RestoresThePinAndTheMarksDistances()
+    {
+        OpenCourse();
+        Fix(230);
+        for (int i = 0; i < 2; i++)
+        {
+            App.Invoke(() => typeof(PageCanvas).GetMethod("SG_ToShow24_Flag", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(Map, null));
+            var (pin, green) = (Get<CordHole>("m_Hole").yb, Get<SKRect>("mRectGreen_v"));
+            Assert.Equal((24, 152.0), (Map.mShowMode, Get<double>("mDistanceBallNear2Hole")));
+            if (i == 0)
+            {
+                Run(FormattableString.Invariant($"tap {green.MidX} {green.MidY - green.Height / 3}"));
+                Assert.Equal(162.0, Get<double>("mDistanceBallNear2Hole"));
+                Tap("mRectBack_T");
+            }
+            else
+            {
+                Run(FormattableString.Invariant($"tap {green.Left + 1} {green.Top + 1}"));
+                Tap("mRectOk_T");
+                Assert.Equal("设置旗杆错误\n没在果岭内部", Get<string>("msToast"));
+            }
+            Assert.True(WaitUntil(() => Map.mShowMode == 3));
+            Assert.Equal((pin, 152.0), (Get<CordHole>("m_Hole").yb, Get<double>("mDistanceBallNear2Hole")));
+        }
+    }
+
     [Fact]
     public void Guide_DrawnSaved_ShownAgainAfterANewStart()
     {
