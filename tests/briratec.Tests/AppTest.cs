@@ -30,6 +30,12 @@ public abstract class AppTest : IDisposable
     protected HostSession App;
     readonly int _mark;
 
+    protected static bool WaitUntil(Func<bool> done, int ms = 20000)
+    {
+        for (int i = 0; i < ms / 50 && !done(); i++) Thread.Sleep(50);
+        return done();
+    }
+
     protected AppTest()
     {
         _mark = HostSession.Output.Count;

@@ -30,12 +30,6 @@ public class MapGuideTests(ServerFixture server) : AppTest
         Run(FormattableString.Invariant($"tap {r.MidX} {r.MidY}"));
     }
 
-    static bool WaitUntil(Func<bool> done)
-    {
-        for (int i = 0; i < 400 && !done(); i++) Thread.Sleep(50);
-        return done();
-    }
-
     // The home page sends the course to the map; the play order A then B: hole A1, whole hole.
     void OpenCourse(bool signIn = true)
     {

@@ -30,12 +30,6 @@ public class MapSgTests(ServerFixture server) : AppTest
             .Select(e => (e.GetProperty("holeI").GetInt32(), e.GetProperty("type").GetInt32())).ToList();
     }
 
-    static bool WaitUntil(Func<bool> done, int ms = 20000)
-    {
-        for (int i = 0; i < ms / 50 && !done(); i++) Thread.Sleep(50);
-        return done();
-    }
-
     void OpenCourse()
     {
         Run("click 同意");

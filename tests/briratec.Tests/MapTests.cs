@@ -27,12 +27,6 @@ public partial class MapTests(ServerFixture server) : AppTest
 
     string CourseDir => Path.Combine(App.DataDir, "files", Court);
 
-    static bool WaitUntil(Func<bool> done, int ms = 20000)
-    {
-        for (int i = 0; i < ms / 50 && !done(); i++) Thread.Sleep(50);
-        return done();
-    }
-
     // Consent given and a user signed in (the home page keeps them in UserInfo.b): the home page
     // shows the course and sends it to the map.
     void SignIn()

@@ -38,7 +38,7 @@ public class RoomsTests : AppTest
     });
 
     // Waits for the condition; a file that the app is writing meanwhile counts as not yet.
-    static bool WaitUntil(Func<bool> done)
+    static new bool WaitUntil(Func<bool> done)
     {
         for (int i = 0; i < 200; i++)
         {
