@@ -12,12 +12,8 @@ namespace briratec.Tests;
 // The map's actions (bunkers, horizontal line, near marks, a mark's GPS correction) and the guide
 // editor, on course 10101 from the server (hole A1: par 4, 380 yd, a bunker 20 yd left at 240 yd, a
 // green bunker; marks 25 yd left and right of the centre line at 100/150/200 yd to the green).
-public class MapGuideTests(ServerFixture server) : AppTest
+public class MapGuideTests(ServerFixture server) : MapTest
 {
-    PageCanvas Map => App.Invoke(() => App.Services.GetRequiredService<PageCanvas>());
-
-    T Get<T>(string field) => (T)typeof(PageCanvas).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(Map)!;
-
     int ToPin => int.Parse(Regex.Match(Map.GetVoiceStringB(), @"距离(\d+)码").Groups[1].Value);
 
     static double Yd(Cord a, Cord b) => Math.Round(Math.Sqrt(Math.Pow(a.xb - b.xb, 2) + Math.Pow(a.yb - b.yb, 2)) / 2);
@@ -28,27 +24,6 @@ public class MapGuideTests(ServerFixture server) : AppTest
     {
         var r = Get<SKRect>(rect);
         Run(FormattableString.Invariant($"tap {r.MidX} {r.MidY}"));
-    }
-
-    // The home page sends the course to the map; the play order A then B: hole A1, whole hole.
-    void OpenCourse(bool signIn = true)
-    {
-        if (signIn)
-        {
-            Run("click 同意");
-            File.WriteAllText(Path.Combine(App.DataDir, "files", "UserInfo.b"), "{\"uid\":\"u1\",\"phone\":\"13800000000\",\"nickname\":\"Li\"}");
-            Reopen();
-        }
-        Assert.True(WaitUntil(() => Top == "FirstPageA"));
-        Assert.True(WaitUntil(() =>
-        {
-            int mark = HostSession.Output.Count;
-            Run("js {\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"10101\"}");
-            return HostSession.Output.WaitFor("js: onToDetail(", mark, 2000) != null;
-        }));
-        Run("js {\"Id\":\"ToMap\",\"Code\":\"10101\"}");
-        Assert.True(WaitUntil(() => Map.mShowMode == 52));
-        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
     }
 
     // A GPS fix on hole A1's centre line, v yards from the tee; waits until the map has taken it.

@@ -9,15 +9,11 @@ namespace briratec.Tests;
 
 // SG shot recording on the map (course 10101, hole A1 whole, 1080 x 2340 at density 3): the SG
 // button opens the menu (mode 20), an item and OK its screen, whose OK records where the ball lies.
-public class MapSgTests(ServerFixture server) : AppTest
+public class MapSgTests(ServerFixture server) : MapTest
 {
     const string SG = "tap 78 1398", MenuOk = "tap 539 1588", Ok = "tap 840 2100", Next = "tap 1002 1803",
         Shot = "tap 538 912", Settings = "tap 811 912", Putt = "tap 538 1123", Holed = "tap 811 1123",
         Close = "tap 875 660", NextHole30 = "tap 539 1345", Penalty = "tap 811 1333", Plus = "tap 555 2154";
-
-    PageCanvas Map => App.Invoke(() => App.Services.GetRequiredService<PageCanvas>());
-
-    T Get<T>(string field) => (T)typeof(PageCanvas).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(Map)!;
 
     List<SGdata> Records => App.Invoke(() => Map.mvSGdata.ToList());
 
@@ -28,23 +24,6 @@ public class MapSgTests(ServerFixture server) : AppTest
         return !File.Exists(file) ? [] : File.ReadAllLines(file).Select(l => JsonDocument.Parse(l).RootElement)
             .Where(e => e.GetProperty("matchid").GetString() == Map._matchid)
             .Select(e => (e.GetProperty("holeI").GetInt32(), e.GetProperty("type").GetInt32())).ToList();
-    }
-
-    void OpenCourse()
-    {
-        Run("click 同意");
-        File.WriteAllText(Path.Combine(App.DataDir, "files", "UserInfo.b"), "{\"uid\":\"u1\",\"phone\":\"13800000000\",\"nickname\":\"Li\"}");
-        Reopen();
-        Assert.True(WaitUntil(() => Top == "FirstPageA"));
-        Assert.True(WaitUntil(() =>
-        {
-            int mark = HostSession.Output.Count;
-            Run("js {\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"10101\"}");
-            return HostSession.Output.WaitFor("js: onToDetail(", mark, 2000) != null;
-        }));
-        Run("js {\"Id\":\"ToMap\",\"Code\":\"10101\"}");
-        Assert.True(WaitUntil(() => Map.mShowMode == 52));
-        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
     }
 
     // Taps on the map this far above the ball (and right of it).

@@ -11,52 +11,17 @@ namespace briratec.Tests;
 // The map page: the program starts on it, the home page sends it a course (北京东郊, 18 holes, pins
 // from the server) that it downloads from the server's course builder, and the host's taps, drags
 // and GPS fixes drive it. Positions are the host's screen pixels (1080 x 2340 at density 3).
-public partial class MapTests(ServerFixture server) : AppTest
+public partial class MapTests(ServerFixture server) : MapTest
 {
     const string Court = "10101";
     const string Return = "tap 78 258", Prev = "tap 78 1803", Next = "tap 1002 1803", FollowGps = "tap 78 858",
         GreenView = "tap 1002 858", TeeView = "tap 1002 1038", WholeHole = "tap 1002 1218",
         HolePicker = "tap 225 2256", Score = "tap 855 2256";
 
-    PageCanvas Map => App.Invoke(() => App.Services.GetRequiredService<PageCanvas>());
-
-    T Get<T>(string field) => (T)typeof(PageCanvas).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(Map)!;
-
     // Yards from the ball to the pin, as the map would speak them.
     int ToPin => int.Parse(Regex.Match(Map.GetVoiceStringB(), @"距离(\d+)码").Groups[1].Value);
 
     string CourseDir => Path.Combine(App.DataDir, "files", Court);
-
-    // Consent given and a user signed in (the home page keeps them in UserInfo.b): the home page
-    // shows the course and sends it to the map.
-    void SignIn()
-    {
-        Run("click 同意");
-        File.WriteAllText(Path.Combine(App.DataDir, "files", "UserInfo.b"), "{\"uid\":\"u1\",\"phone\":\"13800000000\",\"nickname\":\"Li\"}");
-        Reopen();
-    }
-
-    void ToMap(string court = Court)
-    {
-        // The page's bridge may still be loading: the course is asked for again until it answers.
-        Assert.True(WaitUntil(() => Top == "FirstPageA"));
-        Assert.True(WaitUntil(() =>
-        {
-            int mark = HostSession.Output.Count;
-            Run($"js {{\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"{court}\"}}");
-            return HostSession.Output.WaitFor("js: onToDetail(", mark, 2000) != null;
-        }));
-        Run($"js {{\"Id\":\"ToMap\",\"Code\":\"{court}\"}}");
-    }
-
-    // The course opened on the map, the play order A then B chosen: hole A1.
-    void OpenCourse()
-    {
-        SignIn();
-        ToMap();
-        Assert.True(WaitUntil(() => Map.mShowMode == 52));
-        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
-    }
 
     // A GPS fix at the point "part" of the way from a hole map's tee to its green centre.
     void Fix(Fairway f, double part) =>
