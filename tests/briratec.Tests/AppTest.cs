@@ -66,5 +66,20 @@ public abstract class AppTest : IDisposable
 
     protected string Top => App.CurrentPage.GetType().Name;
 
+    // The web page's request (answered by the script function "on<Id>"), sent again until the app
+    // answers it: the page's bridge, or what the request reads, may still be loading at the start.
+    // The answer's argument.
+    protected string AskUntilAnswered(string id, string fields = "")
+    {
+        string? line = null;
+        Assert.True(WaitUntil(() =>
+        {
+            int mark = HostSession.Output.Count;
+            Run($"js {{\"Id\":\"{id}\",\"Method\":\"on{id}\"{(fields == "" ? "" : "," + fields)}}}");
+            return (line = HostSession.Output.WaitFor($"js: on{id}(", mark, 3000)) != null;
+        }));
+        return line![$"js: on{id}(".Length..^1];
+    }
+
     public void Dispose() => App.Dispose();
 }

@@ -87,15 +87,8 @@ public class HomeTests : AppTest
     public void Nearby_CurrentCountryAndLocation()
     {
         Run("gps 113.95 22.55");
-        // The catalogue is read on threads of its own at the start: asked until it answers.
-        string? answer = null;
-        Assert.True(WaitUntil(() =>
-        {
-            int mark = HostSession.Output.Count;
-            Run("js {\"Id\":\"NearbyCourt\",\"Method\":\"onNearbyCourt\"}");
-            return (answer = HostSession.Output.WaitFor("js: onNearbyCourt(", mark, 3000)) != null;
-        }));
-        var near = Json(answer!["js: onNearbyCourt(".Length..^1]);
+        // The catalogue is read on threads of its own at the start.
+        var near = Json(AskUntilAnswered("NearbyCourt"));
         Assert.Equal(["10201", "10202", "10203"], near.EnumerateArray().Select(c => c.GetProperty("Uid").GetString()));
         Assert.Equal("\"china,中国,广东\"", Ask("CurrentCountry"));
         Assert.Equal(22.55, Json(Ask("Location")).GetProperty("Latitude").GetDouble());

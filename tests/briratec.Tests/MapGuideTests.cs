@@ -1,9 +1,7 @@
 using System.Reflection;
 using System.Text.Json.Nodes;
-using System.Text.RegularExpressions;
 using GolfMap;
 using Host;
-using Microsoft.Extensions.DependencyInjection;
 using SkiaSharp;
 using Xunit;
 
@@ -14,8 +12,6 @@ namespace briratec.Tests;
 // green bunker; marks 25 yd left and right of the centre line at 100/150/200 yd to the green).
 public class MapGuideTests(ServerFixture server) : MapTest
 {
-    int ToPin => int.Parse(Regex.Match(Map.GetVoiceStringB(), @"距离(\d+)码").Groups[1].Value);
-
     static double Yd(Cord a, Cord b) => Math.Round(Math.Sqrt(Math.Pow(a.xb - b.xb, 2) + Math.Pow(a.yb - b.yb, 2)) / 2);
 
     string Table => Path.Combine(App.DataDir, "files", "10101", "1_0.t");

@@ -1,8 +1,5 @@
-using System.Reflection;
 using System.Text.Json;
 using GolfMap;
-using Host;
-using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace briratec.Tests;

@@ -1,6 +1,6 @@
 using System.Reflection;
+using System.Text.RegularExpressions;
 using GolfMap;
-using Host;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -13,6 +13,9 @@ public abstract class MapTest : AppTest
 
     protected T Get<T>(string field) => (T)typeof(PageCanvas).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(Map)!;
 
+    // Yards from the ball to the pin, as the map would speak them.
+    protected int ToPin => int.Parse(Regex.Match(Map.GetVoiceStringB(), @"距离(\d+)码").Groups[1].Value);
+
     // Consent given and a user signed in (the home page keeps them in UserInfo.b): the home page
     // shows the course and sends it to the map.
     protected void SignIn()
@@ -24,14 +27,8 @@ public abstract class MapTest : AppTest
 
     protected void ToMap(string court = "10101")
     {
-        // The page's bridge may still be loading: the course is asked for again until it answers.
         Assert.True(WaitUntil(() => Top == "FirstPageA"));
-        Assert.True(WaitUntil(() =>
-        {
-            int mark = HostSession.Output.Count;
-            Run($"js {{\"Id\":\"ToDetail\",\"Method\":\"onToDetail\",\"Code\":\"{court}\"}}");
-            return HostSession.Output.WaitFor("js: onToDetail(", mark, 2000) != null;
-        }));
+        AskUntilAnswered("ToDetail", $"\"Code\":\"{court}\"");
         Run($"js {{\"Id\":\"ToMap\",\"Code\":\"{court}\"}}");
     }
 

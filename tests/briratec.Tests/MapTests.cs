@@ -1,8 +1,4 @@
-using System.Reflection;
-using System.Text.RegularExpressions;
 using GolfMap;
-using Host;
-using Microsoft.Extensions.DependencyInjection;
 using SkiaSharp;
 using Xunit;
 
@@ -17,9 +13,6 @@ public partial class MapTests(ServerFixture server) : MapTest
     const string Return = "tap 78 258", Prev = "tap 78 1803", Next = "tap 1002 1803", FollowGps = "tap 78 858",
         GreenView = "tap 1002 858", TeeView = "tap 1002 1038", WholeHole = "tap 1002 1218",
         HolePicker = "tap 225 2256", Score = "tap 855 2256";
-
-    // Yards from the ball to the pin, as the map would speak them.
-    int ToPin => int.Parse(Regex.Match(Map.GetVoiceStringB(), @"距离(\d+)码").Groups[1].Value);
 
     string CourseDir => Path.Combine(App.DataDir, "files", Court);
 
