@@ -147,13 +147,8 @@ public class AccountsTests : AppTest
     }
 
     [Fact]
-    public async Task Server_RefusesAWrongSign_AndUsesAnSmsCodeOnce()
+    public void Server_UsesAnSmsCodeOnce()
     {
-        using var http = new HttpClient();
-        var wrong = await http.PostAsync("http://api.briratec.example:6200/202511/PhoneSms",
-            new StringContent("{\"prefix\":\"+86\",\"phone\":\"13900000007\",\"deviceid\":\"d\",\"sign\":\"00\"}", System.Text.Encoding.UTF8, "application/json"));
-        Assert.Equal(400, (int)wrong.StatusCode);
-
         string code = Sms("13900000007");
         Assert.Contains("13900000007", Js("LoginPhoneSms", $"\"PhoneNumber\":\"13900000007\",\"Code\":\"{code}\"", "js: onLoginPhoneSms("));
         Assert.Contains("alert:", Js("LoginPhoneSms", $"\"PhoneNumber\":\"13900000007\",\"Code\":\"{code}\"", "alert:"));

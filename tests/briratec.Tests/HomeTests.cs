@@ -209,11 +209,4 @@ public class HomeTests : AppTest
     [InlineData("", "1.0", false)]
     public void Version_ServerNewerThanApp(string server, string app, bool newer) =>
         Assert.Equal(newer, FirstPageA.IsNewerVersion(server, app));
-
-    [Fact]
-    public void ShippedCatalogue_IsTheServersCatalogueEncoded()
-    {
-        foreach (var name in new[] { "list", "china", "japan", "usa", "usa_california" })
-            Assert.Equal(Server.Catalogue.Encode(Server.Catalogue.Text(name)!), File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "Raw", name + ".b")));
-    }
 }

@@ -83,7 +83,7 @@ public class MapGuideTests(ServerFixture server) : MapTest
         Assert.Equal(152, ToPin);
     }
 
-    // The pin set on the green (mode 24, opened here as the SG menu would): Back, or a pin off the
+    // The pin set on the green (mode 24, the SG menu's 旗杆): Back, or a pin off the
     // green, puts the old pin back with the near marks' distances to it and the map shown before.
     [Fact]
     public void PinSetBackOrOffTheGreen_RestoresThePinAndTheMarksDistances()
@@ -92,7 +92,7 @@ public class MapGuideTests(ServerFixture server) : MapTest
         Fix(230);
         for (int i = 0; i < 2; i++)
         {
-            App.Invoke(() => typeof(PageCanvas).GetMethod("SG_ToShow24_Flag", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(Map, null));
+            Run("tap 78 1398", "tap 265 1123", "tap 539 1588");
             var (pin, green) = (Get<CordHole>("m_Hole").yb, Get<SKRect>("mRectGreen_v"));
             Assert.Equal((24, 152.0), (Map.mShowMode, Get<double>("mDistanceBallNear2Hole")));
             if (i == 0)

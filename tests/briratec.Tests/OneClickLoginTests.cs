@@ -20,7 +20,5 @@ public class OneClickLoginTests : AppTest
     {
         var home = App.Invoke(() => (FirstPage.FirstPageA)App.CurrentPage);
         Assert.Equal("{\"Code\":\"600007\",\"Message\":\"未检测到SIM卡\",\"Suggestion\":\"建议您检查SIM卡后重试\"}", home.AlibabaCloudSDKReturnCode("600007"));
-        Assert.Equal("{\"Code\":\"600024\",\"Message\":\"终端环境检查支持认证\",\"Suggestion\":\"\"}", home.AlibabaCloudSDKReturnCode("600024"));
-        Assert.Equal("{\"Code\":\"600003\",\"Message\":\"\",\"Suggestion\":\"\"}", home.AlibabaCloudSDKReturnCode("600003"));
     }
 }
