@@ -9,7 +9,7 @@ namespace briratec.Tests;
 public class MapSgTests(ServerFixture server) : MapTest
 {
     const string SG = "tap 78 1398", MenuOk = "tap 539 1588", Ok = "tap 840 2100", Next = "tap 1002 1803",
-        Shot = "tap 538 912", Settings = "tap 811 912", Putt = "tap 538 1123", Holed = "tap 811 1123",
+        Shot = "tap 538 912", Settings = "tap 811 912", Flag = "tap 265 1123", Putt = "tap 538 1123", Holed = "tap 811 1123",
         Close = "tap 875 660", NextHole30 = "tap 539 1345", Penalty = "tap 811 1333", Plus = "tap 555 2154";
 
     List<SGdata> Records => App.Invoke(() => Map.mvSGdata.ToList());
@@ -87,6 +87,22 @@ public class MapSgTests(ServerFixture server) : MapTest
         Assert.Empty(Records);
         Assert.False(File.Exists(file));
         Assert.NotEqual(id, Map._matchid);
+    }
+
+    // 旗杆 from the whole hole: the green's pin screen (mode 24), a tap moves the pin; back on the
+    // green the ball stays on its line and the distance is to the new pin.
+    [Fact]
+    public void Pin_MovedOnTheGreen_TheBallStays_AndTheDistanceIsToTheNewPin()
+    {
+        OpenCourse();
+        Run(SG, Flag, MenuOk);
+        Assert.Equal(24, Map.mShowMode);
+        var hole = Get<CordHole>("m_Hole");
+        (double yb, double pin) = (Map.m_Ball.yb, hole.yb);
+        Run(FormattableString.Invariant($"tap {hole.xv} {hole.yv - 60}"), Ok);
+        Assert.True(WaitUntil(() => Map.mShowMode == 3));
+        Assert.Equal(yb, Map.m_Ball.yb, 1);
+        Assert.Equal(150 + Math.Round((pin - hole.yb) / 2), ToPin);
     }
 
     [Fact]
