@@ -47,6 +47,11 @@ public partial class MapTests(ServerFixture server) : MapTest
         Assert.True(File.Exists(Path.Combine(CourseDir, "18_0.t")));
         Assert.Equal(36, Map.mvFairway.Count);
 
+        // OK with no order chosen says so on the window; the next tap closes the message.
+        Run("tap 539 1588");
+        Assert.Equal(new SKColor(86, 86, 86), Shot("order", 200, 1170));
+        Run("tap 540 1170");
+
         Run("tap 403 919", "tap 675 1253", "tap 539 1588");
         Assert.Equal((6, 1, "A1"), (Map.mShowMode, Map.mIndexHole, Map.mNameHole));
         Assert.Equal("B9·P4", Map.mvHoleList[17]);

@@ -27,7 +27,7 @@ namespace GolfMap
                     case 29: ShowStep29_Penalty(); break;
                     case 30: ShowStep30(); break;
                     case 51: ShowStep51(); break;
-                    case 52: ShowStep52(); break;
+                    case 52: ShowStep52(); ShowToast(); break;
                     case 60: ShowStep60(); break;
                     case 102: GP_102_BleList_Show(); break;
                     case 103: GP_103_YesOrNo_Show(); break;
