@@ -65,6 +65,20 @@ public partial class MapTests(ServerFixture server) : MapTest
         Assert.Equal((1, 1), (Map.mShowMode, Map.mIndexHole));
     }
 
+    // Each course opened asks for its play order: 10202 (9 holes) after 10101 played B then A.
+    [Fact]
+    public void NextCourse_AsksForItsPlayOrder_AndOpensOnItsFirstHole()
+    {
+        SignIn();
+        ToMap();
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Run("tap 675 919", "tap 403 1253", "tap 539 1588", Return, "tap 540 1170");
+        ToMap("10202");
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Run("tap 540 919", "tap 539 1588");
+        Assert.Equal((1, "A1"), (Map.mIndexHole, Map.mNameHole));
+    }
+
     [Fact]
     public void BrokenCourse_ShowsTheError_AndIsDownloadedAgainNextTime()
     {

@@ -225,6 +225,7 @@ namespace GolfMap
 
             mShowMode = 70;
             mbLoadError = false;
+            mbABCSelected = false;
             InvalidateSurface();
             Task.Run(() => ToCheckLoadOrDownAsync());
         }
