@@ -89,20 +89,23 @@ public class MapSgTests(ServerFixture server) : MapTest
         Assert.NotEqual(id, Map._matchid);
     }
 
-    // 旗杆 from the whole hole: the green's pin screen (mode 24), a tap moves the pin; back on the
-    // green the ball stays on its line and the distance is to the new pin.
+    // 旗杆 from the whole hole: the green's pin screen (mode 24), a tap moves the pin 30 yd back; on
+    // the green the ball keeps its place on the tee and the distance is to the new pin.
     [Fact]
     public void Pin_MovedOnTheGreen_TheBallStays_AndTheDistanceIsToTheNewPin()
     {
         OpenCourse();
+        var (j, w, yards) = (Map.m_Ball.j, Map.m_Ball.w, ToPin);
         Run(SG, Flag, MenuOk);
         Assert.Equal(24, Map.mShowMode);
         var hole = Get<CordHole>("m_Hole");
-        (double yb, double pin) = (Map.m_Ball.yb, hole.yb);
+        double pin = hole.yb;
         Run(FormattableString.Invariant($"tap {hole.xv} {hole.yv - 60}"), Ok);
         Assert.True(WaitUntil(() => Map.mShowMode == 3));
-        Assert.Equal(yb, Map.m_Ball.yb, 1);
-        Assert.Equal(150 + Math.Round((pin - hole.yb) / 2), ToPin);
+        Assert.Equal((j, w), (Map.m_Ball.j, Map.m_Ball.w));
+        Assert.Equal(yards + (pin - Get<CordHole>("m_Hole").yb) / 2, ToPin, 1.0);
+        Run("tap 540 2256");
+        Assert.NotNull(Printed($"speak: 诶1到洞距离{ToPin}码"));
     }
 
     [Fact]

@@ -20,6 +20,8 @@ namespace GolfMap
             mIndexNearBall = 0;
             m_Ball_now.xb = m_Ball.xb;
             m_Ball_now.yb = m_Ball.yb;
+            m_Ball_now.j = m_Ball.j;
+            m_Ball_now.w = m_Ball.w;
         }
 
         // Mode 1: the whole-hole map framed from the ball to the first drop; a par 3 has only the

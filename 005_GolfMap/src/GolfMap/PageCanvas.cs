@@ -550,8 +550,6 @@ public partial class PageCanvas : ContentPage
         mIndexNearBall = 0;
         m_Ball_now.xb = m_Ball.xb;
         m_Ball_now.yb = m_Ball.yb;
-        m_Ball_now.j = m_Ball.j;
-        m_Ball_now.w = m_Ball.w;
     }
     private void ShowStep3()
     {

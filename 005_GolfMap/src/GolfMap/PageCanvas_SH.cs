@@ -308,6 +308,8 @@ public partial class PageCanvas : ContentPage
         m_Ball_now.yb = m_Ball.yb;
         m_Ball_now.xv = m_Ball.xv;
         m_Ball_now.yv = m_Ball.yv;
+        m_Ball_now.j = m_Ball.j;
+        m_Ball_now.w = m_Ball.w;
 
         ResetRegion(true);
 
