@@ -47,6 +47,11 @@ public partial class MapTests(ServerFixture server) : MapTest
         Assert.True(File.Exists(Path.Combine(CourseDir, "18_0.t")));
         Assert.Equal(36, Map.mvFairway.Count);
 
+        // OK with no order chosen says so on the window; the next tap closes the message.
+        Run("tap 539 1588");
+        Assert.Equal(new SKColor(86, 86, 86), Shot("order", 200, 1170));
+        Run("tap 540 1170");
+
         Run("tap 403 919", "tap 675 1253", "tap 539 1588");
         Assert.Equal((6, 1, "A1"), (Map.mShowMode, Map.mIndexHole, Map.mNameHole));
         Assert.Equal("B9·P4", Map.mvHoleList[17]);
@@ -58,6 +63,20 @@ public partial class MapTests(ServerFixture server) : MapTest
         File.Delete(Path.Combine(CourseDir, "1_0.t"));
         ToMap();
         Assert.Equal((1, 1), (Map.mShowMode, Map.mIndexHole));
+    }
+
+    // Each course opened asks for its play order: 10202 (9 holes) after 10101 played B then A.
+    [Fact]
+    public void NextCourse_AsksForItsPlayOrder_AndOpensOnItsFirstHole()
+    {
+        SignIn();
+        ToMap();
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Run("tap 675 919", "tap 403 1253", "tap 539 1588", Return, "tap 540 1170");
+        ToMap("10202");
+        Assert.True(WaitUntil(() => Map.mShowMode == 52));
+        Run("tap 540 919", "tap 539 1588");
+        Assert.Equal((1, "A1"), (Map.mIndexHole, Map.mNameHole));
     }
 
     [Fact]
