@@ -163,6 +163,7 @@ public sealed partial class HostSession : IDisposable
             case "net": ((HostConnectivity)Connectivity.Current).NetworkAccess = arg == "off" ? NetworkAccess.None : NetworkAccess.Internet; break;
             case "ble": HostBle.Add(arg); break;
             case "nmea": HostBle.Send(arg); break;
+            case "say": Com.Baidu.Speech.EventManager.Hear(arg); break;
             case "type": Descendants(CurrentPage).OfType<Entry>().First().Text = arg; break;
             case "gps":
                 Essentials.Gps.Feed(new Location(n[1], n[0], n.Length > 2 ? n[2] : 0)

@@ -1,6 +1,5 @@
 using System.Reflection;
 using System.Text;
-using Com.Baidu.Speech;
 using GolfMap;
 using Xunit;
 
@@ -33,11 +32,13 @@ public partial class MapTests
         Run(Broadcast);
         Assert.NotNull(Printed("speak: 诶1到洞距离380码"));
 
-        // The engine here never hears its word: it reports one as Baidu's engine does.
+        // The wake word, heard by the engine that the map started; another word is not.
         Assert.NotNull(Printed("permission: Microphone granted"));
         Fix(Map.mvFairway[1], 0.5);
         Assert.True(WaitUntil(() => ToPin == 190));
-        ((IEventListener)LORVATOR.Voice.Default).OnEvent("wp.data", "", [], 0, 0);
+        Run("say 你好你好");
+        Assert.Null(Printed("speak: 诶1到洞距离190码", 1000));
+        Run("say 小童小童");
         Assert.NotNull(Printed("speak: 诶1到洞距离190码"));
     }
 
