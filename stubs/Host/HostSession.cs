@@ -164,6 +164,7 @@ public sealed partial class HostSession : IDisposable
             case "ble": HostBle.Add(arg); break;
             case "nmea": HostBle.Send(arg); break;
             case "say": Com.Baidu.Speech.EventManager.Hear(arg); break;
+            case "open": Android.App.Application.Context.StartActivity(new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(arg)).AddCategory(Android.Content.Intent.CategoryBrowsable)); break;
             case "type": Descendants(CurrentPage).OfType<Entry>().First().Text = arg; break;
             case "gps":
                 Essentials.Gps.Feed(new Location(n[1], n[0], n.Length > 2 ? n[2] : 0)

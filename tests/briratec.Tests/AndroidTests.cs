@@ -11,7 +11,7 @@ namespace briratec.Tests;
 public class AndroidTests : AppTest
 {
     [Fact]
-    public void Start_SplashStartsMainActivity_WhichShowsTheApp()
+    public void StartAndDeepLink_SplashStartsMainActivity_WhichShowsTheApp()
     {
         Assert.NotNull(Printed("activity: briratec.SplashActivity"));
         Assert.NotNull(Printed("log: D/X:SplashActivity: Startup work is finished - starting MainActivity."));
@@ -19,6 +19,12 @@ public class AndroidTests : AppTest
         var main = Assert.IsType<MainActivity>(Assert.Single(ActivityThread.Activities));
         Assert.Equal(unchecked((int)0xFF2E9955), main.Window.StatusBarColor.ToArgb());
         Assert.NotNull(App.Window.Page);
+
+        // A briratec://open link (from the browser) starts the splash too, as a launch does.
+        int mark = HostSession.Output.Count;
+        Run("open briratec://open");
+        Assert.NotNull(HostSession.Output.WaitFor("activity: briratec.SplashActivity", mark));
+        Assert.NotNull(HostSession.Output.WaitFor("activity: briratec.MainActivity", mark));
     }
 
     [Fact]

@@ -1,7 +1,8 @@
 // Stand-in for Android's activities and services and for the part of Android that runs them
 // (ActivityThread): an intent names an activity or service of the app (by its type, or by the
-// class name its [Activity] attribute gives); it is created and its lifecycle driven on the main
-// thread, which the host lends. Other intents (system screens, other apps) are printed.
+// class name its [Activity] attribute gives), or its link is one that an activity's intent filter
+// takes; it is created and its lifecycle driven on the main thread, which the host lends. Other
+// intents (system screens, other apps) are printed.
 using System.Reflection;
 using Android.Content;
 using Android.Content.PM;
@@ -136,13 +137,18 @@ namespace Android.App
             });
         }
 
-        // The app's component that an intent names: its type, the launcher, or the class name.
+        // The app's component that an intent names: its type, the launcher, the class name, or the
+        // activity whose intent filter takes the intent's action, categories and link.
         static Type? Resolve(Intent intent)
         {
             if (intent.Type != null) return intent.Type;
             var types = Application.Context?.GetType().Assembly.GetTypes() ?? [];
             if (intent.Categories.Contains(Intent.CategoryLauncher))
                 return types.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            if (intent.Component == null && System.Uri.TryCreate(intent.Data?.ToString(), UriKind.Absolute, out var link))
+                return types.FirstOrDefault(t => t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(intent.Action)
+                    && intent.Categories.Append(Intent.CategoryDefault).All(c => f.Categories?.Contains(c) == true)
+                    && f.DataScheme == link.Scheme && f.DataHost == link.Host));
             return intent.Component == null ? null
                 : types.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.Name == intent.Component.ClassName);
         }
