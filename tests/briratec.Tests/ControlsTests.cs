@@ -1,5 +1,6 @@
+using System.Reflection;
 using Briratec.Maui.Controls;
-using Briratec.Maui.Controls.DownloadManager;
+using Host;
 using SkiaSharp;
 using Xunit;
 using ZXing;
@@ -8,21 +9,22 @@ namespace briratec.Tests;
 
 public class ControlsTests : AppTest
 {
+    // The library's example: the download saved in the app's data with its progress, then the
+    // codes of a photo found, printed and marked by the scan overlay at their centres.
     [Fact]
-    public async Task DownloadManager_SavesTheFileInAppData_WithProgress()
+    public void Example_DownloadsTheFile_AndTheScanOverlayMarksThePhotosCodes()
     {
-        var item = new DownloadItem { Url = "http://api.briratec.example:6300/doc/sample.pdf", FileName = "sample.pdf" };
-        var reports = new List<double>();
-        await new DownloadManager().DownloadFileAsync(item, new SyncProgress(reports.Add), CancellationToken.None);
-        Assert.True(item.IsCompleted);
-        Assert.Equal(Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "sample.pdf"), item.LocalPath);
-        Assert.StartsWith("%PDF", File.ReadAllText(item.LocalPath!));
-        Assert.Equal(1.0, reports.Last());
-    }
-
-    sealed class SyncProgress(Action<double> report) : IProgress<double>
-    {
-        public void Report(double value) => report(value);
+        string dir = Path.Combine(App.DataDir, "example"), photo = Path.Combine(App.DataDir, "codes.png");
+        using (var file = File.Create(photo)) TwoCodes().CopyTo(file);
+        int mark = HostSession.Output.Count;
+        Assembly.Load("DownloadPage.Example").EntryPoint!.Invoke(null, [new[] { "http://api.briratec.example:6300/doc/sample.pdf", photo, dir }]);
+        var printed = HostSession.Output.Lines.Skip(mark).ToList();
+        Assert.Contains("saved: " + Path.Combine(dir, "files", "sample.pdf"), printed);
+        Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(dir, "files", "sample.pdf")));
+        Assert.Contains(printed, l => l.StartsWith("Progress: 100"));
+        Assert.Equal(["code: first-code", "code: second-code"], printed.Where(l => l.StartsWith("code: ")).Order());
+        using var drawn = SKBitmap.Decode(Path.ChangeExtension(photo, ".scan.png"));
+        Assert.Equal([255, 255, 0], new[] { (250, 250), (750, 250), (500, 250) }.Select(p => (int)drawn.GetPixel(p.Item1, p.Item2).Alpha));
     }
 
     // A 1000x500 picture with a QR code in each half.
