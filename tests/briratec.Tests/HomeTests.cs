@@ -44,7 +44,11 @@ public class HomeTests : AppTest
         // Japan has one province with one area: the answer is its courts.
         Assert.Equal(2, Json(Ask("GetListAsync", "\"country\":\"japan,日本\"")).GetProperty("vCourt").GetArrayLength());
         Assert.Equal("[\"加利福尼亚州\"]", Ask("GetListAsync", "\"country\":\"america,美国\""));
-        Assert.Equal("[\"San Diego\",\"Monterey\"]", Ask("GetAreaList", "\"country\":\"america,美国\",\"Province\":\"California\""));
+        // A state by its listed (Chinese) name, as by its English one.
+        string state = "\"country\":\"america,美国\",\"Province\":\"加利福尼亚州\"";
+        Assert.Equal("[\"San Diego\",\"Monterey\"]", Ask("GetAreaList", state));
+        var sanDiego = Json(Ask("ListAsync", state + ",\"Region\":\"San Diego\"")).GetProperty("vCourt");
+        Assert.Equal(["30101", "30102"], sanDiego.EnumerateArray().Select(c => c.GetProperty("Uid").GetString()));
         var courts = Json(Ask("ListAsync", "\"country\":\"china,中国\",\"Province\":\"广东\",\"Region\":\"深圳\""));
         Assert.Equal(["10201", "10202"], courts.GetProperty("vCourt").EnumerateArray().Select(c => c.GetProperty("Uid").GetString()));
         Assert.Equal(1, courts.GetProperty("page").GetProperty("TotalPage").GetInt32());

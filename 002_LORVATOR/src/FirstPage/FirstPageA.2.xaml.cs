@@ -80,6 +80,7 @@ public partial class FirstPageA : ContentPage
             else if (country1.cn.ToLower() == _province)
             {
                 iCountry = i;
+                _province = country1.en.ToLower();
                 break;
             }
         }

@@ -898,6 +898,7 @@ public partial class FirstPageA : ContentPage
             if (one.en.ToLower() == _province ||
                 one.cn.ToLower() == _province) {
                 index = i;
+                _province = one.en.ToLower();
                 break;
             }
         }
