@@ -162,6 +162,11 @@ public class HomeTests : AppTest
             app.Run("js {\"Id\":\"NavigateToActivityDetails\",\"Hyperlink\":\"http://x/a?id=42\"}");
             Assert.NotNull(Printed("js: navigateToActivityDetails(42)"));
             Assert.NotNull(Printed("actionlog: tour  uid=u1"));
+            foreach (var (id, kind) in new[] { ("ReportfeedoperationAsync", "sg"), ("CourseGuideStatisticsAsync", "strategy"), ("MatchC_AsAsync", "match") })
+            {
+                app.Run($"js {{\"Id\":\"{id}\"}}");
+                Assert.NotNull(Printed($"actionlog: {kind}  uid=u1"));
+            }
         }
         finally
         {

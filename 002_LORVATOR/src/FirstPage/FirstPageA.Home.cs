@@ -132,6 +132,9 @@ public partial class FirstPageA : ContentPage
         ["WxLogin"] = (p, m, d) => new Briratec.Maui.Login.LoginWx.LoginWxA().Login(),
         ["ScoreHistory"] = (p, m, d) => p.MainThreadRun(() => p.GetScoreListAsync(m)),
         ["ScoreLog"] = (p, m, d) => _ = p.ScoreLogAsync(m),
+        ["ReportfeedoperationAsync"] = (p, m, d) => p.ReportfeedoperationAsync(),
+        ["CourseGuideStatisticsAsync"] = (p, m, d) => p.CourseGuideStatisticsAsync(),
+        ["MatchC_AsAsync"] = (p, m, d) => p.MatchC_AsAsync(),
         ["Scan"] = (p, m, d) => p.MainThreadRun(p.ToScan),
     };
 
