@@ -171,6 +171,8 @@ public class RoomsTests : AppTest
     public void Scanner_ShowsOtherText_AlertsForOtherCodes_AndBindsAWatchOnce()
     {
         OpenScore();
+        Scan(Code("20000" + "000000000000000")); // a round the server doesn't have
+        Assert.True(WaitUntil(() => Top == "PageSelectHalftime"));
         Scan(Code("hello golf"));
         Assert.True(WaitUntil(() => Top == "PageScanResult"));
         Assert.Equal("hello golf", App.Invoke(() => App.CurrentPage.FindByName<Label>("LabelMain").Text));

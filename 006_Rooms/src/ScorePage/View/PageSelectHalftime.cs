@@ -222,13 +222,21 @@ namespace ScorePage.View
                         {
                             var result = ScoreCommon.GetScoreB(playid);
                             if (result == null)
+                            {
+                                if (Navigation.ModalStack.Any())
+                                    await Navigation.PopModalAsync(false);
                                 return;
+                            }
                             var p = ScoreCommon.GetParListByString(result);
                             var pname = ScoreCommon.GetNameListByString(result);
                             var cid = ScoreCommon.GetCid(result);
                             var pab = ScoreCommon.GetABListByString(result);
                             if (pname == null)
+                            {
+                                if (Navigation.ModalStack.Any())
+                                    await Navigation.PopModalAsync(false);
                                 return;
+                            }
                             pname.Reverse();
                             var sl = new PageScoreList(_uid, _deviceid, _phone, _nickname, _wxpic, _courtname, cid, p, pname, pab?.ToList(), playid);
                             await Navigation.PushAsync(sl, false);
