@@ -4,6 +4,7 @@
 // by the host's "gps" command, and runtime permissions answered as the host is told.
 using System.Reflection;
 using System.Text.Json;
+using System.Xml.Linq;
 using HarmonyLib;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
@@ -115,8 +116,10 @@ class HostAppInfo : IAppInfo
 {
     public string PackageName => "com.golfgcys.golfhelper";
     public string Name => "briratec";
-    public string VersionString => "1.0";
-    public Version Version => new(1, 0);
+    // The Android manifest's versionName (the manifest is copied beside the program).
+    public string VersionString { get; } = (string)XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root!
+        .Attribute(XNamespace.Get("http://schemas.android.com/apk/res/android") + "versionName")!;
+    public Version Version => new(int.Parse(VersionString), 0);
     public string BuildString => "1";
     public AppTheme RequestedTheme => AppTheme.Light;
     public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;

@@ -18,8 +18,8 @@ public static class Catalogue
     static string Dir => Path.Combine(AppContext.BaseDirectory, "catalogue");
     public static byte[] Blank => File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "course", "blank.jpg"));
 
-    // The app's newest versions, by phone maker (DeviceApkVersion).
-    public static readonly Dictionary<string, string> ApkVersion = new[] { "apple", "huawei", "xiaomi", "oppo", "vivo", "samsung", "qq" }.ToDictionary(k => k, k => "1.0");
+    // The app's newest versions (integers), by phone maker (DeviceApkVersion); {data}/version.json where there is one.
+    static readonly Dictionary<string, int> ApkVersion = new[] { "apple", "huawei", "xiaomi", "oppo", "vivo", "samsung", "qq" }.ToDictionary(k => k, k => 1);
     public static readonly List<string> ActionLog = [];
 
     // A catalogue file as the app stores it: "\r\n" lines, each byte b stored as 255 - b.
@@ -41,7 +41,7 @@ public static class Catalogue
         where row.Length >= 15
         select new Course(name.StartsWith("usa_") ? "usa_" + row[1] : name, row);
 
-    public static void MapCatalogue(this WebApplication app)
+    public static void MapCatalogue(this WebApplication app, string dataDir)
     {
         app.MapGet("/list/{name}.b", (string name) => Text(name) is { } t ? Results.Bytes(Encode(t)) : Results.NotFound());
         app.MapGet("/list/{name}.htm", (string name) => Text(name) is { } t ? Results.Text(t.TrimEnd().Split('\n')[^1].Split('\t')[^1]) : Results.NotFound());
@@ -50,7 +50,8 @@ public static class Catalogue
                 ? Results.Bytes(CourseBuilder.Build(c), "application/zip") : Results.NotFound());
         app.MapGet("/courseimage/{uid}.jpg", (string uid) => Results.Bytes(Blank, "image/jpeg"));
         app.MapGet("/weather", (string j, string w) => Results.Json(new { j, w, time = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") }));
-        app.MapGet("/apk/version.json", () => Results.Json(ApkVersion));
+        string versions = Path.Combine(dataDir, "version.json");
+        app.MapGet("/apk/version.json", () => File.Exists(versions) ? Results.Text(File.ReadAllText(versions), "application/json") : Results.Json(ApkVersion));
         app.MapPost("/202511/ActionLog", (Dictionary<string, string?> q) =>
         {
             string entry = $"{q.GetValueOrDefault("kind")} {q.GetValueOrDefault("value")} uid={q.GetValueOrDefault("uid")} deviceid={q.GetValueOrDefault("deviceid")}";

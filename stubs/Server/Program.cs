@@ -21,7 +21,7 @@ public static class Program
         // The documents that the app opens in the browser (:6300/doc/...) and files to download.
         app.UseStaticFiles();
         app.MapAccounts();
-        app.MapCatalogue();
+        app.MapCatalogue(dataDir);
         app.MapScores();
         app.MapCourseMap(dataDir);
         app.MapSg(dataDir);

@@ -11,7 +11,13 @@ namespace briratec.Tests;
 // consent is given; the answers are the scripts the app evaluates in the web view.
 public class HomeTests : AppTest
 {
-    public HomeTests() => Run("click 同意");
+    readonly ServerFixture _server;
+
+    public HomeTests(ServerFixture server)
+    {
+        _server = server;
+        Run("click 同意");
+    }
 
     // Sends a request with the answer function "on<Id>" and returns the answer's argument.
     static string Ask(HostSession app, string id, string fields = "", string answer = "")
@@ -113,10 +119,14 @@ public class HomeTests : AppTest
     [Fact]
     public void Update_ForcedByANewerVersion_SendsToTheStore()
     {
-        Assert.Equal("{\"q\":false}", Ask("SoftwareUpdateCheck"));
-        Server.Catalogue.ApkVersion["qq"] = "2";
+        // The server's versions file: the host's maker (qq) at the app's version, then one newer.
+        string versions = Path.Combine(_server.DataDir, "version.json");
+        int app = int.Parse(Microsoft.Maui.ApplicationModel.AppInfo.Current.VersionString);
         try
         {
+            File.WriteAllText(versions, $"{{\"qq\":{app}}}");
+            Assert.Equal("{\"q\":false}", Ask("SoftwareUpdateCheck"));
+            File.WriteAllText(versions, $"{{\"qq\":{app + 1}}}");
             Assert.Equal("{\"q\":true}", Ask("SoftwareUpdateCheck", "", "{\"q\":true"));
             int mark = HostSession.Output.Count;
             App.Run("js {\"Id\":\"ToMap\",\"Code\":\"10201\"}");
@@ -128,7 +138,7 @@ public class HomeTests : AppTest
         }
         finally
         {
-            Server.Catalogue.ApkVersion["qq"] = "1.0";
+            File.Delete(versions);
         }
     }
 
@@ -209,15 +219,6 @@ public class HomeTests : AppTest
         Assert.Equal("90011", pages[1].GetProperty("vCourt")[0].GetProperty("Uid").GetString());
         Assert.Equal(3, pages[0].GetProperty("pages").GetInt32());
     }
-
-    [Theory]
-    [InlineData("2", "1.0", true)]
-    [InlineData("1.10", "1.9", true)]
-    [InlineData("1.2.0", "1.10", false)]
-    [InlineData("1.0", "1.0", false)]
-    [InlineData("", "1.0", false)]
-    public void Version_ServerNewerThanApp(string server, string app, bool newer) =>
-        Assert.Equal(newer, FirstPageA.IsNewerVersion(server, app));
 
     [Fact]
     public void ShippedCatalogue_IsTheServersCatalogueEncoded()

@@ -184,13 +184,6 @@ public partial class FirstPageA : ContentPage
         return buf;
     }
 
-    // Whether the server's version is newer than the app's; a version is an integer ("3") or dotted ("1.2.0").
-    public static bool IsNewerVersion(string? server, string? app)
-    {
-        static Version? V(string? s) => Version.TryParse(s != null && s.Contains('.') ? s : s + ".0", out var v) ? v : null;
-        return V(server) is { } s && V(app) is { } a && s > a;
-    }
-
     // The signed-in user's rounds on the score server, each read through GetScoreRoomHistoryItem.
     async Task<List<ScoreRoomHistoryItem>> Score1(MyResponseBody mrb)
     {

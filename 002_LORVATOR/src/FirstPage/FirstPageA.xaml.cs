@@ -254,7 +254,16 @@ public partial class FirstPageA : ContentPage
                     hv = deviceApkVersion.qq;
                     break;
                 }
-                bool bt = IsNewerVersion(hv, app_ver);
+                bool bt = false;
+                if (string.IsNullOrEmpty(app_ver) || string.IsNullOrEmpty(hv))
+                    bt = false;
+                if (!int.TryParse(app_ver, out int ver))
+                    bt = false;
+                if (!int.TryParse(hv, out int wver))
+                    bt = false;
+
+                if (wver > ver)
+                    bt = true;
                 _bMustUpdateApk = bt;
                 var outstr = JsonSerializer.Serialize(new { q = bt });
                 InvokeJs(mrb, outstr);

@@ -122,7 +122,23 @@ public partial class PageDownloadApkAndInstall : ContentPage
                     break;
             }
 
-            bool boolean = FirstPage.FirstPageA.IsNewerVersion(getV, v);
+            bool boolean = false;
+            if (string.IsNullOrEmpty(v) || string.IsNullOrEmpty(getV))
+            {
+                boolean = false;
+            }
+            if (!int.TryParse(v, out int sV)) //App当前版本
+            {
+                boolean = false; // 解析失败
+            }
+            if (!int.TryParse(getV, out int gV)) //下载的版本
+            {
+                boolean = false; // 解析失败
+            }
+            if (gV > sV)
+            { 
+                boolean = true;
+            }
             _mainPage._bMustUpdateApk = boolean;
             if (!boolean) return;
  
