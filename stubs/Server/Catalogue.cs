@@ -29,7 +29,7 @@ public static class Catalogue
     public static string? Text(string name)
     {
         string file = Path.Combine(Dir, (name == "america" ? "usa" : name) + ".txt");
-        return Path.GetDirectoryName(file) == Dir && File.Exists(file) ? File.ReadAllText(file) : null;
+        return File.Exists(file) ? File.ReadAllText(file) : null;
     }
 
     // Every course with the folder of its zip: the country, or usa_<state> for a US course.

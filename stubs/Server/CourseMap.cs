@@ -35,7 +35,7 @@ public static class CourseMap
         app.MapGet("/c202506/HoleOneCourt", (string v) =>
         {
             string file = Path.Combine(dataDir, "pins", v.Split('|')[0] + ".txt");
-            if (Path.GetDirectoryName(file) != Path.Combine(dataDir, "pins") || !File.Exists(file))
+            if (!File.Exists(file))
                 return "0";
             string[] pins = File.ReadAllLines(file).Where(l => l.Trim() != "").ToArray();
             return $"{v.Split('|')[0]}#{File.GetLastWriteTime(file):yyyyMMddHHmmss}#{pins.Length}#{string.Join("#", pins)}";

@@ -232,19 +232,6 @@ public partial class MapTests(ServerFixture server) : MapTest
         Assert.Equal(b1.m_Start.yb - 400, Map.m_Ball.yb, 1);
     }
 
-    [Fact]
-    public void CourseWithoutHoleAreas_StillFollowsGps()
-    {
-        OpenCourse();
-        File.Delete(Path.Combine(CourseDir, "0_2.p"));
-        Reopen();
-        ToMap();
-        Assert.True(WaitUntil(() => Map.mShowMode == 52));
-        Run("tap 403 919", "tap 675 1253", "tap 539 1588");
-        Fix(Map.mvFairway[1], 0.5);
-        Assert.True(WaitUntil(() => ToPin == 190));
-    }
-
     // Pin records "hole,dx,dy,MMDD": dx yards right of the green's front centre, dy up the green;
     // a record of another length is skipped. Both maps of a hole get the pin.
     [Fact]

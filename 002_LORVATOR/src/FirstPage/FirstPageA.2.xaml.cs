@@ -212,7 +212,7 @@ public partial class FirstPageA : ContentPage
     public void SearchCourtFromName(MyResponseBody mrb)
     {
         //搜索输入 _bLocalNameSearch(true:_vCourt, false:校验name_EN)
-        string localName = mrb.Condition?.LocalName?.ToLower() ?? "";
+        string localName = mrb.Condition?.LocalName?.ToLower();
 
         if (localName != _nameSearch)
         {

@@ -155,8 +155,6 @@ public partial class FirstPageA : ContentPage
             return;
 
         var one = SearchOneCourt_InAllCountry(uid);
-        if (one == null)
-            return;
         string name = one.LocalName;
         string countryEn = one.CountryEn;
         string ver = one.Ver;

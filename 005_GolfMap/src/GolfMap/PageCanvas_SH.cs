@@ -507,7 +507,7 @@ public partial class PageCanvas : ContentPage
         x = 0;
         y = 0;
 
-        if (mjMax == 0 || mjMin == 0 || mBuf_0_2 == null)
+        if (mjMax == 0 || mjMin == 0)
         {
             return;
         }

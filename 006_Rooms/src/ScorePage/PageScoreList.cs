@@ -1201,7 +1201,7 @@ public partial class PageScoreList : ContentPage
         {
             string all = File.ReadAllText(filePath);
             var arrayStr = all.Split('#');
-            if (arrayStr.Length < 5)
+            if (arrayStr.Length < 3)
             {
                 File.Delete(filePath);
                 return;
