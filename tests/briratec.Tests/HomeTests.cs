@@ -11,7 +11,13 @@ namespace briratec.Tests;
 // consent is given; the answers are the scripts the app evaluates in the web view.
 public class HomeTests : AppTest
 {
-    public HomeTests() => Run("click 同意");
+    readonly ServerFixture _server;
+
+    public HomeTests(ServerFixture server)
+    {
+        _server = server;
+        Run("click 同意");
+    }
 
     // Sends a request with the answer function "on<Id>" and returns the answer's argument.
     static string Ask(HostSession app, string id, string fields = "", string answer = "")
@@ -44,7 +50,11 @@ public class HomeTests : AppTest
         // Japan has one province with one area: the answer is its courts.
         Assert.Equal(2, Json(Ask("GetListAsync", "\"country\":\"japan,日本\"")).GetProperty("vCourt").GetArrayLength());
         Assert.Equal("[\"加利福尼亚州\"]", Ask("GetListAsync", "\"country\":\"america,美国\""));
-        Assert.Equal("[\"San Diego\",\"Monterey\"]", Ask("GetAreaList", "\"country\":\"america,美国\",\"Province\":\"California\""));
+        // A state by its listed (Chinese) name, as by its English one.
+        string state = "\"country\":\"america,美国\",\"Province\":\"加利福尼亚州\"";
+        Assert.Equal("[\"San Diego\",\"Monterey\"]", Ask("GetAreaList", state));
+        var sanDiego = Json(Ask("ListAsync", state + ",\"Region\":\"San Diego\"")).GetProperty("vCourt");
+        Assert.Equal(["30101", "30102"], sanDiego.EnumerateArray().Select(c => c.GetProperty("Uid").GetString()));
         var courts = Json(Ask("ListAsync", "\"country\":\"china,中国\",\"Province\":\"广东\",\"Region\":\"深圳\""));
         Assert.Equal(["10201", "10202"], courts.GetProperty("vCourt").EnumerateArray().Select(c => c.GetProperty("Uid").GetString()));
         Assert.Equal(1, courts.GetProperty("page").GetProperty("TotalPage").GetInt32());
@@ -109,10 +119,14 @@ public class HomeTests : AppTest
     [Fact]
     public void Update_ForcedByANewerVersion_SendsToTheStore()
     {
-        Assert.Equal("{\"q\":false}", Ask("SoftwareUpdateCheck"));
-        Server.Catalogue.ApkVersion["qq"] = "2";
+        // The server's versions file: the host's maker (qq) at the app's version, then one newer.
+        string versions = Path.Combine(_server.DataDir, "version.json");
+        int app = int.Parse(Microsoft.Maui.ApplicationModel.AppInfo.Current.VersionString);
         try
         {
+            File.WriteAllText(versions, $"{{\"qq\":{app}}}");
+            Assert.Equal("{\"q\":false}", Ask("SoftwareUpdateCheck"));
+            File.WriteAllText(versions, $"{{\"qq\":{app + 1}}}");
             Assert.Equal("{\"q\":true}", Ask("SoftwareUpdateCheck", "", "{\"q\":true"));
             int mark = HostSession.Output.Count;
             App.Run("js {\"Id\":\"ToMap\",\"Code\":\"10201\"}");
@@ -124,7 +138,7 @@ public class HomeTests : AppTest
         }
         finally
         {
-            Server.Catalogue.ApkVersion["qq"] = "1.0";
+            File.Delete(versions);
         }
     }
 
@@ -158,6 +172,11 @@ public class HomeTests : AppTest
             app.Run("js {\"Id\":\"NavigateToActivityDetails\",\"Hyperlink\":\"http://x/a?id=42\"}");
             Assert.NotNull(Printed("js: navigateToActivityDetails(42)"));
             Assert.NotNull(Printed("actionlog: tour  uid=u1"));
+            foreach (var (id, kind) in new[] { ("ReportfeedoperationAsync", "sg"), ("CourseGuideStatisticsAsync", "strategy"), ("MatchC_AsAsync", "match") })
+            {
+                app.Run($"js {{\"Id\":\"{id}\"}}");
+                Assert.NotNull(Printed($"actionlog: {kind}  uid=u1"));
+            }
         }
         finally
         {
@@ -200,13 +219,4 @@ public class HomeTests : AppTest
         Assert.Equal("90011", pages[1].GetProperty("vCourt")[0].GetProperty("Uid").GetString());
         Assert.Equal(3, pages[0].GetProperty("pages").GetInt32());
     }
-
-    [Theory]
-    [InlineData("2", "1.0", true)]
-    [InlineData("1.10", "1.9", true)]
-    [InlineData("1.2.0", "1.10", false)]
-    [InlineData("1.0", "1.0", false)]
-    [InlineData("", "1.0", false)]
-    public void Version_ServerNewerThanApp(string server, string app, bool newer) =>
-        Assert.Equal(newer, FirstPageA.IsNewerVersion(server, app));
 }

@@ -132,6 +132,9 @@ public partial class FirstPageA : ContentPage
         ["WxLogin"] = (p, m, d) => new Briratec.Maui.Login.LoginWx.LoginWxA().Login(),
         ["ScoreHistory"] = (p, m, d) => p.MainThreadRun(() => p.GetScoreListAsync(m)),
         ["ScoreLog"] = (p, m, d) => _ = p.ScoreLogAsync(m),
+        ["ReportfeedoperationAsync"] = (p, m, d) => p.ReportfeedoperationAsync(),
+        ["CourseGuideStatisticsAsync"] = (p, m, d) => p.CourseGuideStatisticsAsync(),
+        ["MatchC_AsAsync"] = (p, m, d) => p.MatchC_AsAsync(),
         ["Scan"] = (p, m, d) => p.MainThreadRun(p.ToScan),
     };
 
@@ -179,13 +182,6 @@ public partial class FirstPageA : ContentPage
         byte[] buf = await File.ReadAllBytesAsync(path);
         Jpg999_j(buf);
         return buf;
-    }
-
-    // Whether the server's version is newer than the app's; a version is an integer ("3") or dotted ("1.2.0").
-    public static bool IsNewerVersion(string? server, string? app)
-    {
-        static Version? V(string? s) => Version.TryParse(s != null && s.Contains('.') ? s : s + ".0", out var v) ? v : null;
-        return V(server) is { } s && V(app) is { } a && s > a;
     }
 
     // The signed-in user's rounds on the score server, each read through GetScoreRoomHistoryItem.

@@ -155,8 +155,6 @@ public partial class FirstPageA : ContentPage
             return;
 
         var one = SearchOneCourt_InAllCountry(uid);
-        if (one == null)
-            return;
         string name = one.LocalName;
         string countryEn = one.CountryEn;
         string ver = one.Ver;
@@ -254,7 +252,16 @@ public partial class FirstPageA : ContentPage
                     hv = deviceApkVersion.qq;
                     break;
                 }
-                bool bt = IsNewerVersion(hv, app_ver);
+                bool bt = false;
+                if (string.IsNullOrEmpty(app_ver) || string.IsNullOrEmpty(hv))
+                    bt = false;
+                if (!int.TryParse(app_ver, out int ver))
+                    bt = false;
+                if (!int.TryParse(hv, out int wver))
+                    bt = false;
+
+                if (wver > ver)
+                    bt = true;
                 _bMustUpdateApk = bt;
                 var outstr = JsonSerializer.Serialize(new { q = bt });
                 InvokeJs(mrb, outstr);
@@ -898,6 +905,7 @@ public partial class FirstPageA : ContentPage
             if (one.en.ToLower() == _province ||
                 one.cn.ToLower() == _province) {
                 index = i;
+                _province = one.en.ToLower();
                 break;
             }
         }
