@@ -10,7 +10,7 @@ namespace CommunityToolkit.Maui.Views
         public Size Size { get; set; }
         public Color Color { get; set; }
 
-        public void Close(object? result = null) => Closed?.Invoke(this, new(result, false));
+        public void Close(object? result = null) => Closed?.Invoke(this, new(result));
     }
 }
 

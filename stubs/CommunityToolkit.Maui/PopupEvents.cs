@@ -2,10 +2,9 @@
 // the map page uses). There is no screen: showing a popup prints its type.
 namespace CommunityToolkit.Maui.Core
 {
-    public class PopupClosedEventArgs(object? result, bool wasDismissedByTappingOutsideOfPopup) : EventArgs
+    public class PopupClosedEventArgs(object? result) : EventArgs
     {
         public object? Result { get; } = result;
-        public bool WasDismissedByTappingOutsideOfPopup { get; } = wasDismissedByTappingOutsideOfPopup;
     }
 }
 

@@ -49,7 +49,7 @@ namespace Plugin.BLE
         {
             var device = _near.FirstOrDefault(d => d.Id == deviceGuid);
             if (device == null)
-                return Task.FromException<IDevice>(new Abstractions.Exceptions.DeviceConnectionException(deviceGuid, "no such device"));
+                return Task.FromException<IDevice>(new Abstractions.Exceptions.DeviceConnectionException("no such device"));
             if (!_connected.Contains(device))
             {
                 _connected.Add(device);
@@ -131,10 +131,7 @@ namespace Plugin.BLE.Abstractions.EventArgs
         public IDevice Device { get; set; }
     }
 
-    public class DeviceErrorEventArgs : DeviceEventArgs
-    {
-        public string ErrorMessage { get; set; }
-    }
+    public class DeviceErrorEventArgs : DeviceEventArgs { }
 
     public class BluetoothStateChangedArgs : System.EventArgs { }
 
@@ -146,10 +143,7 @@ namespace Plugin.BLE.Abstractions.EventArgs
 
 namespace Plugin.BLE.Abstractions.Exceptions
 {
-    public class DeviceConnectionException(Guid deviceId, string message) : Exception(message)
-    {
-        public Guid DeviceId { get; } = deviceId;
-    }
+    public class DeviceConnectionException(string message) : Exception(message);
 }
 
 // A namespace that the app's files name in usings without using a member of it.

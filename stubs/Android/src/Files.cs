@@ -1,6 +1,6 @@
 // Stand-in for the Android file surface that the APK download and install use: the app's external
 // files folder (under the app data folder here), java.io.File, file and FileProvider URIs, the
-// OS version, and an intent's data with its type.
+// OS version, and an intent's data (the type given with it isn't kept).
 namespace Android.OS
 {
     public static class Environment
@@ -37,14 +37,7 @@ namespace Android.Content
 
     public partial class Intent
     {
-        public string? MimeType { get; private set; }
-
-        public Intent SetDataAndType(Android.Net.Uri? data, string? type)
-        {
-            SetData(data);
-            MimeType = type;
-            return this;
-        }
+        public Intent SetDataAndType(Android.Net.Uri? data, string? type) => SetData(data);
     }
 }
 
