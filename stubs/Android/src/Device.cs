@@ -29,9 +29,8 @@ namespace Android.OS
 {
     public class Bundle : Java.Lang.Object
     {
-        readonly Dictionary<string, string> _values = [];
-        public string? GetString(string key) => _values.GetValueOrDefault(key);
-        public void PutString(string key, string value) => _values[key] = value;
+        // Nothing in the app puts a value in a bundle.
+        public string? GetString(string key) => null;
     }
 
     public class PersistableBundle : Bundle { }
@@ -163,11 +162,8 @@ namespace Android.App
 
     public class Notification : Java.Lang.Object
     {
-        public string ChannelId { get; init; }
         public string Title { get; init; }
         public string Text { get; init; }
-        public int SmallIcon { get; init; }
-        public bool Ongoing { get; init; }
         public override string ToString() => $"{Title} | {Text}";
     }
 }
@@ -176,16 +172,15 @@ namespace AndroidX.Core.App
 {
     public static class NotificationCompat
     {
+        // The phone prints a notification's title and text; the rest isn't kept.
         public class Builder(Android.Content.Context context, string channelId) : Java.Lang.Object
         {
             string _title, _text;
-            int _icon;
-            bool _ongoing;
             public Builder SetContentTitle(string title) { _title = title; return this; }
             public Builder SetContentText(string text) { _text = text; return this; }
-            public Builder SetSmallIcon(int icon) { _icon = icon; return this; }
-            public Builder SetOngoing(bool ongoing) { _ongoing = ongoing; return this; }
-            public Android.App.Notification Build() => new() { ChannelId = channelId, Title = _title, Text = _text, SmallIcon = _icon, Ongoing = _ongoing };
+            public Builder SetSmallIcon(int icon) => this;
+            public Builder SetOngoing(bool ongoing) => this;
+            public Android.App.Notification Build() => new() { Title = _title, Text = _text };
         }
     }
 }
@@ -227,7 +222,11 @@ namespace Android.Locations
 
         public string GetBestProvider(Criteria criteria, bool enabledOnly) => GpsProvider;
         public bool IsProviderEnabled(string provider) => provider == GpsProvider;
-        public void RequestLocationUpdates(string provider, long minTimeMs, float minDistanceM, ILocationListener listener) => Listeners.Add(listener);
+        // A listener registered again keeps its one registration, as Android replaces it.
+        public void RequestLocationUpdates(string provider, long minTimeMs, float minDistanceM, ILocationListener listener)
+        {
+            if (!Listeners.Contains(listener)) Listeners.Add(listener);
+        }
 
         // A fix from the receiver, handed to the listeners on the main thread.
         public static void Feed(Location location)
