@@ -1,7 +1,9 @@
 // Stand-ins for what MAUI Essentials leaves unimplemented on plain net10.0: preferences in a file,
-// the app-data and app-package folders, device info and display, connectivity, the browser and
-// launcher (they print what would open), text to speech (prints what is said), geolocation fed
-// by the host's "gps" command, and runtime permissions answered as the host is told.
+// the app-data and app-package folders, device info and display, connectivity (the phone's HTTP
+// requests fail without network), the browser and launcher (they print what would open), text to
+// speech (prints what is said), geolocation fed by the host's "gps" command, and runtime
+// permissions answered as the host is told and kept in the data folder.
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text.Json;
 using HarmonyLib;
@@ -25,13 +27,14 @@ static class Essentials
         Set(typeof(DeviceInfo), "SetCurrent", new HostDeviceInfo());
         Set(typeof(DeviceDisplay), "SetCurrent", new HostDisplay());
         Set(typeof(Connectivity), "SetCurrent", new HostConnectivity());
+        HostConnectivity.Install();
         Set(typeof(AppInfo), "SetCurrent", new HostAppInfo());
         Set(typeof(Browser), "SetDefault", new HostBrowser());
         Set(typeof(Launcher), "SetDefault", new HostLauncher());
         Set(typeof(TextToSpeech), "SetDefault", new HostSpeech());
         Set(typeof(Geolocation), "SetDefault", Gps);
         Gps.Reset();
-        HostPermissions.Install();
+        HostPermissions.Install(dataDir);
         Pictures.Install();
     }
 
@@ -104,11 +107,43 @@ class HostDisplay : IDeviceDisplay
     public event EventHandler<DisplayInfoChangedEventArgs> MainDisplayInfoChanged { add { } remove { } }
 }
 
+// The phone's network ("net on|off"): without it, an HTTP request that the phone sends fails as on a
+// phone without network. The phone's requests are those sent from its threads (the UI and JavaBridge
+// threads) and from what they start; a test's own requests go out.
 class HostConnectivity : IConnectivity
 {
     public IEnumerable<ConnectionProfile> ConnectionProfiles => [ConnectionProfile.WiFi];
     public NetworkAccess NetworkAccess { get; set; } = NetworkAccess.Internet;
     public event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged { add { } remove { } }
+
+    public static readonly AsyncLocal<bool> OnPhone = new();
+
+    static bool _patched;
+
+    public static void Install()
+    {
+        if (_patched) return;
+        _patched = true;
+        var harmony = new Harmony("host.network");
+        harmony.Patch(AccessTools.Method(typeof(SocketsHttpHandler), "SendAsync"), new HarmonyMethod(typeof(HostConnectivity), nameof(SendAsync)));
+        harmony.Patch(AccessTools.Method(typeof(SocketsHttpHandler), "Send"), new HarmonyMethod(typeof(HostConnectivity), nameof(Send)));
+    }
+
+    static HttpRequestException? NoNetwork() => OnPhone.Value && Connectivity.Current.NetworkAccess == NetworkAccess.None
+        ? new HttpRequestException(HttpRequestError.ConnectionError, "Network is unreachable", new SocketException((int)SocketError.NetworkUnreachable))
+        : null;
+
+    static bool SendAsync(ref Task<HttpResponseMessage> __result)
+    {
+        if (NoNetwork() is not { } e) return true;
+        __result = Task.FromException<HttpResponseMessage>(e);
+        return false;
+    }
+
+    static void Send()
+    {
+        if (NoNetwork() is { } e) throw e;
+    }
 }
 
 class HostAppInfo : IAppInfo
@@ -128,7 +163,7 @@ class HostBrowser : IBrowser
 {
     public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
     {
-        Console.WriteLine("browser: " + uri);
+        Console.WriteLine("browser: " + uri.OriginalString);
         return Task.FromResult(true);
     }
 }
@@ -139,7 +174,7 @@ class HostLauncher : ILauncher
 
     public Task<bool> OpenAsync(Uri uri)
     {
-        Console.WriteLine("launch: " + uri);
+        Console.WriteLine("launch: " + uri.OriginalString);
         return Task.FromResult(true);
     }
 
@@ -200,18 +235,26 @@ class HostGeolocation : IGeolocation
     public void StopListeningForeground() => IsListeningForeground = false;
 }
 
-// Runtime permissions: denied until requested; a request is answered as the host was told
-// ("perm grant|deny", granted by default), like a user at the system dialog.
+// Runtime permissions (MAUI's by their type's name, and Android's): denied until requested; a
+// request is answered as the host was told ("perm grant|deny", granted by default), like a user at
+// the system dialog. As Android does, the phone keeps the grants for the next start (the data
+// folder's permissions.txt).
 static class HostPermissions
 {
     static readonly HashSet<string> Granted = [];
+    static string _file = "";
     public static bool Answer { get; set; } = true;
 
     static bool _patched;
 
-    public static void Install()
+    public static void Install(string dataDir)
     {
-        lock (Granted) Granted.Clear();
+        _file = Path.Combine(dataDir, "permissions.txt");
+        lock (Granted)
+        {
+            Granted.Clear();
+            if (File.Exists(_file)) Granted.UnionWith(File.ReadAllLines(_file));
+        }
         Answer = true;
         if (_patched) return;
         _patched = true;
@@ -223,11 +266,24 @@ static class HostPermissions
         harmony.Patch(type.GetMethod(nameof(Permissions.BasePermission.EnsureDeclared)), new HarmonyMethod(typeof(HostPermissions), nameof(Declared)));
     }
 
-    static PermissionStatus Status(object permission)
+    public static bool IsGranted(string permission)
+    {
+        lock (Granted) return Granted.Contains(permission);
+    }
+
+    // Asks the user (the host) for the permission; the answer is kept.
+    public static bool Ask(string permission)
     {
         lock (Granted)
-            return Granted.Contains(permission.GetType().Name) ? PermissionStatus.Granted : PermissionStatus.Denied;
+        {
+            if (Answer) Granted.Add(permission);
+            else Granted.Remove(permission);
+            File.WriteAllLines(_file, Granted);
+        }
+        return Answer;
     }
+
+    static PermissionStatus Status(object permission) => IsGranted(permission.GetType().Name) ? PermissionStatus.Granted : PermissionStatus.Denied;
 
     static bool Check(object __instance, ref Task<PermissionStatus> __result)
     {
@@ -238,12 +294,7 @@ static class HostPermissions
     static bool Request(object __instance, ref Task<PermissionStatus> __result)
     {
         string name = __instance.GetType().Name;
-        lock (Granted)
-        {
-            if (Answer) Granted.Add(name);
-            else Granted.Remove(name);
-        }
-        Console.WriteLine($"permission: {name} {(Answer ? "granted" : "denied")}");
+        Console.WriteLine($"permission: {name} {(Ask(name) ? "granted" : "denied")}");
         __result = Task.FromResult(Status(__instance));
         return false;
     }

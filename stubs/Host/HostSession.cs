@@ -49,7 +49,8 @@ public sealed partial class HostSession : IDisposable
         // Android's main thread is the host's; a new process has no activity or service yet.
         Android.App.ActivityThread.Exit();
         Android.App.ActivityThread.Post = action => session._ui.Dispatch(action);
-        Android.Content.Context.PermissionAnswer = permission => HostPermissions.Answer;
+        Android.Content.Context.PermissionAnswer = HostPermissions.Ask;
+        Android.Content.Context.PermissionGranted = HostPermissions.IsGranted;
         Microsoft.Maui.MauiAppCompatActivity.Screen = session.Show;
         session._ui.Invoke(() => { session.Launch(); return 0; });
         SpinWait.SpinUntil(() => session.Window != null || session.Killed, 10000);
@@ -61,7 +62,8 @@ public sealed partial class HostSession : IDisposable
         var app = new briratec.MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
         app.OnCreate();
         Services = new HostServices(app.Services, this);
-        // Pages that appear before the window has its handler are attached with the window (Show).
+        // Pages that appear before the window has its handler are attached with the window (Show), the
+        // window's page and the pages in it.
         Application.Current!.PageAppearing += (s, page) => { if (Window?.Handler != null) Attach(page); };
         app.StartActivity(new Android.Content.Intent(Android.Content.Intent.ActionMain).AddCategory(Android.Content.Intent.CategoryLauncher));
     }
@@ -73,7 +75,8 @@ public sealed partial class HostSession : IDisposable
         handler.SetMauiContext(new MauiContext(Services));
         window.Handler = handler;
         Window = (Window)window;
-        Attach(Window.Page!);
+        foreach (var page in Descendants(Window.Page!).OfType<Page>().ToList())
+            Attach(page);
     }
 
     // Gives the page a plain handler and draws its canvas views, as the screen would on showing it.
@@ -179,11 +182,14 @@ public sealed partial class HostSession : IDisposable
     }
 
     // Clicks the button with this text, else taps the first view whose text holds it and that
-    // has a tap gesture (a link).
+    // has a tap gesture (a link); "TEXT N" picks the Nth of them.
     void Click(string text)
     {
+        int nth = 1, space = text.LastIndexOf(' ');
+        if (space > 0 && int.TryParse(text[(space + 1)..], out int n) && n > 0)
+            (text, nth) = (text[..space], n);
         var all = Descendants(CurrentPage).ToList();
-        if (all.OfType<Button>().FirstOrDefault(b => b.Text == text && b.IsEnabled) is IButton button)
+        if (all.OfType<Button>().Where(b => b.Text == text && b.IsEnabled).ElementAtOrDefault(nth - 1) is IButton button)
         {
             button.Pressed();
             button.Released();
@@ -193,7 +199,7 @@ public sealed partial class HostSession : IDisposable
         foreach (var view in all.OfType<View>())
         {
             var tap = view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
-            if (tap != null && TextOf(view).Contains(text))
+            if (tap != null && TextOf(view).Contains(text) && --nth == 0)
             {
                 typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!
                     .Invoke(tap, [view, null]);

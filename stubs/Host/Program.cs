@@ -3,10 +3,10 @@ namespace Host;
 
 public static class Program
 {
-    public static int Main(string[] args)
+    public static void Main(string[] args)
     {
         string data = args.Length > 0 ? args[0] : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".briratec");
-        using var session = HostSession.Start(data);
+        var session = HostSession.Start(data);
         Console.WriteLine("started; data in " + session.DataDir);
         string? line;
         while (!session.Killed && (line = Console.ReadLine()) != null && line.Trim() != "quit")
@@ -14,6 +14,8 @@ public static class Program
             session.Run(line);
             session.WaitIdle();
         }
-        return 0;
+        session.Dispose();
+        // The process ends, and the app's own threads (the map's GPS, the score card's sync) with it, as on the phone.
+        Environment.Exit(0);
     }
 }

@@ -57,6 +57,7 @@ sealed class UiThread : IDispatcher, IDispatcherProvider
     void Loop()
     {
         SynchronizationContext.SetSynchronizationContext(new Context(this));
+        HostConnectivity.OnPhone.Value = true;
         foreach (var action in _queue.GetConsumingEnumerable())
         {
             Interlocked.Exchange(ref _busy, 1);

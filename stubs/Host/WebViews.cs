@@ -2,6 +2,7 @@
 // WebView (the stand-in in stubs/Android) and the script the app evaluates goes to it. The host
 // gives each web view of a page its handler from the app's handler registrations (AddHybridWebView
 // picks the hybrid one), and its "js" command does what the page's invokeCSharpAction(data) does.
+using System.Collections.Concurrent;
 using HarmonyLib;
 using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Platform;
@@ -11,9 +12,19 @@ namespace Host;
 static class HostWebView
 {
     static bool _patched;
+    static BlockingCollection<Action>? _bridge;
 
     public static void Install()
     {
+        // A new start of the program has its own JavaBridge thread: the page's messages run on it
+        // one after the other, in order.
+        _bridge?.CompleteAdding();
+        var bridge = _bridge = [];
+        new Thread(() =>
+        {
+            HostConnectivity.OnPhone.Value = true;
+            foreach (var call in bridge.GetConsumingEnumerable()) call();
+        }) { Name = "JavaBridge", IsBackground = true }.Start();
         if (_patched) return;
         _patched = true;
         var harmony = new Harmony("host.webview");
@@ -45,16 +56,16 @@ static class HostWebView
                 view.ToHandler(page.Handler!.MauiContext!);
     }
 
-    // The page's script sends a message: jsBridge.invokeAction(data), on the JavaBridge thread.
+    // The page's script sends a message: jsBridge.invokeAction(data), queued for the JavaBridge thread.
     public static void Send(Page page, string data)
     {
         var view = HostSession.Descendants(page).OfType<WebView>().FirstOrDefault(v => v.IsVisible)
             ?? throw new InvalidOperationException("no web page is shown");
         var web = (Android.Webkit.WebView)view.Handler!.PlatformView!;
-        new Thread(() =>
+        _bridge!.Add(() =>
         {
             try { web.CallInterface("jsBridge", "invokeAction", data); }
             catch (Exception e) { Console.WriteLine("error: " + e.Message); }
-        }) { Name = "JavaBridge", IsBackground = true }.Start();
+        });
     }
 }

@@ -4,6 +4,7 @@ using Host;
 using Microsoft.Maui.Storage;
 using ScorePage;
 using ScorePage.View;
+using SkiaSharp;
 using Xunit;
 
 namespace briratec.Tests;
@@ -29,13 +30,6 @@ public class RoomsTests : AppTest
         App = HostSession.Start(Path.Combine(Path.GetTempPath(), "briratec-tests-" + Guid.NewGuid().ToString("N")));
         App.WaitIdle();
     }
-
-    // Clicks the last button with this text (the back nine's row repeats the front's letters).
-    void ClickLast(string text) => App.Invoke(() =>
-    {
-        ((IButton)HostSession.Descendants(App.CurrentPage).OfType<Button>().Last(b => b.Text == text)).Clicked();
-        return 0;
-    });
 
     // Waits for the condition; a file that the app is writing meanwhile counts as not yet.
     static new bool WaitUntil(Func<bool> done)
@@ -67,8 +61,7 @@ public class RoomsTests : AppTest
     public void Round_OfTwoNines_TakesScores_ShowsTotals_AndReachesTheServer()
     {
         OpenScore();
-        ClickLast("B");
-        Run("click 开始记分");
+        Run("click B 2", "click 开始记分"); // the back nine's row repeats the front's letters
         Assert.Equal("PageScoreList", Top);
         string playid = PageScoreList.GetPlayId();
         Run("tap 985 972", "tap 985 972", "tap 540 1400", "tap 685 972", "tap 540 1400", "shot " + Path.Combine(App.DataDir, "card.png"));
@@ -106,10 +99,12 @@ public class RoomsTests : AppTest
         Assert.Equal(1, Json(saved[1])[0].GetProperty("Pole")[0].GetInt32());
         Assert.True(WaitUntil(() => ScoreCommon.GetNameListByString(ScoreCommon.GetScoreB(playid)).Count == 3));
 
-        // A third start picks the picture from the album; the photo page marks the code: a tap on it joins.
+        // A third start picks a photo of two codes from the album, the round's the lower; the photo page
+        // marks both: a tap on the round's joins. The 1000x1000 photo is fitted to the 1080-pixel-wide
+        // canvas: scale 1.08, top at (2340-1080)/2; the round's code stands at (600..900, 250..550).
         Restart();
         OpenScore("u3", "Dee");
-        Run("album " + qr, "click 扫一扫", "click 相册", "sleep 1000", "tap 540 1170");
+        Run("album " + Photo(Code("hello golf"), Code("20000" + playid)), "click 扫一扫", "click 相册", "sleep 1000", "tap 810 1062");
         Assert.True(WaitUntil(() => Top == "PageScoreList"));
         Assert.True(WaitUntil(() => ScoreCommon.GetScoreB(playid).Contains("|Dee|")));
     }
@@ -164,6 +159,25 @@ public class RoomsTests : AppTest
         string file = Path.Combine(App.DataDir, Guid.NewGuid().ToString("N") + ".png");
         using var image = App.Invoke(() => new ZXing.Net.Maui.Controls.BarcodeGeneratorView { Value = text }.Draw());
         File.WriteAllBytes(file, image.Encode().ToArray());
+        return file;
+    }
+
+    // A 1000x1000 photo of the codes in these pictures (made by Code): the first at (100, 100), the
+    // second at (600, 250), 300 pixels wide.
+    string Photo(string first, string second)
+    {
+        string file = Path.Combine(App.DataDir, "photo.png");
+        using var photo = new SKBitmap(1000, 1000);
+        using var canvas = new SKCanvas(photo);
+        canvas.Clear(SKColors.White);
+        foreach (var (picture, x, y) in new[] { (first, 100, 100), (second, 600, 250) })
+        {
+            using var code = SKBitmap.Decode(picture);
+            // The code is the picture's middle square.
+            canvas.DrawBitmap(code, SKRect.Create(0, (code.Height - code.Width) / 2, code.Width, code.Width), SKRect.Create(x, y, 300, 300));
+        }
+        using var png = photo.Encode(SKEncodedImageFormat.Png, 100);
+        File.WriteAllBytes(file, png.ToArray());
         return file;
     }
 

@@ -69,11 +69,7 @@ namespace Android.App
         public void RequestPermissions(string[] permissions, int requestCode)
         {
             foreach (var p in permissions.Where(p => CheckSelfPermission(p) != Permission.Granted))
-            {
-                bool granted = PermissionAnswer(p);
-                if (granted) lock (Granted) Granted.Add(p);
-                Console.WriteLine($"permission: {p} {(granted ? "granted" : "denied")}");
-            }
+                Console.WriteLine($"permission: {p} {(PermissionAnswer(p) ? "granted" : "denied")}");
         }
     }
 
@@ -208,8 +204,9 @@ namespace Android.Content
         public const string NotificationService = "notification";
         public const string LocationService = "location";
 
-        // The app's runtime permissions; a request is answered by the user (the host).
-        protected static readonly HashSet<string> Granted = [];
+        // The app's runtime permissions, which the phone (the host) keeps; a request is answered by the
+        // user (the host), and the answer kept.
+        public static Func<string, bool> PermissionGranted { get; set; } = permission => false;
         public static Func<string, bool> PermissionAnswer { get; set; } = permission => true;
 
         public Java.Lang.Object? GetSystemService(string name) => name switch
@@ -235,10 +232,7 @@ namespace Android.Content
             return true;
         }
 
-        public Permission CheckSelfPermission(string permission)
-        {
-            lock (Granted) return Granted.Contains(permission) ? Permission.Granted : Permission.Denied;
-        }
+        public Permission CheckSelfPermission(string permission) => PermissionGranted(permission) ? Permission.Granted : Permission.Denied;
 
         public Permission CheckCallingOrSelfPermission(string permission) => CheckSelfPermission(permission);
     }
