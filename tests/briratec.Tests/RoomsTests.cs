@@ -4,7 +4,6 @@ using Host;
 using Microsoft.Maui.Storage;
 using ScorePage;
 using ScorePage.View;
-using SkiaSharp;
 using Xunit;
 
 namespace briratec.Tests;
@@ -151,34 +150,6 @@ public class RoomsTests : AppTest
         Run("camera " + Code(Rooms.ScanStatus.GroupTrip + "42"));
         Assert.NotNull(Printed("js: navigateToActivityDetails(42)"));
         Assert.True(WaitUntil(() => Top == "FirstPageA"));
-    }
-
-    // A QR code of the text, as a picture for the camera.
-    string Code(string text)
-    {
-        string file = Path.Combine(App.DataDir, Guid.NewGuid().ToString("N") + ".png");
-        using var image = App.Invoke(() => new ZXing.Net.Maui.Controls.BarcodeGeneratorView { Value = text }.Draw());
-        File.WriteAllBytes(file, image.Encode().ToArray());
-        return file;
-    }
-
-    // A 1000x1000 photo of the codes in these pictures (made by Code): the first at (100, 100), the
-    // second at (600, 250), 300 pixels wide.
-    string Photo(string first, string second)
-    {
-        string file = Path.Combine(App.DataDir, "photo.png");
-        using var photo = new SKBitmap(1000, 1000);
-        using var canvas = new SKCanvas(photo);
-        canvas.Clear(SKColors.White);
-        foreach (var (picture, x, y) in new[] { (first, 100, 100), (second, 600, 250) })
-        {
-            using var code = SKBitmap.Decode(picture);
-            // The code is the picture's middle square.
-            canvas.DrawBitmap(code, SKRect.Create(0, (code.Height - code.Width) / 2, code.Width, code.Width), SKRect.Create(x, y, 300, 300));
-        }
-        using var png = photo.Encode(SKEncodedImageFormat.Png, 100);
-        File.WriteAllBytes(file, png.ToArray());
-        return file;
     }
 
     [Fact]
