@@ -69,7 +69,7 @@ public partial class ExceptionProcessor : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null p0 becomes IntPtr.Zero, so the Java method receives null rather than the call
 			// failing on the managed side.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 			// A static void call: nothing comes back, and what the Java method does with the
 			// Throwable is decided on the Java side.
 			_members.StaticMethods.InvokeVoidMethod (__id, __args);
