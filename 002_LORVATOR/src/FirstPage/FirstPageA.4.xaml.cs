@@ -164,9 +164,10 @@ public partial class FirstPageA : ContentPage
                     // Handle not enabled on device exception
                     await MainThread.InvokeOnMainThreadAsync(async () => await DisplayAlert("", "定位功能未启用，请确保相关功能已启动", "返回"));
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     // Handle other possible exceptions
+                    await MainThread.InvokeOnMainThreadAsync(async () => await DisplayAlert("", ex.Message, "返回"));
                 }
                 request = null;
             }
