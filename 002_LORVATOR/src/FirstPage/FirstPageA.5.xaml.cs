@@ -86,7 +86,10 @@ public partial class FirstPageA : ContentPage
             }
             catch (Exception ex)
             {
-
+                await MainThread.InvokeOnMainThreadAsync(async () =>
+                {
+                    await DisplayAlert("", ex.Message, "OK");
+                });
             }
         }
         finally
