@@ -30,7 +30,7 @@ public partial class FirstPageA : ContentPage
             if (rows.Length != 0)
             {
                 var head = rows[0].Split("|");
-                if (head.Length > 10)
+                if (head.Length > 12)
                 {
                     item.Name = head[12];
                 }
@@ -41,7 +41,7 @@ public partial class FirstPageA : ContentPage
             foreach (var row in rows)
             {
                 var fields = row.Split("|");
-                if (fields.Length < 11)
+                if (fields.Length < 14)
                     continue;
 
                 int.TryParse(fields[4], out var holeCount);
