@@ -80,6 +80,7 @@ public class HomeTests : AppTest
         string uid = "\"Uid\":\"30201\"";
         Assert.Contains("\"Message\":\"请下载\"", Ask("CheckOneCourt", uid));
         Assert.Contains("\"Error\":false,\"Message\":\"下载成功\"", Ask("DownOneCourt", uid));
+        Assert.Contains("\"Error\":true,\"Message\":\"下载失败\"", Ask("DownOneCourt", "\"Uid\":\"99999\"")); // not in the catalogue
         string folder = Path.Combine(App.DataDir, "files", "30201");
         Assert.Equal("20250318", File.ReadAllText(Path.Combine(folder, "30201.ver")));
         Assert.Equal(33, Directory.GetFiles(folder, "*.j").Length);

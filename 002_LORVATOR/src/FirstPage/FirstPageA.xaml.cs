@@ -155,6 +155,10 @@ public partial class FirstPageA : ContentPage
             return;
 
         var one = SearchOneCourt_InAllCountry(uid);
+        if (one == null) {
+            InvokeJs(mrb, GenerateErrorMessage(true, "下载失败", JsonNode.Parse(data), ""));
+            return;
+        }
         string name = one.LocalName;
         string countryEn = one.CountryEn;
         string ver = one.Ver;
@@ -641,7 +645,11 @@ public partial class FirstPageA : ContentPage
             Country c = _vCountry[i];
             string upperCountryEn = c.en.ToLower();//会同时下载到america和usa,先下载到america
             if (await Down_OtherCountry(upperCountryEn, c.ver)) {
-                ReadOneCountry(upperCountryEn);//读取新下载的球场信息文件，覆盖本地球场信息文件
+                var (newVer, newCourts) = await ReadOneCountry(upperCountryEn);//读取新下载的球场信息文件，覆盖本地球场信息文件
+                if (i < _vvAllCourt.Count && i < _ver_Country.Count) {
+                    _vvAllCourt[i] = newCourts;
+                    _ver_Country[i] = newVer;
+                }
             }
             Thread.Sleep(200);
         }
@@ -651,7 +659,7 @@ public partial class FirstPageA : ContentPage
 
 
     private async Task<bool> DownCourt_A(string uri, string localfile) {
-        var ab = new HttpClient();
+        using var ab = new HttpClient();
         try {
             using var response = await ab.GetAsync(uri, HttpCompletionOption.ResponseHeadersRead);
             if (!response.IsSuccessStatusCode) {
@@ -660,18 +668,25 @@ public partial class FirstPageA : ContentPage
             var len = response.Content.Headers.ContentLength ?? -1;
             var receiveLen = 0;
             using Stream receiveStream = await response.Content.ReadAsStreamAsync();
+            string tmpfile = localfile + ".tmp";
+            using (var fileStream = new FileStream(tmpfile, FileMode.Create, FileAccess.Write,
+                FileShare.None, 81920, useAsync: true)) {
+                var buffer = new byte[1024 * 64];
+                int bytesRead;
+                while ((bytesRead = await receiveStream.ReadAsync(buffer)) > 0) {
+                    await fileStream.WriteAsync(buffer.AsMemory(0, bytesRead));
+                    receiveLen += bytesRead;
+                }
+            }
+            if (len >= 0 && receiveLen != len) {
+                File.Delete(tmpfile);
+                return false;
+            }
             if (File.Exists(localfile)) {
                 File.Delete(localfile);
                 Thread.Sleep(1000);
             }
-            using var fileStream = new FileStream(localfile, FileMode.Create, FileAccess.Write,
-                FileShare.None, 81920, useAsync: true);
-            var buffer = new byte[1024 * 64];
-            int bytesRead;
-            while ((bytesRead = await receiveStream.ReadAsync(buffer)) > 0) {
-                await fileStream.WriteAsync(buffer.AsMemory(0, bytesRead));
-                receiveLen += bytesRead;
-            }
+            File.Move(tmpfile, localfile);
             return true;
         } catch (Exception) {
             return false;
