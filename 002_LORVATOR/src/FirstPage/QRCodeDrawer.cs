@@ -19,7 +19,7 @@ namespace FirstPage
             var qrCodeBitmap = new SKBitmap(bitMatrix.Width, bitMatrix.Height);
             using (var canvas = new SKCanvas(qrCodeBitmap))
             {
-                var paint = new SKPaint { IsAntialias = true };
+                using var paint = new SKPaint { IsAntialias = true };
                 canvas.Clear(SKColors.White);
 
                 for (int y = 0; y < bitMatrix.Height; y++)
