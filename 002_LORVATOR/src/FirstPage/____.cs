@@ -33,7 +33,7 @@ public class CustomDateFormatConverter : JsonConverter<DateTime?>
         if (DateTime.TryParseExact(
                 dateString,
                 "yyyy-MM-dd",
-                null,
+                System.Globalization.CultureInfo.InvariantCulture,
                 System.Globalization.DateTimeStyles.None,
                 out var parsedDate))
         {
@@ -51,7 +51,7 @@ public class CustomDateFormatConverter : JsonConverter<DateTime?>
         // 如果日期存在，就序列化为 yyyy-MM-dd，否则写 null
         if (value.HasValue)
         {
-            writer.WriteStringValue(value.Value.ToString("yyyy-MM-dd"));
+            writer.WriteStringValue(value.Value.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
         }
         else
         {
