@@ -18,6 +18,7 @@ public partial class PageCoveriOS : ContentPage
 
     void TimerCallBack(object o)
     {
+        Timer?.Dispose();
         MainThread.BeginInvokeOnMainThread(async () =>
          {
              try
