@@ -29,6 +29,7 @@ public partial class PageDownloadApkAndInstall : ContentPage
 
     async Task DownloadApkAsync(CancellationToken cancellationToken)
     {
+        string filePath = null;
         try
         {
             var downloads = Android.OS.Environment.DirectoryDownloads;
@@ -36,7 +37,7 @@ public partial class PageDownloadApkAndInstall : ContentPage
                 Application.Context.GetExternalFilesDir(downloads)?.AbsolutePath;
             if (string.IsNullOrEmpty(targetDirectory)) return;
             
-            var filePath = Path.Combine(targetDirectory, "briratec.apk");
+            filePath = Path.Combine(targetDirectory, "briratec.apk");
             using var response = await _httpClient.GetAsync(_mainPage.ApkNUri, HttpCompletionOption.ResponseHeadersRead, cancellationToken);
             if (!response.IsSuccessStatusCode) return;
 
@@ -61,13 +62,22 @@ public partial class PageDownloadApkAndInstall : ContentPage
                     });
                 }
             }
-            if ("100%".Equals(Tip1.Text))
+            if (totalBytes <= 0 || bytesWritten == totalBytes)
             {
+                await fileStream.FlushAsync(cancellationToken);
                 Install(filePath);
             }
         }
         catch (Exception ex)
         {
+            try
+            {
+                if (filePath != null && File.Exists(filePath)) File.Delete(filePath);
+            }
+            catch (Exception)
+            {
+            }
+            ShowTip1(AppResources.NetworkConnectionFailed);
         }
     }
 
