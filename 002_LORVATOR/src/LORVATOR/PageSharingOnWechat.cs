@@ -173,10 +173,10 @@ public class PageSharingOnWechat : ContentPage
         }
         string uri = MyConfig.ApiBaseUrl + ":6300/doc/login.html?bind=" + _phone;
 
-        SKBitmap barcodebitmap = QRCodeDrawer.GenerateQRCodeBitmap(uri, 265, 210);
+        using SKBitmap barcodebitmap = QRCodeDrawer.GenerateQRCodeBitmap(uri, 265, 210);
         try
         {
-            SKBitmap bitmap = await LoadBitmapResource("barcode.png");
+            using SKBitmap bitmap = await LoadBitmapResource("barcode.png");
             QRCodeDrawer.DrawQRCodeOnImage(bitmap, barcodebitmap, 242, 854);
 
 
