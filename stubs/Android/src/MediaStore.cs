@@ -66,8 +66,9 @@ namespace Android.Content
 
 namespace Android.Database
 {
-    public interface ICursor
+    public interface ICursor : IDisposable
     {
+        void Close();
         bool MoveToFirst();
         bool MoveToNext();
         int GetColumnIndexOrThrow(string columnName);
@@ -85,5 +86,7 @@ namespace Android.Database
             Array.IndexOf(columns, columnName) is int i and >= 0 ? i : throw new ArgumentException("no column " + columnName);
 
         public string? GetString(int columnIndex) => rows[_row][columnIndex];
+
+        public void Close() => rows.Clear();
     }
 }

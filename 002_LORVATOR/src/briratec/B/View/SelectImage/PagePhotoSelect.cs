@@ -139,20 +139,28 @@ namespace briratec.B.View.SelectImage
             var cursor = Android.App.Application.Context.ContentResolver?.Query(uri, columns, null, null,
                Android.Provider.MediaStore.Images.Media.InterfaceConsts.DateAdded + " DESC");
 #endif
-            if (cursor != null && cursor.MoveToFirst())
+            try
             {
-                // 获取图片数据列
-                var dataColumn = cursor.GetColumnIndexOrThrow(Android.Provider.MediaStore.Images.Media.InterfaceConsts.Data);
-                do
+                if (cursor != null && cursor.MoveToFirst())
                 {
-                    // 获取图片路径
-                    var imgPath = cursor.GetString(dataColumn);
-                    // 确保在主线程更新 UI
-                    Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(() =>
+                    // 获取图片数据列
+                    var dataColumn = cursor.GetColumnIndexOrThrow(Android.Provider.MediaStore.Images.Media.InterfaceConsts.Data);
+                    do
                     {
-                        ImageItems.Add(new ImageItem { ImageUrl = imgPath });
-                    });
-                } while (cursor.MoveToNext());
+                        // 获取图片路径
+                        var imgPath = cursor.GetString(dataColumn);
+                        // 确保在主线程更新 UI
+                        Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(() =>
+                        {
+                            ImageItems.Add(new ImageItem { ImageUrl = imgPath });
+                        });
+                    } while (cursor.MoveToNext());
+                }
+            }
+            finally
+            {
+                cursor?.Close();
+                cursor?.Dispose();
             }
         }
     }
