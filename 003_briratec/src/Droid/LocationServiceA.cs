@@ -22,6 +22,7 @@ public class LocationServiceA : IntentService, ILocationListener
     LocationManager locationManager;
     string locationProvider;
     int mI = 1;
+    readonly object mILock = new object();
     bool mbExit;
     Boolean mbInit = false;
     public override void OnCreate()
@@ -47,6 +48,7 @@ public class LocationServiceA : IntentService, ILocationListener
     {
         base.OnDestroy();
         mbExit = true;
+        locationManager?.RemoveUpdates(this);
     }
 
     // 创建通知渠道
@@ -155,8 +157,9 @@ public class LocationServiceA : IntentService, ILocationListener
 
             Console.WriteLine(mI.ToString() + "\t" + sT + "\t" + Math.Round(lng, 8) + "\t" + Math.Round(lat, 8) + "\t" + Math.Round(thEL, 5)
                 + "\t" + Math.Round(spEL, 5) + "\t" + Math.Round(acc, 2) + "\t" + Pause);
-            mPage.AddGpsB(lng, lat, thEL, spEL, mI);
-            mI++;
+            int idx;
+            lock (mILock) { idx = mI++; }
+            mPage.AddGpsB(lng, lat, thEL, spEL, idx);
         }
         catch
         {
@@ -177,8 +180,8 @@ public class LocationServiceA : IntentService, ILocationListener
 
                 lng = locArea.Longitude;
                 lat = locArea.Latitude;
-                thEL = (Double)locArea.Course!;
-                spEL = (Double)locArea.Speed!;
+                thEL = locArea.Course ?? 0;
+                spEL = locArea.Speed ?? 0;
 
                 PageCanvas? mPage = IPlatformApplication.Current?.Services.GetService<PageCanvas>();
                 if (mPage == null)
@@ -245,16 +248,20 @@ public class LocationServiceA : IntentService, ILocationListener
                 Console.WriteLine("_" + mI.ToString() + "\t" + sT + "\t" + Math.Round(lng, 8) + "\t" + Math.Round(lat, 8) + "\t" + Math.Round(thEL, 5)
                     + "\t" + Math.Round(spEL, 5) + "\t" + Math.Round(eacc, 2) + "\t" + pause);
 
-                mPage.AddGpsB(lng, lat, thEL, spEL, mI);
-                mI++;
-                if (mI > 10000)
-                    mI = 0;
+                int idx;
+                lock (mILock)
+                {
+                    idx = mI++;
+                    if (mI > 10000)
+                        mI = 0;
+                }
+                mPage.AddGpsB(lng, lat, thEL, spEL, idx);
 
                 Thread.Sleep(3000);
             }
             catch
             {
-
+                Thread.Sleep(3000);
             }
         }
     }

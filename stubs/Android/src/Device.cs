@@ -228,6 +228,8 @@ namespace Android.Locations
             if (!Listeners.Contains(listener)) Listeners.Add(listener);
         }
 
+        public void RemoveUpdates(ILocationListener listener) => Listeners.Remove(listener);
+
         // A fix from the receiver, handed to the listeners on the main thread.
         public static void Feed(Location location)
         {
