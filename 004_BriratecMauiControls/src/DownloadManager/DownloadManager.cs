@@ -8,7 +8,7 @@ public class DownloadManager
 
     public async Task DownloadFileAsync(DownloadItem item, IProgress<double> progress, CancellationToken cancellationToken)
     {
-        var response = await _httpClient.GetAsync(item.Url, HttpCompletionOption.ResponseHeadersRead, cancellationToken);
+        using var response = await _httpClient.GetAsync(item.Url, HttpCompletionOption.ResponseHeadersRead, cancellationToken);
         response.EnsureSuccessStatusCode();
 
         long? total = response.Content.Headers.ContentLength;
