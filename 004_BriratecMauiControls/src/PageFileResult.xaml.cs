@@ -31,6 +31,7 @@ public partial class PageFileResult : ContentPage
     private float _radius = 20; // 初始半径
     private readonly float _maxRadius = 40; // 最大半径
     private int _isGrowing = 1; // 放大/缩小的方向
+    private bool _singleResultDelivered;
     public PageFileResult(Stream stream)
     {
         InitializeComponent();
@@ -155,8 +156,9 @@ public partial class PageFileResult : ContentPage
                 canvas.DrawBitmap(_bitmapEnter, skRect2, null);
             }
         }
-        if (results.Count == 1)
+        if (results.Count == 1 && !_singleResultDelivered)
         {
+            _singleResultDelivered = true;
             timer?.Dispose();
             Callback?.Invoke(results.First());
         }
@@ -174,11 +176,11 @@ public partial class PageFileResult : ContentPage
         catch (Exception ex)
         {
             await MainThread.InvokeOnMainThreadAsync(async () => await DisplayAlert("", ex.Message, "OK"));
-            PopupView_Clicked(null, new EventArgs());
+            await MainThread.InvokeOnMainThreadAsync(() => PopupView_Clicked(null, new EventArgs()));
         }
         finally
         {
-            iview.InvalidateSurface();
+            MainThread.BeginInvokeOnMainThread(iview.InvalidateSurface);
         }
     }
     protected override void OnDisappearing()
@@ -217,7 +219,7 @@ public partial class PageFileResult : ContentPage
             return;
         }
         // 刷新画布
-        iview.InvalidateSurface();
+        MainThread.BeginInvokeOnMainThread(iview.InvalidateSurface);
     }
     private async Task DisplayAlertAsync()
     {
