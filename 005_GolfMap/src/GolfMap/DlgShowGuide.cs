@@ -75,17 +75,19 @@ public class DlgShowGuide : Popup
         layoutTop.GestureRecognizers.Add(tgr);
 
         Content = layoutTop;
+        _timer = new Timer(TimerCallback, null, 3000, 10000);
         MainThread.BeginInvokeOnMainThread(() =>
         {
             try
             {
                 mPageCanvas.ShowPopup(this);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Debug.WriteLine(ex);
+                DlgShowGuide_Closed(this, null);
             }
         });
-        _timer = new Timer(TimerCallback, null, 3000, 10000);
     }
 
     private void TimerCallback(object state)
