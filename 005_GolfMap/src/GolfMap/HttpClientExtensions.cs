@@ -13,9 +13,11 @@ namespace GolfMap
     {
         private const Int32 BufferSize = 8192;
 
+        private static readonly HttpClient SharedClient = new HttpClient();
+
         public static async Task<bool> DownFileAsync(string sUrl, string sFilePath, IProgress<ProgressPartialResult> progress)
         {
-            var client = new HttpClient();
+            var client = SharedClient;
             var uri = new Uri(sUrl);
             var token = CancellationToken.None;
 
@@ -64,6 +66,7 @@ namespace GolfMap
                         }
                         catch (Exception)
                         {
+                            return false;
                         }
 
                         if (File.Exists(sFilePath))
