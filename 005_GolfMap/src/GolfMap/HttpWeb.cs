@@ -23,8 +23,8 @@ namespace GolfMap
                 var httpWebRequest = (HttpWebRequest)WebRequest.Create(sUrl);
 
                 httpWebRequest.Method = "GET";
-                var httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                var streamReader = new StreamReader(httpWebResponse.GetResponseStream());
+                using var httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+                using var streamReader = new StreamReader(httpWebResponse.GetResponseStream());
                 var sResponse = streamReader.ReadToEnd();
 
                 streamReader.Close();
@@ -50,8 +50,8 @@ namespace GolfMap
             {
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(sUrl);
                 httpWebRequest.Headers.Add("Cookie", sCookie);
-                HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream());
+                using HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+                using StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream());
                 String sResponse = streamReader.ReadToEnd();
 
                 streamReader.Close();
@@ -90,9 +90,9 @@ namespace GolfMap
                     dataStream.Close();
                 }
 
-                var response = webRequest.GetResponse();
+                using var response = webRequest.GetResponse();
                 var responseStream = response.GetResponseStream();
-                var reader = new StreamReader(responseStream);
+                using var reader = new StreamReader(responseStream);
                 var sReaderText = reader.ReadToEnd();
 
                 reader.Close();
@@ -109,7 +109,7 @@ namespace GolfMap
 
         public static async Task<bool> DownFileAsync(String urlDown, string path, string fileName, string sCookie)
         {
-            var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
+            using var client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
             if (sCookie != null && sCookie != "")
             {
                 client.DefaultRequestHeaders.Add("Cookie", sCookie);
