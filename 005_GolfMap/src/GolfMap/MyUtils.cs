@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace GolfMap;
 
@@ -26,10 +27,10 @@ public static class MyUtils
         var mvS3 = gps_j_2.Split(',');
         var mvS4 = gps_w_2.Split(',');
         if (mvS1.Length != 3 || mvS2.Length != 3 || mvS3.Length != 3 || mvS4.Length != 3) return 0;
-        j1 = int.Parse(mvS1[0]) + int.Parse(mvS1[1]) / 60.0 + double.Parse(mvS1[2]) / 3600;
-        w1 = int.Parse(mvS2[0]) + int.Parse(mvS2[1]) / 60.0 + double.Parse(mvS2[2]) / 3600;
-        j2 = int.Parse(mvS3[0]) + int.Parse(mvS3[1]) / 60.0 + double.Parse(mvS3[2]) / 3600;
-        w2 = int.Parse(mvS4[0]) + int.Parse(mvS4[1]) / 60.0 + double.Parse(mvS4[2]) / 3600;
+        j1 = int.Parse(mvS1[0]) + int.Parse(mvS1[1]) / 60.0 + double.Parse(mvS1[2], CultureInfo.InvariantCulture) / 3600;
+        w1 = int.Parse(mvS2[0]) + int.Parse(mvS2[1]) / 60.0 + double.Parse(mvS2[2], CultureInfo.InvariantCulture) / 3600;
+        j2 = int.Parse(mvS3[0]) + int.Parse(mvS3[1]) / 60.0 + double.Parse(mvS3[2], CultureInfo.InvariantCulture) / 3600;
+        w2 = int.Parse(mvS4[0]) + int.Parse(mvS4[1]) / 60.0 + double.Parse(mvS4[2], CultureInfo.InvariantCulture) / 3600;
 
         var d = CalcGPSDistanceSub(j1, w1, j2, w2);
         return d;
