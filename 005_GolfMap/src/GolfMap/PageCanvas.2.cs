@@ -92,9 +92,9 @@ public partial class PageCanvas : ContentPage
 
             double newW = vX1 - vX0;
             double newH = 1.0 * mHeightBmp * newW / mWidthBmp;
-            if (newH < mWidthCanvas)
+            if (newH < mHeightCanvas)
             {
-                newH = mWidthCanvas;
+                newH = mHeightCanvas;
                 newW = newH * mWidthBmp / mHeightBmp;
                 vX0 = -(newW - mWidthCanvas) / 2;
                 vX1 = vX0 + newW;
@@ -390,7 +390,7 @@ public partial class PageCanvas : ContentPage
         m_Mid.elevationI = 0;
         m_MidSide.elevationI = 0;
 
-        if (this.mvMark != null && this.mvMark.Count <= 0)
+        if (this.mvMark == null || this.mvMark.Count <= 0)
         {
             return;
         }
@@ -630,7 +630,7 @@ public partial class PageCanvas : ContentPage
         double xb = (xv - mRectBmp_v.Left) / mRectAtioX_view_bmp;
         double yb = (yv - mRectBmp_v.Top) / mRectAtioY_view_bmp;
         int indexNew = ((int)Math.Round(yb)) * mWidthBmp + (int)Math.Round(xb);
-        if (this.mBuf != null && mBuf[indexNew] == 255)//离开草埔到水上时 不更改
+        if (this.mBuf != null && (indexNew < 0 || indexNew >= mBuf.Length || mBuf[indexNew] == 255))//离开草埔到水上时 不更改
         {
             return;
         }
@@ -678,7 +678,7 @@ public partial class PageCanvas : ContentPage
         }
         double xb = (xNew - mRectBmp_v.Left) / mRectAtioX_view_bmp;
         int indexNew = ((int)Math.Round((yNew - mRectBmp_v.Top) / mRectAtioY_view_bmp)) * mWidthBmp + (int)Math.Round(xb);
-        if (this.mBuf != null && mBuf[indexNew] == 255)//离开草埔到水上时 不更改
+        if (this.mBuf != null && (indexNew < 0 || indexNew >= mBuf.Length || mBuf[indexNew] == 255))//离开草埔到水上时 不更改
         {
             return;
         }
@@ -722,7 +722,7 @@ public partial class PageCanvas : ContentPage
         }
         double xb = (xNew - mRectBmp_v.Left) / mRectAtioX_view_bmp;
         int indexNew = ((int)Math.Round((yNew - mRectBmp_v.Top) / mRectAtioY_view_bmp)) * mWidthBmp + (int)Math.Round(xb);
-        if (this.mBuf != null && mBuf[indexNew] == 255)//离开草埔到水上时 不更改
+        if (this.mBuf != null && (indexNew < 0 || indexNew >= mBuf.Length || mBuf[indexNew] == 255))//离开草埔到水上时 不更改
         {
             return;
         }
@@ -743,7 +743,7 @@ public partial class PageCanvas : ContentPage
 
         double xb = (xNew - mRectBmp_v.Left) / mRectAtioX_view_bmp;
         int indexNew = ((int)Math.Round((yNew - mRectBmp_v.Top) / mRectAtioY_view_bmp)) * mWidthBmp + (int)Math.Round(xb);
-        if (this.mBuf != null && mBuf[indexNew] == 255)//离开草埔到水上时 不更改
+        if (this.mBuf != null && (indexNew < 0 || indexNew >= mBuf.Length || mBuf[indexNew] == 255))//离开草埔到水上时 不更改
         {
             return;
         }
@@ -940,7 +940,7 @@ public partial class PageCanvas : ContentPage
         double xb = (xNew - mRectBmp_v.Left) / mRectAtioX_view_bmp;
         double yb = (yNew - mRectBmp_v.Top) / mRectAtioY_view_bmp;
         int indexNew = ((int)Math.Round(yb)) * mWidthBmp + (int)Math.Round(xb);
-        if (this.mBuf != null && mBuf[indexNew] == 255)//离开草埔到水上时 不更改
+        if (this.mBuf != null && (indexNew < 0 || indexNew >= mBuf.Length || mBuf[indexNew] == 255))//离开草埔到水上时 不更改
         {
             return;
         }

@@ -486,9 +486,9 @@ public partial class PageCanvas : ContentPage
 
                 double width = right - left;
                 double height = 1.0 * mHeightBmp * width / mWidthBmp;
-                if (height < mWidthCanvas)
+                if (height < mHeightCanvas)
                 {
-                    height = mWidthCanvas;
+                    height = mHeightCanvas;
                     width = height * mWidthBmp / mHeightBmp;
                     left = -(width - mWidthCanvas) / 2;
                     right = left + width;
