@@ -678,9 +678,9 @@ namespace GolfMap
                     double widthBmp = rect_xv2 - rect_xv;
                     double heightBmp = 1.0 * mHeightBmp * widthBmp / mWidthBmp;
 
-                    if (heightBmp < mWidthCanvas)
+                    if (heightBmp < mHeightCanvas)
                     {
-                        heightBmp = mWidthCanvas;
+                        heightBmp = mHeightCanvas;
                         widthBmp = heightBmp * mWidthBmp / mHeightBmp;
                         rect_xv = -(widthBmp - mWidthCanvas) / 2;
                         rect_xv2 = rect_xv + widthBmp;
@@ -886,6 +886,8 @@ namespace GolfMap
                         for (x = (int)x1 - 1; x > 0; x--)
                         {
                             yT = (int)(y1 + dat * (x - x1));
+                            if (yT < 0 || yT >= mHeightBmp)
+                                break;
                             i = yT * mWidthBmp + x;
                             if (mBuf == null)
                                 continue;
@@ -920,6 +922,8 @@ namespace GolfMap
                         for (x = (int)x1 + 1; x < mWidthBmp; x++)
                         {
                             yT = (int)(y1 + dat * (x - x1));
+                            if (yT < 0 || yT >= mHeightBmp)
+                                break;
                             i = yT * mWidthBmp + x;
                             if (mBuf == null)
                                 continue;
