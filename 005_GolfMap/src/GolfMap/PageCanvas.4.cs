@@ -27,8 +27,7 @@ public partial class PageCanvas : ContentPage
         int error = 0;
 
         int i;
-        int n = mvSGdata.Count;
-        for (i = 0; i < n; ++i)
+        for (i = 0; i < mvSGdata.Count; ++i)
         {
             SGdata sg = mvSGdata[i];
             if (sg == null || sg.bUp == 1 || sg.sUp == "") continue;
@@ -906,7 +905,7 @@ public partial class PageCanvas : ContentPage
             double y1 = m_Ball_Green_First.yb;
             double x2 = m_Hole.xb;  // 旗杆
             double y2 = m_Hole.yb;
-            double dd = 1.0;
+            double dd = 1.0 * 2;   // 内部 双倍
 
             double xc, yc;
             GetMidPoint(out xc, out yc,
@@ -1217,7 +1216,7 @@ public partial class PageCanvas : ContentPage
 
     private void ShowInholeStr()
     {
-        SKRegion ss2 = new SKRegion();
+        using SKRegion ss2 = new SKRegion();
         ss2.SetRect(new SKRectI(0, 0, mWidthCanvas, mHeightCanvas));
         mCanvas.DrawRegion(ss2, paintBlackFill_2);
 
