@@ -320,10 +320,10 @@ namespace GolfMap
                 return;
 
             string sUrl = mIpUrl_c + "c202408/CheckUpOaid.aspx/?v=" + _Imei;
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             try
             {
-                await client.GetAsync(sUrl);
+                using HttpResponseMessage response = await client.GetAsync(sUrl);
             }
             catch (Exception)
             {
