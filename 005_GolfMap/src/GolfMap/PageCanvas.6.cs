@@ -342,7 +342,7 @@ public partial class PageCanvas : ContentPage
         string assemblyName = Assembly.GetExecutingAssembly().GetName().Name ?? "Briratec.Maui.Map";
         try
         {
-            string imageResource = assemblyName + ".Media." + "main.general.jpg";
+            string imageResource = assemblyName + ".Media." + name;
             Stream stream;//数据流
             using (stream = assembly.GetManifestResourceStream(imageResource))
                 return SKBitmap.Decode(stream);
@@ -547,16 +547,14 @@ public partial class PageCanvas : ContentPage
     public async Task SpeedVoiceAsync()
     {
         string str = GetVoiceStringB();
-        if (isBusy)//播音中，中止
-        {
-            cts.Cancel();
-        }
-        cts = new CancellationTokenSource();
+        CancellationTokenSource newCts = new CancellationTokenSource();
+        CancellationTokenSource oldCts = Interlocked.Exchange(ref cts, newCts);
+        oldCts?.Cancel();//播音中，中止
 
         isBusy = true;
         try  //若先前中止后，会给出TaskCanceledException错误
         {
-            await SpeakDistance(str, cts.Token);//播一语音到重读一次
+            await SpeakDistance(str, newCts.Token);//播一语音到重读一次
         }
         catch (TaskCanceledException)
         {
