@@ -108,7 +108,8 @@ public partial class PageCanvas : ContentPage
         //--------------------------顶部+
         var rectTop = new SKRectI(0, 0, mWidthCanvas, leftLong);
 
-        mCanvas.DrawRegion(new SKRegion(rectTop), paintGreenFill);
+        using var rectRegionTop = new SKRegion(rectTop);
+        mCanvas.DrawRegion(rectRegionTop, paintGreenFill);
         float scale = m_a;
         if (mbLoadError)
         {
@@ -121,11 +122,12 @@ public partial class PageCanvas : ContentPage
 
         //下部
         var rectBottom = new SKRectI(0, leftLong + 1, mWidthCanvas, mHeightCanvas);
-        var rectRegionBottom = new SKRegion(rectBottom);
+        using var rectRegionBottom = new SKRegion(rectBottom);
         mCanvas.DrawRegion(rectRegionBottom, paintWhiteFill);
 
         //球场照片，放中央
-        mCanvas.DrawBitmap(mBmpCourt, mRectBmpCourt, null);
+        if (mBmpCourt != null)
+            mCanvas.DrawBitmap(mBmpCourt, mRectBmpCourt, null);
 
         //球场名称
         int yNameCenter = (int)((leftLong + mRectBmpCourt.Top) / 2 + scale * 10);
@@ -371,10 +373,13 @@ public partial class PageCanvas : ContentPage
 
         if (data.Length > 10 && mHoleData != data) //有升级数据
         {
-            mHoleData = data;
             string path = Path.Combine(mPathCourt, "mHoleData" + _courtId + ".b");
             FileReadWrite.WriteText(data, path);
-            ShowHole_Local();
+            Dispatcher.Dispatch(() =>
+            {
+                mHoleData = data;
+                ShowHole_Local();
+            });
         }
     }
 
@@ -608,7 +613,7 @@ public partial class PageCanvas : ContentPage
         double dx = x2 - x1;
         double dy = y2 - y1;
         if (dy < 0) return false;
-        if (x1 > mWidthBmp || x2 > mWidthBmp || y1 > mHeightBmp || y2 > mHeightBmp)
+        if (x1 >= mWidthBmp || x2 >= mWidthBmp || y1 >= mHeightBmp || y2 >= mHeightBmp)
             return false;
         else if (x1 < 0 || x2 < 0 || y1 < 0 || y2 < 0)
             return false;
@@ -675,7 +680,7 @@ public partial class PageCanvas : ContentPage
         double dx = x2 - x1;
         double dy = y2 - y1;
         if (dy < 0) return false;
-        if (x1 > mWidthBmp || x2 > mWidthBmp || y1 > mHeightBmp || y2 > mHeightBmp)
+        if (x1 >= mWidthBmp || x2 >= mWidthBmp || y1 >= mHeightBmp || y2 >= mHeightBmp)
             return false;
         else if (x1 < 0 || x2 < 0 || y1 < 0 || y2 < 0)
             return false;
