@@ -746,8 +746,7 @@ namespace GolfMap
 
             if (k==2)
             {
-                Thread thread = new Thread(SG_ToShow52_ABC);
-                thread.Start();
+                MainThread.BeginInvokeOnMainThread(SG_ToShow52_ABC);
                 return;
             }
         }
