@@ -76,6 +76,7 @@ namespace GolfMap
             mShowMode = MStep6_ALL;
             mNameHole = HoleName(0);
             mBuf = null;
+            mBmp?.Dispose();
             mBmp = SKBitmap.Decode(mBuf_Total);
             mWidthBmp = mBmp.Width;
             mHeightBmp = mBmp.Height;

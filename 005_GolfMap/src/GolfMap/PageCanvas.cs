@@ -338,6 +338,7 @@ public partial class PageCanvas : ContentPage
 
         mBuf = null;
         mBuf = one.mBuf;
+        mBmp?.Dispose();
         mBmp = SKBitmap.Decode(one.mBufColor);
         mWidthBmp = mBmp.Width;
         mHeightBmp = mBmp.Height;
