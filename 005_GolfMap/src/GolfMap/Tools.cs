@@ -108,7 +108,7 @@ namespace GolfMap
 
         public static bool IsInteger(string s)
         {
-            var pattern = @"^\d*$";
+            var pattern = @"^\d+$";
 
             return Regex.IsMatch(s, pattern);
         }
