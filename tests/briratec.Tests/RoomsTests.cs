@@ -164,8 +164,7 @@ public class RoomsTests : AppTest
         Run("back");
         Scan(Code("10000" + "2512"));
         Assert.NotNull(Printed("该二维码不适合该改版本"));
-        Run("back");
-        Scan(Code("http://www.scores.example/page?id=1"));
+        Run("camera " + Code("http://www.scores.example/page?id=1")); // the scanner reads on after the alert
         Assert.NotNull(Printed("不支持此类二维码"));
         Run("back");
 

@@ -455,6 +455,7 @@ public partial class PageScanningNative : ContentPage
             await MainThread.InvokeOnMainThreadAsync(async () =>
             {
                 await base.DisplayAlert("", "该二维码不适合该改版本,请使用新版再生成二维码", AppResources.Cancel);
+                ResumeScanning();
             });
         }
         else if (HttpRegex2().IsMatch(text))
@@ -493,6 +494,7 @@ public partial class PageScanningNative : ContentPage
         }
         else if (headText == ScanStatus.BRIRATEC_WATCH)
         {
+            ResumeScanning();
 
 
 
@@ -534,6 +536,7 @@ public partial class PageScanningNative : ContentPage
         var _strArray = text.Split(@"#");
         if (_strArray.Length != 5)
         {
+            ResumeScanning();
             return;
         }
         string mac = _strArray[3];
@@ -543,11 +546,21 @@ public partial class PageScanningNative : ContentPage
         Navigation.PushAsync(page, false);
     }
 
+    private void ResumeScanning()
+    {
+        if (cameraView1 != null)
+        {
+            cameraView1.CameraEnabled = true;
+        }
+        _isProcessing = false;
+    }
+
     private async Task ToWebPage(string uri)
     {
         await MainThread.InvokeOnMainThreadAsync(async () =>
         {
             await base.DisplayAlert("", "不支持此类二维码，请使用浏览器打开", "OK");
+            ResumeScanning();
             return;
 
         });
