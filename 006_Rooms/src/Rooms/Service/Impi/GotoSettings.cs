@@ -281,9 +281,10 @@ public class GotoSettings : IGotoSettings
             // ignored
         }
 
-        // 如果没有该应用直接返回
+        // 如果没有该应用则跳转到设置页面
         if (packageinfo == null)
         {
+            GoIntentSetting();
             return;
             
         }
