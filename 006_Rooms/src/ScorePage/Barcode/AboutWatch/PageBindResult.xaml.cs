@@ -10,6 +10,7 @@ public partial class PageBindResult : ContentPage
     private readonly string _name = "";
 
     private bool _dispose;
+    private volatile bool _leaving;
     private CancellationTokenSource cancellationTokenSource = new CancellationTokenSource();
     public PageBindResult(string uid, string imei, string name)
     {
@@ -92,6 +93,7 @@ public partial class PageBindResult : ContentPage
 
     protected override bool OnBackButtonPressed()
     {
+        _leaving = true;
         var pages = Navigation.NavigationStack;
         for (int i = Navigation.NavigationStack.Count - 1; i >= 0; i--)
         {
@@ -105,6 +107,7 @@ public partial class PageBindResult : ContentPage
 
     private void ToIndexPage()
     {
+        _leaving = true;
         MainThread.BeginInvokeOnMainThread(() =>
         {
             var pages = Navigation.NavigationStack;
@@ -168,7 +171,7 @@ public partial class PageBindResult : ContentPage
         string lang6 = Briratec.Maui.Core.Resources.AppResources.OnBinding4;
         string lang6_en = "秒后自动返回首页";
 
-        while (count > 0)
+        while (count > 0 && !_leaving)
         {
             await Task.Delay(1500);
             count--;
@@ -182,7 +185,7 @@ public partial class PageBindResult : ContentPage
             ChangeTimeBack(Str);
         }
 
-        ToIndexPage();
+        if (!_leaving) ToIndexPage();
     }
 
     private void ChangeTimeBack(string str)
