@@ -12,6 +12,6 @@ public class OnePlayer
     public DateTime UpdateTime { get; set; }
     public override string ToString()
     {
-        return Name ?? "-" + Photo;
+        return (Name ?? "-") + Photo;
     }
 }
