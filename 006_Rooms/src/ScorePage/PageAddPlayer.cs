@@ -21,6 +21,7 @@ public class PageAddPlayer : ContentPage
     private ActivityIndicator activityIndicator1;
     public Action<string> AddVirtualPKMembAction { get; set; }
     private BarcodeGeneratorView barcodeGeneratorView1;
+    private volatile bool isClosed;
     public PageScoreList PageScoreList { get; set; }
     public PageAddPlayer(string playid)
     {
@@ -103,7 +104,7 @@ public class PageAddPlayer : ContentPage
         
         var ts = new Thread(() =>
         {
-            while (true)
+            while (!isClosed)
             {
                 try
                 {
@@ -166,6 +167,7 @@ public class PageAddPlayer : ContentPage
     // 关闭弹窗
     public void Close()
     {
+        isClosed = true;
         MainThread.BeginInvokeOnMainThread(async () =>
         {
             try
