@@ -249,8 +249,11 @@ namespace ScorePage.View
                                 await Navigation.PopModalAsync(false);
                             await DisplayAlert("", Briratec.Maui.Core.Resources.AppResources.NetworkConnectionFailed, Briratec.Maui.Core.Resources.AppResources.Cancel);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            if (Navigation.ModalStack.Any())
+                                await Navigation.PopModalAsync(false);
+                            await DisplayAlert("", ex.Message, Briratec.Maui.Core.Resources.AppResources.Cancel);
                         }
                     }
                 };
