@@ -338,6 +338,7 @@ public partial class PageCanvas : ContentPage
 
         mBuf = null;
         mBuf = one.mBuf;
+        mBmp?.Dispose();
         mBmp = SKBitmap.Decode(one.mBufColor);
         mWidthBmp = mBmp.Width;
         mHeightBmp = mBmp.Height;
@@ -486,9 +487,9 @@ public partial class PageCanvas : ContentPage
 
                 double width = right - left;
                 double height = 1.0 * mHeightBmp * width / mWidthBmp;
-                if (height < mWidthCanvas)
+                if (height < mHeightCanvas)
                 {
-                    height = mWidthCanvas;
+                    height = mHeightCanvas;
                     width = height * mWidthBmp / mHeightBmp;
                     left = -(width - mWidthCanvas) / 2;
                     right = left + width;
