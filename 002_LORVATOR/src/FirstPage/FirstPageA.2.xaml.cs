@@ -899,8 +899,8 @@ public partial class FirstPageA : ContentPage
             if (status != PermissionStatus.Granted)
             {
                 // 已经定位服务的理由
-                var foo = new Foo(PermissionTipOption.LocationPermissionTitle, PermissionTipOption.LocationPermissionDescription);
-                await Navigation.PushModalAsync(foo, false);
+                var tipPage = new PermissionTipPage(PermissionTipOption.LocationPermissionTitle, PermissionTipOption.LocationPermissionDescription);
+                await Navigation.PushModalAsync(tipPage, false);
             }
 
             // on Android, you can request only if the app is on foreground

@@ -130,8 +130,8 @@ public partial class FirstPageA : ContentPage
         {
             if (Status != PermissionStatus.Granted)
             {
-                var foo = new Foo(PermissionTipOption.LocationPermissionTitle, PermissionTipOption.LocationPermissionDescription);
-                await Navigation.PushModalAsync(foo, false);
+                var tipPage = new PermissionTipPage(PermissionTipOption.LocationPermissionTitle, PermissionTipOption.LocationPermissionDescription);
+                await Navigation.PushModalAsync(tipPage, false);
             }
 
             //触发系统请求

@@ -592,7 +592,7 @@ public partial class PageCanvas : ContentPage
         {
             MainThread.BeginInvokeOnMainThread(new Action(async () =>
             {
-                Foo p = new("麦克风权限说明", "收听关键字播报距离");
+                PermissionTipPage p = new("麦克风权限说明", "收听关键字播报距离");
                 await Navigation.PushModalAsync(p, false);
 
 #pragma warning disable CA1416 // 验证平台兼容性

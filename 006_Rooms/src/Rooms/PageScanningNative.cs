@@ -52,7 +52,7 @@ public partial class PageScanningNative : ContentPage
 
             MainThread.BeginInvokeOnMainThread(async () =>
             {
-                Foo page = new Foo(_title, _content);
+                PermissionTipPage page = new PermissionTipPage(_title, _content);
                 await Navigation.PushModalAsync(page, false);
                 PermissionStatus status2 = await Permissions.RequestAsync<Permissions.Camera>();
                 PermissionStatus status3 = status2;
@@ -291,8 +291,8 @@ public partial class PageScanningNative : ContentPage
             Foo2();
             return;
         }
-        Foo foo = new Foo(_title, _content);
-        await Navigation.PushModalAsync(foo, false);
+        PermissionTipPage tipPage = new PermissionTipPage(_title, _content);
+        await Navigation.PushModalAsync(tipPage, false);
         status = await Permissions.RequestAsync<Permissions.Camera>();
 
         try

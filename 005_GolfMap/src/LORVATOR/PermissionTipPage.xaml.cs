@@ -1,11 +1,11 @@
 namespace LORVATOR;
 
-public class Foo : ContentPage
+public class PermissionTipPage : ContentPage
 {
     Label Label01;
     Label Label02;
 
-    public Foo(string title, string content)
+    public PermissionTipPage(string title, string content)
     {
         Title = "Foo";
         BackgroundColor = Colors.Transparent;
