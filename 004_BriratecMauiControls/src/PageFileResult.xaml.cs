@@ -49,7 +49,7 @@ public partial class PageFileResult : ContentPage
         PopupView();
         _ = Task.Run(async () =>
         {
-            await FooAsync(memoryStream);
+            await ScanPictureAsync(memoryStream);
         });
     }
     private void PopupView()
@@ -163,7 +163,7 @@ public partial class PageFileResult : ContentPage
             Callback?.Invoke(results.First());
         }
     }
-    private async Task FooAsync(Stream stream)
+    private async Task ScanPictureAsync(Stream stream)
     {
         try
         {

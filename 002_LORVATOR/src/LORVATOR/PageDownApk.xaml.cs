@@ -23,7 +23,7 @@ public partial class PageDownloadApkAndInstall : ContentPage
         _mainPage = mainPage;
         _cancellationTokenSource = new CancellationTokenSource();
 
-        Thread thread = new Thread(Foo);
+        Thread thread = new Thread(CheckServerVersion);
         thread.Start();
     }
 
@@ -93,11 +93,11 @@ public partial class PageDownloadApkAndInstall : ContentPage
         return base.OnBackButtonPressed();
     }
 
-    private void Foo()
+    private void CheckServerVersion()
     {
-        FooAsync();
+        CheckServerVersionAsync();
     }
-    public async Task FooAsync()
+    public async Task CheckServerVersionAsync()
     {
         var v = AppInfo.Current.VersionString; //App当前版本号
         ShowText("版本号:"+v);
