@@ -70,10 +70,10 @@ public partial class PageScanningNative : ContentPage
                 {
                     case PermissionStatus.Denied:
                         Preferences.Set(key, 0);
-                        Foo2();
+                        ShowPermissionDenied();
                         break;
                     case PermissionStatus.Granted:
-                        Foo3();
+                        ShowScanner();
                         break;
                 }
             });
@@ -83,7 +83,7 @@ public partial class PageScanningNative : ContentPage
 
         if (num == 0)
         {
-            Foo2();
+            ShowPermissionDenied();
         }
 
     }
@@ -93,7 +93,7 @@ public partial class PageScanningNative : ContentPage
         switch (await Permissions.CheckStatusAsync<Permissions.Camera>())
         {
             case PermissionStatus.Granted:
-                Foo3();
+                ShowScanner();
                 break;
             case PermissionStatus.Denied:
                 MyRequestPermission();
@@ -108,7 +108,7 @@ public partial class PageScanningNative : ContentPage
     }
 
 
-    public void Foo2()
+    public void ShowPermissionDenied()
     {
         Button button = new Button();  
         button.Clicked += async delegate
@@ -169,7 +169,7 @@ public partial class PageScanningNative : ContentPage
         Content = grid;
     }
 
-    public void Foo3()
+    public void ShowScanner()
     {
         cameraView1 = new BarcodeScanning.CameraView
         {
@@ -282,13 +282,13 @@ public partial class PageScanningNative : ContentPage
         var status = await Permissions.CheckStatusAsync<Permissions.Camera>();
         if (status == PermissionStatus.Granted)
         {
-            Foo3();
+            ShowScanner();
         }
 
         bool shouldShowRationale = Permissions.ShouldShowRationale<Permissions.Camera>();
         if (shouldShowRationale)
         {
-            Foo2();
+            ShowPermissionDenied();
             return;
         }
         PermissionTipPage tipPage = new PermissionTipPage(_title, _content);
@@ -305,12 +305,12 @@ public partial class PageScanningNative : ContentPage
         }
         if (status == PermissionStatus.Granted)
         {
-            Foo3();
+            ShowScanner();
 
         }
         else
         {
-            Foo2();
+            ShowPermissionDenied();
         }
 
 
