@@ -295,9 +295,9 @@ public partial class PageCanvas : ContentPage
         }
         #endregion
         {
-            Cord temp309 = this.m_Green_C;
+            Cord greenCenter = this.m_Green_C;
             {
-                SKPoint point309 = new SKPoint((float)(temp309.xv), (float)(temp309.yv));
+                SKPoint point309 = new SKPoint((float)(greenCenter.xv), (float)(greenCenter.yv));
                 {
                     float r309 = m_a * 3;
                     mCanvas.DrawCircle(point309, r309, paintRed);
