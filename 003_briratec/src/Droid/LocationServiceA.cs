@@ -138,7 +138,7 @@ public class LocationServiceA : IntentService, ILocationListener
 
             lng = location.Longitude;
             lat = location.Latitude;
-            thEL = (Double)location.Bearing;
+            thEL = location.Bearing;
             spEL = location.Speed;
             acc = location.Accuracy;
 

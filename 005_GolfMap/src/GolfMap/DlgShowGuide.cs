@@ -126,7 +126,7 @@ public class DlgShowGuide : Popup
             var hig = mBmp.Height * wid / mBmp.Width;
             var dx = 0f;
             var rc = SKRect.Create(0f, dx, (float)wid, (float)hig);
-            mCanvas?.DrawBitmap(mBmp, rc, (SKPaint)null);
+            mCanvas?.DrawBitmap(mBmp, rc, null);
         }
     }
 }
