@@ -442,8 +442,7 @@ public partial class PageCanvas : ContentPage
         sy = 0;
         double dSum = 0;
 
-        int xxx = nn - 2;
-        for (i = 0; i < xxx; i++)
+        for (i = 0; i < nn - 2; i++)
         {
             int nnn = vIndexL[i];
             double ww = vDw[nnn];
