@@ -2,21 +2,21 @@ namespace LORVATOR;
 
 public class PermissionTipPage : ContentPage
 {
-    Label Label01;
-    Label Label02;
+    Label TitleLabel;
+    Label ContentLabel;
 
     public PermissionTipPage(string title, string content)
     {
         Title = "Foo";
         BackgroundColor = Colors.Transparent;
 
-        Label01 = new Label
+        TitleLabel = new Label
         {
             Text = title,
             FontSize = 20,
             TextColor = Colors.Black
         };
-        Label02 = new Label
+        ContentLabel = new Label
         {
             Text = content,
             FontSize = 14,
@@ -27,7 +27,7 @@ public class PermissionTipPage : ContentPage
             new VerticalStackLayout
             {
                 Spacing = 8,
-                Children = { Label01, Label02 }
+                Children = { TitleLabel, ContentLabel }
             };
 
         Border border = new Border
