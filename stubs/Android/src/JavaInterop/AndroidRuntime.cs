@@ -1,4 +1,4 @@
-// Stand-in for Android.Runtime's JNI surface of Mono.Android, as the generated bindings (001_Com)
+// Stand-in for Android.Runtime's JNI surface of Mono.Android, as the generated bindings (Com)
 // call it. There is no JVM: a Java string, array, list or map is not made, so what would be read
 // back from Java is null; a managed peer is handed to Java by its handle.
 using System.Collections;

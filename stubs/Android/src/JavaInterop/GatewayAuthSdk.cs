@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the one-click sign-in SDK that 001_Com binds (on a phone it runs in
+// Stand-in for the Java side of the one-click sign-in SDK that Com binds (on a phone it runs in
 // the JVM and asks the carrier's gateway for a token). This machine is a phone without a SIM card:
 // the SDK hands out its helper, and each environment check or token request answers the result
 // listener with the no-SIM failure code.

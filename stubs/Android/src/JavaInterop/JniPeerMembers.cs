@@ -1,4 +1,4 @@
-// Stand-in for Java.Interop's peer members, as the generated bindings (001_Com) call them. There is
+// Stand-in for Java.Interop's peer members, as the generated bindings (Com) call them. There is
 // no JVM: a Java object is a handle that the stand-in hands out; a member that Java would run gives
 // an empty result (null, 0, false), a setter that returns its own class gives back the object it
 // was called on (a builder), and a class that a stand-in plays on the Java side (JavaClasses) runs

@@ -1,4 +1,4 @@
-// Stand-in for the Java and Android classes that the generated bindings (001_Com) name as
+// Stand-in for the Java and Android classes that the generated bindings (Com) name as
 // parameter, return or base types. No JVM: they are plain peers.
 using Android.Runtime;
 using Java.Interop;

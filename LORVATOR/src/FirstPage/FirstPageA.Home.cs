@@ -1,6 +1,6 @@
 // The rest of the home page: its constructor, fields and server addresses, the bridge dispatcher,
 // and the helpers its handlers call. The bridge protocol is written down in
-// 003_briratec/Resources/Raw/Content/index.html, the page that speaks it.
+// briratec/Resources/Raw/Content/index.html, the page that speaks it.
 using System.Collections.Concurrent;
 using System.Text.Encodings.Web;
 using System.Text.Json;
