@@ -87,6 +87,13 @@ public class MapSgTests(ServerFixture server) : MapTest
         Assert.Empty(Records);
         Assert.False(File.Exists(file));
         Assert.NotEqual(id, Map._matchid);
+
+        // After a putt the next one starts with the ball the one yard from the pin that its screen shows.
+        Run(SG, MenuOk, Ok, SG, Putt, MenuOk);
+        hole = Get<CordHole>("m_Hole");
+        Run(FormattableString.Invariant($"tap {hole.xv + 15} {hole.yv + 30}"), Ok, SG, Putt, MenuOk);
+        var pin = Get<CordHole>("m_Hole");
+        Assert.Equal(1.0, Math.Sqrt(Math.Pow(Map.m_Ball.xb - pin.xb, 2) + Math.Pow(Map.m_Ball.yb - pin.yb, 2)) / Get<double>("mAtio_bmp_distance"), 2);
     }
 
     // 旗杆 from the whole hole: the green's pin screen (mode 24), a tap moves the pin 30 yd back; on
