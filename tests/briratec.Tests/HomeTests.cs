@@ -212,12 +212,16 @@ public class HomeTests : AppTest
         Directory.CreateDirectory(list);
         File.WriteAllBytes(Path.Combine(list, "china.b"), Server.Catalogue.Encode(string.Join("\n", ["header", .. rows, "ver\t20250101"])));
         using var app = Restart();
-        var page = Json(Ask(app, "ListAsync", "\"country\":\"china,中国\",\"Province\":\"广东\",\"Region\":\"深圳\"")).GetProperty("page");
+        string shenzhen = "\"country\":\"china,中国\",\"Province\":\"广东\",\"Region\":\"深圳\"";
+        var page = Json(Ask(app, "ListAsync", shenzhen)).GetProperty("page");
         Assert.Equal((23, 2), (page.GetProperty("Total").GetInt32(), page.GetProperty("TotalPage").GetInt32()));
 
         var pages = Enumerable.Range(0, 3).Select(_ => Json(Ask(app, "SearchCourtFromName", "\"Condition\":{\"LocalName\":\"测试\"}"))).ToList();
         Assert.Equal([10, 10, 3], pages.Select(p => p.GetProperty("vCourt").GetArrayLength()));
         Assert.Equal("90011", pages[1].GetProperty("vCourt")[0].GetProperty("Uid").GetString());
         Assert.Equal(3, pages[0].GetProperty("pages").GetInt32());
+
+        // The server's catalogue, which the program downloads after its start, is read at once.
+        Assert.True(WaitUntil(() => Json(Ask(app, "ListAsync", shenzhen)).GetProperty("page").GetProperty("Total").GetInt32() == 2));
     }
 }
