@@ -20,10 +20,11 @@ namespace LORVATOR.Service.Impi
         {
             // The app link carries only the destination name and coordinates; startPoint is used
             // only in the web fallback.
-            string url = "baidumap://map/navi?src=com.velbetra.golfhelper&query=" + Uri.EscapeDataString(destinationName ?? string.Empty) + "|latlng:" + destination.Latitude + "," + destination.Longitude;
+            string name = Uri.EscapeDataString(destinationName ?? string.Empty);
+            string url = "baidumap://map/navi?src=com.velbetra.golfhelper&query=" + name + "|latlng:" + destination.Latitude + "," + destination.Longitude;
             string url_target = "http://api.map.baidu.com/direction?output=html&src=webapp.baidu.openAPIdemo&mode=driving"
                 + "&origin=latlng:" + startPoint.Latitude + "," + startPoint.Longitude
-                + "|name:当前位置&destination=" + Uri.EscapeDataString(destinationName ?? string.Empty) + "&region=" + region;
+                + "|name:当前位置&destination=" + name + "&region=" + region;
 
             try
             {
@@ -55,13 +56,14 @@ namespace LORVATOR.Service.Impi
 
             // This web link puts longitude before latitude, so a destination at 31.2,121.5 becomes
             // to=121.5,31.2 followed by the name.
-            string url_target = "https://uri.amap.com/navigation?to=" + Lon2 + "," + Lat2 + "," + Uri.EscapeDataString(destinationName ?? string.Empty);
+            string name = Uri.EscapeDataString(destinationName ?? string.Empty);
+            string url_target = "https://uri.amap.com/navigation?to=" + Lon2 + "," + Lat2 + "," + name;
 
 
             //结束地点经纬度
             //终点地名
             //调用高德
-            string url = "amapuri://route/plan/?sourceApplication=" + "高德地图(本地)" + "&dev=0&t=" + 0 + "&dlon=" + Lon2 + "&dlat=" + Lat2 + "&dname=" + Uri.EscapeDataString(destinationName ?? string.Empty);
+            string url = "amapuri://route/plan/?sourceApplication=" + "高德地图(本地)" + "&dev=0&t=" + 0 + "&dlon=" + Lon2 + "&dlat=" + Lat2 + "&dname=" + name;
             try
             {
                 // The strings are wrapped in Uri here, so a parse failure on the app address also
@@ -82,9 +84,10 @@ namespace LORVATOR.Service.Impi
         {
             // Both links carry the start and the destination as latitude,longitude pairs, plus the
             // caller's referer.
-            string url = $"qqmap://map/routeplan?type=drive&from=当前位置&fromcoord={startPoint.Latitude},{startPoint.Longitude}&to={Uri.EscapeDataString(destinationName ?? string.Empty)}&tocoord={destination.Latitude},{destination.Longitude}&referer={referer}"; 
+            string name = Uri.EscapeDataString(destinationName ?? string.Empty);
+            string url = $"qqmap://map/routeplan?type=drive&from=当前位置&fromcoord={startPoint.Latitude},{startPoint.Longitude}&to={name}&tocoord={destination.Latitude},{destination.Longitude}&referer={referer}"; 
                                                
-            string url_target = $"https://apis.map.qq.com/uri/v1/routeplan?type=drive&from=当前位置&fromcoord={startPoint.Latitude},{startPoint.Longitude}&to={Uri.EscapeDataString(destinationName ?? string.Empty)}&tocoord={destination.Latitude},{destination.Longitude}&policy=0&referer={referer}";
+            string url_target = $"https://apis.map.qq.com/uri/v1/routeplan?type=drive&from=当前位置&fromcoord={startPoint.Latitude},{startPoint.Longitude}&to={name}&tocoord={destination.Latitude},{destination.Longitude}&policy=0&referer={referer}";
             try
             {
 
