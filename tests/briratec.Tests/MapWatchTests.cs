@@ -52,7 +52,14 @@ public partial class MapTests
         Run(Watch);
         Assert.Equal(102, Map.mShowMode);
         string id = Guid.NewGuid().ToString();
-        Run($"ble {id} FM Classic", "tap 540 1095", "tap 540 1185");
+        Run($"ble {id} FM Classic");
+        // A watch that goes on advertising keeps its entry in the list past the five-second check.
+        var seen = Get<List<PageCanvas.BleClass>>("mvBle_102").Single();
+        var adapter = (Plugin.BLE.Adapter)Plugin.BLE.CrossBluetoothLE.Current.Adapter;
+        for (int i = 0; i < 12; i++, Thread.Sleep(1000))
+            App.Invoke(adapter.StartScanningForDevicesAsync);
+        Assert.Same(seen, Get<List<PageCanvas.BleClass>>("mvBle_102").Single());
+        Run("tap 540 1095", "tap 540 1185");
         Assert.True(WaitUntil(() => Map.mShowMode == 6));
         Assert.Equal(id, File.ReadAllText(Path.Combine(App.DataDir, "files", "BleGuid.b")));
         Run("nmea " + WatchFix(0.5));

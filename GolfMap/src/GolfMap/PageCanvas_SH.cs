@@ -701,18 +701,22 @@ public partial class PageCanvas : ContentPage
             bool bFindOld = false;
             bool bUpdateRssi = false;
 
-            for (int i = mvBle_102.Count - 1; i >= 0; i--)
+            lock (mvBle_102)
             {
-                BleClass oo = mvBle_102[i];
-                if (oo.id == id)
+                for (int i = mvBle_102.Count - 1; i >= 0; i--)
                 {
-                    if (oo.rssi != rssi)
+                    BleClass oo = mvBle_102[i];
+                    if (oo.id == id)
                     {
-                        oo.rssi = rssi;
-                        bUpdateRssi = true;
+                        if (oo.rssi != rssi)
+                        {
+                            oo.rssi = rssi;
+                            bUpdateRssi = true;
+                        }
+                        oo.tLast = now;
+                        bFindOld = true;
+                        break;
                     }
-                    bFindOld = true;
-                    break;
                 }
             }
 
@@ -722,7 +726,10 @@ public partial class PageCanvas : ContentPage
                 oo.id = id;
                 oo.rssi = rssi;
                 oo.tLast = now;
-                mvBle_102.Add(oo);
+                lock (mvBle_102)
+                {
+                    mvBle_102.Add(oo);
+                }
 
                 if (_sGuid_103 == id)
                 {
@@ -750,13 +757,16 @@ public partial class PageCanvas : ContentPage
         {
             bool bRefresh = false;
 
-            for (int i = mvBle_102.Count - 1; i >= 0; i--)
+            lock (mvBle_102)
             {
-                BleClass oo = mvBle_102[i];
-                if ((now - oo.tLast).TotalMilliseconds >= 5000)
+                for (int i = mvBle_102.Count - 1; i >= 0; i--)
                 {
-                    mvBle_102.RemoveAt(i);
-                    bRefresh = true;
+                    BleClass oo = mvBle_102[i];
+                    if ((now - oo.tLast).TotalMilliseconds >= 5000)
+                    {
+                        mvBle_102.RemoveAt(i);
+                        bRefresh = true;
+                    }
                 }
             }
 
@@ -872,19 +882,22 @@ public partial class PageCanvas : ContentPage
             mvRectButton_102_BleList.Add(rect);
             y += dy;
 
-            for (int i = 0; i < mvBle_102.Count; i++)
+            lock (mvBle_102)
             {
-                string str22 = mvBle_102[i].id;
-                string newStr = str22;
-                if(str22.Length>4)
+                for (int i = 0; i < mvBle_102.Count; i++)
                 {
-                    newStr = str22.Substring(str22.Length - 4);
-                }
+                    string str22 = mvBle_102[i].id;
+                    string newStr = str22;
+                    if(str22.Length>4)
+                    {
+                        newStr = str22.Substring(str22.Length - 4);
+                    }
 
-                string str2 = newStr + "   " + mvBle_102[i].rssi;
-                SKRect rect2 = DrawButtonA(xMid, y, str2, false, wButton, hButton, dx);
-                mvRectButton_102_BleList.Add(rect2);
-                y += dy;
+                    string str2 = newStr + "   " + mvBle_102[i].rssi;
+                    SKRect rect2 = DrawButtonA(xMid, y, str2, false, wButton, hButton, dx);
+                    mvRectButton_102_BleList.Add(rect2);
+                    y += dy;
+                }
             }
         }
         else if (mvBle_102.Count == 0)
