@@ -95,6 +95,13 @@ public partial class MapTests(ServerFixture server) : MapTest
         ToMap();
         Assert.True(WaitUntil(() => Map.mShowMode == 52));
         Assert.Equal("20250301", File.ReadAllText(Path.Combine(CourseDir, Court + ".ver")));
+
+        // The holes' routes (0_0.t) a byte too long are broken too.
+        File.AppendAllText(Path.Combine(CourseDir, "0_0.t"), "0");
+        Reopen();
+        ToMap();
+        Assert.True(WaitUntil(() => Get<bool>("mbLoadError")));
+        Assert.Equal("", File.ReadAllText(Path.Combine(CourseDir, Court + ".ver")));
     }
 
     [Fact]

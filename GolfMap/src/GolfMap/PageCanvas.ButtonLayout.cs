@@ -841,6 +841,7 @@ public partial class PageCanvas : ContentPage
                     else
                     {
                         Console.WriteLine($"警告: 解析 {f} 时数据长度不匹配，可能数据有误！");
+                        return false;
                     }
 
                     if(mTypeWatch != 7)
