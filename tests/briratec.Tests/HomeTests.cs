@@ -58,6 +58,8 @@ public class HomeTests : AppTest
         var courts = Json(Ask("ListAsync", "\"country\":\"china,中国\",\"Province\":\"广东\",\"Region\":\"深圳\""));
         Assert.Equal(["10201", "10202"], courts.GetProperty("vCourt").EnumerateArray().Select(c => c.GetProperty("Uid").GetString()));
         Assert.Equal(1, courts.GetProperty("page").GetProperty("TotalPage").GetInt32());
+        // Without a region the last one is listed again.
+        Assert.Equal(courts.GetProperty("vCourt").ToString(), Json(Ask("ListAsync", "\"country\":\"china,中国\",\"Province\":\"广东\"")).GetProperty("vCourt").ToString());
         var us = Json(Ask("ListAsync", "\"country\":\"america,美国\",\"Province\":\"California\",\"Region\":\"Monterey\"")).GetProperty("vCourt")[0];
         Assert.Equal(("30201", "america", "20250318"), (us.GetProperty("Uid").GetString(), us.GetProperty("CountryEn").GetString(), us.GetProperty("Ver").GetString()));
     }

@@ -153,7 +153,7 @@ public partial class FirstPageA : ContentPage
             _countryEn = country;
         }
         _province = mrb.Province.ToLower();
-        _region = mrb.Region.ToLower();
+        _region = (mrb.Region ?? _region).ToLower();
 
         if (_countryEn == "america")
         {
