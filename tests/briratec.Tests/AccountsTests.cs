@@ -152,5 +152,8 @@ public class AccountsTests : AppTest
         string code = Sms("13900000007");
         Assert.Contains("13900000007", Js("LoginPhoneSms", $"\"PhoneNumber\":\"13900000007\",\"Code\":\"{code}\"", "js: onLoginPhoneSms("));
         Assert.Contains("alert:", Js("LoginPhoneSms", $"\"PhoneNumber\":\"13900000007\",\"Code\":\"{code}\"", "alert:"));
+        // Without the network no code is sent, and the page hears so.
+        Run("net off");
+        Assert.Contains("\"Error\":true", Js("GetSms", "\"PhoneNumber\":\"13900000008\"", "js: OneKeyLoginCallback("));
     }
 }

@@ -130,6 +130,10 @@ namespace FirstPage
                 {
                     OneKeySuccessLogin(mrb, jo);
                 }
+                else
+                {
+                    InvokeJs(mrb, AlibabaCloudSDKReturnCode(code));
+                }
             }
             catch
             {
@@ -188,7 +192,7 @@ namespace FirstPage
             }
             catch
             {
-
+                InvokeJs(mrb, GenerateErrorMessage(true, "登录失败"));
             }
         }
 
@@ -242,11 +246,11 @@ namespace FirstPage
                     InvokeJs("OneKeyLoginCallback", mm);
                     return;
                 }
-
+                InvokeJs("OneKeyLoginCallback", GenerateErrorMessage(true, "发送失败"));
             }
             catch
             {
-
+                InvokeJs("OneKeyLoginCallback", GenerateErrorMessage(true, "发送失败"));
             }
         }
 
@@ -310,7 +314,7 @@ namespace FirstPage
             }
             catch
             {
-
+                InvokeJs(mrb, GenerateErrorMessage(true, "登录失败"));
             }
         }
         private void GetPrefixMain(Model.MyResponseBody mrb)
@@ -429,7 +433,7 @@ namespace FirstPage
             }
             catch
             {
-
+                InvokeJs("weixinLoginCB", GenerateErrorMessage(true, "登录失败"));
             }
         }
 
@@ -701,7 +705,7 @@ namespace FirstPage
             }
             catch
             {
-
+                InvokeJs(mrb, GenerateErrorMessage(true, "绑定失败"));
             }
 
         }
