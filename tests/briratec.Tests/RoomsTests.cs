@@ -72,6 +72,13 @@ public class RoomsTests : AppTest
         string rows = "0";
         Assert.True(WaitUntil(() => (rows = ScoreCommon.GetScoreB(playid)).Contains("|6,3,0,")));
         Assert.Equal(["u1", "Ann", "c9", "AB", "18", "72"], rows.Split('|')[..6]);
+
+        // A round started over this one: going back from it ends this one's polling as well.
+        var first = App.Invoke(() => (PageScoreList)App.CurrentPage);
+        App.Invoke(() => ((NavigationPage)App.Window.Page!).PushAsync(new PageSelectHalftime("u1", "imei", "13812345678", "Ann", null, "c9", "Court", Pars)));
+        App.WaitIdle();
+        Run("click 开始记分", "back");
+        Assert.True(first._dispose);
     }
 
     [Fact]

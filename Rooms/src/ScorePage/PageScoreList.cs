@@ -601,6 +601,7 @@ public partial class PageScoreList : ContentPage
                 }
                 else if (this.Navigation.NavigationStack[i] is PageScoreList)
                 {
+                    ((PageScoreList)this.Navigation.NavigationStack[i])._dispose = true;
                     this.Navigation.RemovePage((PageScoreList)this.Navigation.NavigationStack[i]);
                 }
             }
@@ -1435,6 +1436,7 @@ public partial class PageScoreList : ContentPage
                         }
                         else if (Navigation.NavigationStack[i] is PageScoreList)
                         {
+                            ((PageScoreList)Navigation.NavigationStack[i])._dispose = true;
                             Navigation.RemovePage((PageScoreList)Navigation.NavigationStack[i]);
                         }
                     }
@@ -1486,6 +1488,7 @@ public partial class PageScoreList : ContentPage
                         }
                         else if (Navigation.NavigationStack[i] is PageScoreList)
                         {
+                            ((PageScoreList)Navigation.NavigationStack[i])._dispose = true;
                             Navigation.RemovePage((PageScoreList)Navigation.NavigationStack[i]);
                         }
                     }
