@@ -109,16 +109,24 @@ public class MainActivity : MauiAppCompatActivity
     #region 启动定位服务（不再依赖网络状态检查）
     /// <summary>
     /// Uses the application context so the service is not tied to this activity.
-    /// StartForegroundService needs API 26 or later, and the started service must call
-    /// StartForeground soon after. A failure, such as a missing permission, is only written to the
-    /// console, so the caller is not told that the service did not start.
+    /// From API 26 on, StartForegroundService is used, and the started service must call
+    /// StartForeground soon after; older versions take plain StartService. A failure, such as a
+    /// missing permission, is only written to the console, so the caller is not told that the
+    /// service did not start.
     /// </summary>
     private void StartLocationService()
     {
         try
         {
             var serviceIntent = new Intent(Android.App.Application.Context, typeof(LocationServiceA));
-            Android.App.Application.Context.StartForegroundService(serviceIntent);
+            if ((int)Android.OS.Build.VERSION.SdkInt >= 26)
+            {
+                Android.App.Application.Context.StartForegroundService(serviceIntent);
+            }
+            else
+            {
+                Android.App.Application.Context.StartService(serviceIntent);
+            }
             Console.WriteLine("后台定位服务已启动");
         }
         catch (Exception ex)
@@ -278,8 +286,8 @@ public class MainActivity : MauiAppCompatActivity
         // user accepts in the dialogs opened just above count only when BeginLocation runs again.
         if (ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessCoarseLocation) == Android.Content.PM.Permission.Granted &&
                     ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessFineLocation) == Android.Content.PM.Permission.Granted &&
-                       ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessBackgroundLocation) == Android.Content.PM.Permission.Granted &&
-                    ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.ForegroundService) == Android.Content.PM.Permission.Granted)
+                       ((int)Android.OS.Build.VERSION.SdkInt < 29 || ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessBackgroundLocation) == Android.Content.PM.Permission.Granted) &&
+                    ((int)Android.OS.Build.VERSION.SdkInt < 28 || ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.ForegroundService) == Android.Content.PM.Permission.Granted))
         {
             MyStartServer();
         }
@@ -314,7 +322,7 @@ public class MainActivity : MauiAppCompatActivity
         }
         if (this.CheckSelfPermission(Android.Manifest.Permission.AccessCoarseLocation) == Android.Content.PM.Permission.Granted &&
                     this.CheckSelfPermission(Android.Manifest.Permission.AccessFineLocation) == Android.Content.PM.Permission.Granted &&
-                       this.CheckSelfPermission(Android.Manifest.Permission.AccessBackgroundLocation) == Android.Content.PM.Permission.Granted &&
+                       ((int)Android.OS.Build.VERSION.SdkInt < 29 || this.CheckSelfPermission(Android.Manifest.Permission.AccessBackgroundLocation) == Android.Content.PM.Permission.Granted) &&
                     this.CheckSelfPermission(Android.Manifest.Permission.ForegroundService) == Android.Content.PM.Permission.Granted)
         {
             MyStartServer();
@@ -430,6 +438,7 @@ public class MainActivity : MauiAppCompatActivity
     }
     protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
     {
+        base.OnActivityResult(requestCode, resultCode, data);
         if (requestCode == 0)
         {
             System.Threading.Thread.Sleep(1000);
