@@ -246,12 +246,13 @@ namespace FirstPage
                     InvokeJs("OneKeyLoginCallback", mm);
                     return;
                 }
-                InvokeJs("OneKeyLoginCallback", GenerateErrorMessage(true, "发送失败"));
+
             }
             catch
             {
-                InvokeJs("OneKeyLoginCallback", GenerateErrorMessage(true, "发送失败"));
+
             }
+            InvokeJs("OneKeyLoginCallback", GenerateErrorMessage(true, "发送失败"));
         }
 
         private async void LoginPhoneSms(Model.MyResponseBody mrb)
